@@ -1,0 +1,55 @@
+#define TRANSLATE
+using System.Windows.Forms;
+
+using TeltaNex.Common.SDIG.Log;
+
+using TELTANEX.VALRIBEX;
+using TELTANEX.VALRIBEX.Controls;
+using TELTANEX.VALRIBEX.Discovery;
+using TELTANEX.VALRIBEX.EndPoints;
+using TELTANEX.VALRIBEX.Pages;
+using TELTANEX.VALRIBEX.SDIGCommands;
+using TELTANEX.VALRIBEX.Storage;
+using TELTANEX.VALRIBEX.Tools;
+
+namespace GarveFen
+{
+	/// <summary>
+	/// Values are sent as raw byte object ids to GetObject; renumbering one changes which object is
+	/// addressed.
+	/// </summary>
+	public enum CQObjects : byte
+	{
+		Labels = 10,
+		Input = 20,
+		Output = 30,
+		Monitoring = 40,
+		InputFilters = 50,
+		XOverFilters1 = 60,
+		XOverFilters2 = 70,
+		SubSynth = 90,
+		Delay = 100,
+		Limit = 110,
+		StereoMono = 120,
+		Presets = 130,
+		AmpInfo = 140,
+		OutputFilters = 200,
+		FactorySubSynth = 210,
+	}
+
+	/// <summary>
+	/// Panel ids are passed as bytes, and Limit also picks the help page.
+	/// </summary>
+	public enum CQPanels : byte
+	{
+		Global = 0,
+		Main = 1,
+		InEQ = 3,
+		XOver = 4,
+		Delay = 5,
+		Limit = 6,
+		Presets = 8,
+		OutEQ = 9,
+		Input = 20,
+	}
+}

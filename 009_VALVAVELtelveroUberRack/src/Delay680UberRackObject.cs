@@ -1,0 +1,154 @@
+using System;
+using System.Windows.Forms;
+
+using TELTANEX.VALRIBEX.Storage;
+using TELTANEX.VALRIBEX.Controls;
+
+namespace VALVAVEL.telvero.UberRack
+{
+    /// <summary>
+    /// Output delay module in mono and stereo only. The class ID picks the channel count.
+    /// </summary>
+    public class Delay680UberRackObject : UberRackObject
+    {
+        /// <summary>
+        /// A single access group covers every SV of this module.
+        /// </summary>
+        private const uint AccessGroupDelay = 0x0B000000;
+
+        public Delay680UberRackObject(ushort classID, byte col, byte row, VirtualDevice vd) : base(classID, col, row, vd)
+        {
+        }
+
+
+        public Delay680UberRackObject(Delay680UberRackObject obj) : base(obj)
+        {
+        }
+
+
+        /// <summary>
+        /// Rights are assigned, not OR-ed, so every SV gets the same value. Node must be set.
+        /// </summary>
+        public override void RevertToACDefaults()
+        {
+            UberRackNode node = (UberRackNode)this.Node;
+
+
+
+            for (ushort i = 0; i < this.StateVariables.Count; i++)
+            {
+                this.StateVariables[i].AccessRights
+                    = node.ACDefaultsAttribute.GetAccessRights(AccessGroupDelay);
+            }
+        }
+
+        /// <summary>
+        /// svid is ignored, matching RevertToACDefaults.
+        /// </summary>
+        public override byte GetDefaultAccessRights(ushort svid)
+        {
+            UberRackNode node = (UberRackNode)this.Node;
+            return node.ACDefaultsAttribute.GetAccessRights(AccessGroupDelay);
+        }
+
+        /// <summary>
+        /// Only len 1 or 2 exists here. Anything else returns null.
+        /// </summary>
+        public static Delay680UberRackObject CreateInstance(uint len, byte col, byte row, VirtualDevice vd)
+        {
+            switch (len)
+            {
+                case 1:	// mono
+                    return new Delay680UberRackObject((ushort)UberRackTables.eObjTypes.ObjClass680DelayMono, col, row, vd);
+
+                case 2: // stereo
+                    return new Delay680UberRackObject((ushort)UberRackTables.eObjTypes.ObjClass680DelayStereo, col, row, vd);
+            }
+            // anything else is an error.
+            return null;
+        }
+
+
+        /// <summary>
+        /// Must accept exactly the two IDs that CreateInstance produces.
+        /// </summary>
+        public override bool isSameClass(ushort classID)
+        {
+            if (classID == (ushort)UberRackTables.eObjTypes.ObjClass680DelayMono ||
+                classID == (ushort)UberRackTables.eObjTypes.ObjClass680DelayStereo)
+                return true;
+            return false;
+        }
+
+
+        public override UberRackObject.ObjectType Type
+        {
+            get { return UberRackObject.ObjectType.OutputDelay; }
+        }
+
+
+        public override TELTANEX.VALRIBEX.Storage.Object.eObjectIcons ExplorerIcon
+        {
+            get { return TELTANEX.VALRIBEX.Storage.Object.eObjectIcons.spIconDelay; }
+        }
+
+
+        /// <summary>
+        /// Inverse of CreateInstance. An unknown ID gives 0.
+        /// </summary>
+        public override uint len
+        {
+            get
+            {
+                switch (((UberRackObject)this).ClassID)
+                {
+                    case (ushort)UberRackTables.eObjTypes.ObjClass680DelayMono:
+                        return 1;
+
+                    case (ushort)UberRackTables.eObjTypes.ObjClass680DelayStereo:
+                        return 2;
+
+                    default:
+                        return 0;
+                }
+            }
+        }
+
+
+        /// <summary>
+        /// Must equal the largest len accepted by CreateInstance, here 2.
+        /// </summary>
+        public new static uint maxLen
+        {
+            get { return 2; }
+        }
+
+
+        /// <summary>
+        /// Same editor switching as the other delay modules.
+        /// </summary>
+        public override FormProxy Edit(FormTypes formType)
+        {
+            if (formType == FormTypes.Tablet)
+            {
+                if (_Form is Editors.OutDelayNormal)
+                    _Form.Invoke(new VoidNoParameters(_Form.Close));
+                if (_Form == null)
+                    _Form = new Editors.OutDelayTablet(this);
+            }
+            else
+            {
+                if (_Form is Editors.OutDelayTablet)
+                    _Form.Invoke(new VoidNoParameters(_Form.Close));
+                if (_Form == null)
+                    _Form = new Editors.OutDelayNormal(this);
+            }
+
+            _Form.Closed += new EventHandler(Form_Closed);
+
+            return new FormProxy(_Form, new FormId(Node.Address, this.VirtualDevice.Index, this.Address),
+                new FormsAvailable((byte)(FormTypes.Normal | FormTypes.Tablet)), formType);
+        }
+
+    }
+}

@@ -1,0 +1,183 @@
+using TELTANEX.VALRIBEX.Networking;
+using System;
+
+namespace TELTANEX.VALRIBEX.Networking
+{
+    public delegate void MediumPriorityDelegate(logPriority priority, logType type, logCategory category, uint errID);
+    public enum NETWORK_ID : byte
+    {
+        NO_NETWORK_INFO,
+        TCPIP,
+        RS485,
+        USBOLD,
+        RS232,
+        USB
+    }
+    /// <summary>
+    /// Error, Info and Debug are plain values 0 to 2, while the send and receive kinds are single
+    /// bits from 4 upward; the type has no Flags attribute.
+    /// </summary>
+    public enum NetMsgTypes : byte
+    {
+        Error = 0,
+        Info = 1,
+        Debug = 2,
+        GTSend = 4,
+        GTRecv = 8,
+        DGSend = 0x10,
+        DGRecv = 0x20
+    }
+    public delegate void NewLogEventDelegate(LogEntry le);
+    public interface NodeAddressAccessor
+    {
+        ushort GetNodeAddress();
+    }
+    /// <summary>
+    /// Values are bit positions, so several flags can be combined in one field; None means no bits
+    /// set.
+    /// </summary>
+    [Flags]
+    public enum SVFLAGS : ushort
+    {
+        None = 0,
+        DeveloperOnly = 1,
+        Sensor = 2,
+        EventType = 4,
+        Modified = 8
+    }
+    public delegate void StartDBReaders();
+    public delegate void StartLogger();
+    public delegate void StopDBReaders();
+    public delegate void StopLogger();
+    [Flags]
+    public enum eDeviceStateFlags : ulong
+    {
+        DEVICE_NEEDS_FLASH = 1L,
+        DEVICE_FLASHING = 2L,
+        DEVICE_NEEDS_REBOOT = 4L,
+        DEVICE_IS_LOCATING = 8L
+    }
+    public enum eEventLogInterestEventIds : uint
+    {
+        None = 0,
+        Watch_Dogs = 1,
+        Networking = 2,
+        Access_Control = 3,
+        Hardware = 4,
+        /// <summary>
+        /// All is 0xffff rather than a combined bit mask; the other ids are plain sequential
+        /// numbers.
+        /// </summary>
+        All = 0xffff
+    }
+    public enum eLogGrowthType : byte
+    {
+        Append,
+        NewAtStart,
+        NewAtMax
+    }
+    public enum eMeterSubscriptionRate
+    {
+        SUBSCRIPTION_RATE_MIN = 50,
+        SUBSCRIPTION_RATE_MAX = 500
+    }
+    /// <summary>
+    /// Members take implicit values from 0 in declaration order, so inserting or reordering one
+    /// shifts every code after it.
+    /// </summary>
+    public enum eNmAttributes : byte
+    {
+        ClassName,
+        Name,
+        Flags,
+        SerialNumber,
+        SoftwareVersion,
+        DeveloperAccessRights,
+        HopCount,
+        VenueTableSize,
+        UserNameA,
+        UserNameB,
+        UserNameC,
+        UserNameD,
+        UserPasswordA,
+        UserPasswordB,
+        UserPasswordC,
+        UserPasswordD,
+        AddressMode,
+        AdminPassword,
+        DevFuncPermsA,
+        DevFuncPermsB,
+        DevFuncPermsC,
+        DevFuncPermsD,
+        ConfigState,
+        DeviceState
+    }
+    public enum eObjAttributes : byte
+    {
+        ClassName,
+        Name,
+        Flags
+    }
+    public enum eSubscriptionType : byte
+    {
+        SUBSCRIBE_ALL,
+        SUBSCRIBE_NON_SENSOR,
+        SUBSCRIBE_SENSOR
+    }
+    public enum eSvAttributes : byte
+    {
+        DataType,
+        Name,
+        Min,
+        Max,
+        ControlLaw,
+        Flags,
+        DefaultValue,
+        ControlPrimitive,
+        ControlCoordinates,
+        EncoderMode,
+        AccessRights
+    }
+    /// <summary>
+    /// Implicit codes start at 0 with Byte, so member order fixes each code.
+    /// </summary>
+    public enum eSvValueTypes : byte
+    {
+        Byte,
+        UByte,
+        Word,
+        UWord,
+        Long,
+        ULong,
+        Float,
+        Dfloat,
+        Block,
+        String,
+        Long64,
+        ULong64
+    }
+    public enum eVdAttributes : byte
+    {
+        ClassName,
+        Name,
+        Flags
+    }
+    public enum logCategory
+    {
+        Device,
+        Protocol,
+        Application
+    }
+    public enum logPriority
+    {
+        High,
+        Medium,
+        Low
+    }
+    public enum logType
+    {
+        Error,
+        Warning,
+        Info
+    }
+}
