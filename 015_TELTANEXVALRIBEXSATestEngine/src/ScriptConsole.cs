@@ -135,7 +135,8 @@ namespace TELTANEX.VALRIBEX.SATestEngine
         private void runButton_Click(object sender, EventArgs e)
         {
             // Output is cleared before each run, so the pane shows only this run's messages.
-            outputTextBox.Lines = null;
+            // Clear() rather than Lines = null, which Mono's TextBoxBase does not accept.
+            outputTextBox.Clear();
             _outputLines.Clear();
             TestEngine testEngine = TestEngine.Instance;
             // Each stage runs only if the previous one succeeded; a failed compile leaves its

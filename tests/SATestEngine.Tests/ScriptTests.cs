@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Forms;
 using TELTANEX.VALRIBEX.SATestEngine;
 using Xunit;
@@ -23,25 +24,42 @@ public class ScriptTests
         }
     }
 
+    private static T Find<T>(Form form, string name) where T : Control
+    {
+        return (T)form.Controls.Find(name, true).Single();
+    }
+
     [Fact]
-    public void ScriptIsCompiledAndDrivesTheMainForm()
+    public void ScriptConsoleRunsAScriptThatDrivesTheMainForm()
     {
         TestEngine engine = TestEngine.Instance;
-        RecordingForm form = new RecordingForm();
-        engine.SetMainForm(form);
+        RecordingForm mainForm = new RecordingForm();
+        engine.SetMainForm(mainForm);
+        engine.RunScriptConsole();
+        ScriptConsole console = Application.OpenForms.OfType<ScriptConsole>().Single();
+        try
+        {
+            Find<TextBox>(console, "scriptTextBox").Lines = new[] {
+                "public bool RunScript() {",
+                "  SAT.Venue.NewVenue();",
+                "  SAT.Output(\"open \" + SAT.Venue.OpenVenue(\"show.xml\"));",
+                "  SAT.ListMainFormCmds();",
+                "  return SAT.Venue.InsertNProductDevices(\"Hub\", 3);",
+                "}" };
+            Find<Button>(console, "runButton").PerformClick();
 
-        Assert.True(engine.BuildScript(new[] {
-            "public bool RunScript() {",
-            "  SAT.Venue.NewVenue();",
-            "  return !SAT.Venue.OpenVenue(\"show.xml\") && SAT.Venue.InsertNProductDevices(\"Hub\", 3);",
-            "}" }));
-        Assert.True(engine.BuildAssembly());
-        Assert.True(engine.InvokeScript());
-        Assert.Equal(new[] { "NewVenue", "OpenVenue:show.xml", "InsertNProductDevices:Hub,3" }, form.Commands);
+            Assert.Equal(new[] { "NewVenue", "OpenVenue:show.xml", "InsertNProductDevices:Hub,3" }, mainForm.Commands);
+            Assert.Equal(new[] { "open False", "MainForm Commands", "\tNewVenue" }, Find<TextBox>(console, "outputTextBox").Lines);
 
-        // A script that doesn't compile leaves nothing to run.
-        Assert.True(engine.BuildScript(new[] { "public bool RunScript() { return undefinedName; }" }));
-        Assert.False(engine.BuildAssembly());
-        Assert.False(engine.InvokeScript());
+            // A script that doesn't compile reports its error and runs nothing.
+            Find<TextBox>(console, "scriptTextBox").Lines = new[] { "public bool RunScript() { return undefinedName; }" };
+            Find<Button>(console, "runButton").PerformClick();
+            Assert.Equal("Compiler Errors:", Find<TextBox>(console, "outputTextBox").Lines[0]);
+            Assert.False(engine.InvokeScript());
+        }
+        finally
+        {
+            console.Close();
+        }
     }
 }
