@@ -3,8 +3,6 @@ using System.Collections;
 using System.ComponentModel;
 using System.Threading;
 
-using TELTANEX.VALRIBEX.AccessControl;
-using TELTANEX.VALRIBEX.CommonApplication;
 
 namespace TELTANEX.VALRIBEX.Networking
 {
@@ -82,7 +80,8 @@ namespace TELTANEX.VALRIBEX.Networking
 		//------------------------------------------------------------------------------
 		//	Constructor
 		//------------------------------------------------------------------------------
-		public IQMessaging( object caller, Router.GUIConnection gc, AccessControlInfo aci)
+		// aci is not used; it is typed object because AccessControlInfo lives in 016, above this part.
+		public IQMessaging( object caller, Router.GUIConnection gc, object aci)
 		{
 			_GUIConnection = gc;
 			// The caller must not be null, since GetType is called on it. Only a caller that

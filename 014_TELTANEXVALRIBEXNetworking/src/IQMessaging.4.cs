@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.Runtime.Serialization.Formatters.Binary;
 
 using System.Diagnostics;
-using TELTANEX.VALRIBEX.Networking.Router;
 using System.Security.Permissions;
 
 namespace TELTANEX.VALRIBEX.Networking
@@ -71,9 +70,10 @@ namespace TELTANEX.VALRIBEX.Networking
           ushort Status,
           ushort Flags)
         {
-            // This uses the same method number, 302, as SendEndFlashSession. Only the payload type
-            // differs: a status here, a checksum there.
+            // This uses the same method number, 302, as SendEndFlashSession. The information flag
+            // and the payload type tell them apart: a status here, a checksum there.
             IQFRAME iqframe = CreateFrame((ushort)302, Dest, Src, Flags);
+            iqframe.Header.Flags |= FLAGS.IQMSGFLAG_INFORMATION;
             M_IQINFO_ENDFLASHSESSION payload = new M_IQINFO_ENDFLASHSESSION();
             payload.status = Status;
             return this.SendFrame(iqframe, (M_IQMESSAGE)payload);
@@ -254,12 +254,12 @@ namespace TELTANEX.VALRIBEX.Networking
                         {
                             if ((int)num4 > 0)
                             {
-                                this.SendDisco(destaddr, this.MyAddress, Router.Router.REQUESTED_KEEP_ALIVE_RATE, FLAGS.IQMSGFLAG_INFORMATION);
+                                this.SendDisco(destaddr, this.MyAddress, Router.REQUESTED_KEEP_ALIVE_RATE, FLAGS.IQMSGFLAG_INFORMATION);
                                 --num4;
                             }
                             if ((int)num5 > 0)
                             {
-                                this.SendDisco(destaddr, this.MyAddress, Router.Router.REQUESTED_KEEP_ALIVE_RATE, (ushort)0);
+                                this.SendDisco(destaddr, this.MyAddress, Router.REQUESTED_KEEP_ALIVE_RATE, (ushort)0);
                                 --num5;
                             }
                             now = DateTime.Now;

@@ -1,3 +1,4 @@
+using System.Collections;
 using System.Threading;
 using System.ComponentModel;
 using System.Windows.Forms;
@@ -16,7 +17,7 @@ namespace TELTANEX.VALRIBEX.Networking
 		/// them. Only the event raised tells a discovery query apart from its reply, its fail-safe
 		/// form, or a set-proxy request.
 		/// </summary>
-		public delegate void ReceiveDiscoHandler(Endpoint srcAdd, int srcPort  );
+		public delegate void ReceiveDiscoHandler(ushort Node, byte Cost, GUID_BLOCK_TYPE Guid, uint MaxMessageSize, byte NetworkID, IQNetAddress Dest, IQNetAddress Src, ushort Flags, INetInfo netInfo);
 		/// <summary>
 		/// An event with no subscribers is null, so it must be copied to a local and checked before
 		/// it is raised. Otherwise the first message of that kind would throw a
@@ -31,285 +32,244 @@ namespace TELTANEX.VALRIBEX.Networking
 		public event ReceiveDiscoHandler ReceiveSetProxy;
 
 		/// <summary>
-		/// This is the reply form of ReceiveGetNetworkInfoRequest and carries the segment count,
-		/// bus number and name.
+		/// This is the reply form of ReceiveGetNetworkInfoRequest and carries one
+		/// NetworkInfoInteraceData per network interface of the node with that GUID.
 		/// </summary>
-		public delegate void ReceiveGetNetworkInfoHandler(Endpoint srcAdd, int srcPort, int numSegments, int busNumber, string name);
+		public delegate void ReceiveGetNetworkInfoHandler(GUID_BLOCK_TYPE Guid, ArrayList NetworkInfoData, IQNetAddress Dest, IQNetAddress Src, ushort Flags);
 		public event ReceiveGetNetworkInfoHandler ReceiveGetNetworkInfo;
 
-		public delegate void ReceiveGetNetworkInfoRequestHandler(Endpoint srcAdd, int srcPort);
+		public delegate void ReceiveGetNetworkInfoRequestHandler(GUID_BLOCK_TYPE Guid, IQNetAddress Dest, IQNetAddress Src, ushort Flags);
 		public event ReceiveGetNetworkInfoRequestHandler ReceiveGetNetworkInfoRequest;
 
 
-		public delegate void ReceiveGoodbyeHandler(Endpoint srcAdd, int srcPort);
+		public delegate void ReceiveGoodbyeHandler(ushort address, IQNetAddress Dest, IQNetAddress Src, ushort Flags);
 		public event ReceiveGoodbyeHandler ReceiveGoodbye;
 
 		/// <summary>
-		/// Both hello queries and hello replies use this signature. The ttl value is passed through
-		/// as received.
+		/// Both hello queries and hello replies use this signature. The session number and flag
+		/// mask are the sender's, passed through as received.
 		/// </summary>
-		public delegate void ReceiveHelloHandler(Endpoint srcAdd, int srcPort, int ttl, string name, string description, string deviceType);
+		public delegate void ReceiveHelloHandler(IQNetAddress dest, IQNetAddress src, ushort flags, ushort sessionNo, ushort flagMask);
 		public event ReceiveHelloHandler ReceiveHelloQuery;
 		public event ReceiveHelloHandler ReceiveHelloInfo;
 
-		public delegate void ReceiveResetHandler(Endpoint srcAdd, int srcPort);
+		public delegate void ReceiveResetHandler(GUID_BLOCK_TYPE Guid, IQNetAddress Dest, IQNetAddress Src, ushort Flags);
 		public event ReceiveResetHandler ReceiveReset;
 		
 
-		public delegate void ReceiveLocateHandler(Endpoint srcAdd, int srcPort, int endAdd, string name1, string name2, int objectID);
+		public delegate void ReceiveLocateHandler(ushort time, GUID_BLOCK_TYPE guid, IQNetAddress Dest, IQNetAddress Src, ushort Flags);
 		public event ReceiveLocateHandler ReceiveLocate;
 
 		/// <summary>
-		/// The arrays are passed together with a separate count. Anything that handles them should
-		/// take num as the number of entries to read rather than trusting each array's length.
+		/// Every other handler receives the message's own data first, then the destination,
+		/// source and flags from the frame header, in the order the matching Send method takes them.
 		/// </summary>
-		public delegate void ReceiveMultiSvSetHandler(Endpoint srcAdd, int srcPort, int [] addresses, int[] values, int num);
+		public delegate void ReceiveMultiSvSetHandler(SV_DATA_VAL[] SvList, IQNetAddress Dest, IQNetAddress Src, ushort Flags);
 		public event ReceiveMultiSvSetHandler ReceiveMultiSvSet;
 
-		public delegate void ReceiveMultiObjectSvSetHandler(Endpoint srcAdd, int srcPort, int [] objectID, int[] values, int num);
+		public delegate void ReceiveMultiObjectSvSetHandler(OBJ_SV_LIST[] ObjSvList, IQNetAddress Dest, IQNetAddress Src, ushort Flags);
 		public event ReceiveMultiObjectSvSetHandler ReceiveMultiObjectSvSet;
 
 		/// <summary>
-		/// The percent forms carry float values, while the plain forms carry raw int values for the
-		/// same addresses.
+		/// The percent forms carry percentages of the range (0 to 10000), while the plain forms
+		/// carry the values in their own types for the same state variables.
 		/// </summary>
-		public delegate void ReceiveMultiSvSetPercentHandler(Endpoint srcAdd, int srcPort, int [] addresses, float[] values, int num);
+		public delegate void ReceiveMultiSvSetPercentHandler(SV_DATA_PERCENT[] SvList, IQNetAddress Dest, IQNetAddress Src, ushort Flags);
 		public event ReceiveMultiSvSetPercentHandler ReceiveMultiSvSetPercent;
 
-		public delegate void ReceiveMultiSvGetHandler(Endpoint srcAdd, int srcPort, int [] addresses, int num);
+		public delegate void ReceiveMultiSvGetHandler(ushort[] SvList, IQNetAddress Dest, IQNetAddress Src, ushort Flags);
 		public event ReceiveMultiSvGetHandler ReceiveMultiSvGet;
 
-		public delegate void ReceiveMultiSvGetInfoHandler(Endpoint srcAdd, int srcPort, int [] addresses, int[] values, int num);
+		public delegate void ReceiveMultiSvGetInfoHandler(SV_DATA_VAL[] SvList, IQNetAddress Dest, IQNetAddress Src, ushort Flags);
 		public event ReceiveMultiSvGetInfoHandler ReceiveMultiSvGetInfo;
 
-		public delegate void ReceiveMultiSvGetPercentHandler(Endpoint srcAdd, int srcPort, int [] addresses, int num);
+		public delegate void ReceiveMultiSvGetPercentHandler(ushort[] SvList, IQNetAddress Dest, IQNetAddress Src, ushort Flags);
 		public event ReceiveMultiSvGetPercentHandler ReceiveMultiSvGetPercent;
 
-		public delegate void ReceiveMultiSvGetPercentInfoHandler(Endpoint srcAdd, int srcPort, int [] addresses, float[] values, int num);
+		public delegate void ReceiveMultiSvGetPercentInfoHandler(SV_DATA_PERCENT[] SvList, IQNetAddress Dest, IQNetAddress Src, ushort Flags);
 		public event ReceiveMultiSvGetPercentInfoHandler ReceiveMultiSvGetPercentInfo;
 
-		public delegate void ReceiveMultiSvGetValueStringHandler(Endpoint srcAdd, int srcPort, int [] addresses, int num);
+		public delegate void ReceiveMultiSvGetValueStringHandler(ushort[] SvList, IQNetAddress Dest, IQNetAddress Src, ushort Flags);
 		public event ReceiveMultiSvGetValueStringHandler ReceiveMultiSvGetValueString;
 	
-		public delegate void ReceiveMultiSvGetValueStringInfoHandler(Endpoint srcAdd, int srcPort, int [] addresses, string[] values, int num);
+		public delegate void ReceiveMultiSvGetValueStringInfoHandler(SV_DATA_STRING[] SvList, IQNetAddress Dest, IQNetAddress Src, ushort Flags);
 		public event ReceiveMultiSvGetValueStringInfoHandler ReceiveMultiSvGetValueStringInfo;
 		
-		public delegate void ReceiveMultiSvBumpHandler(Endpoint srcAdd, int srcPort, int [] addresses, int[] deltaValues, int num);
+		public delegate void ReceiveMultiSvBumpHandler(SV_DATA_VAL[] SvList, IQNetAddress Dest, IQNetAddress Src, ushort Flags);
 		public event ReceiveMultiSvBumpHandler ReceiveMultiSvBump;
 		
-		public delegate void ReceiveMultiSvBumpPercentHandler(Endpoint srcAdd, int srcPort, int [] addresses, float[] deltaValues, int num);
+		public delegate void ReceiveMultiSvBumpPercentHandler(SV_DATA_PERCENT[] SvList, IQNetAddress Dest, IQNetAddress Src, ushort Flags);
 		public event ReceiveMultiSvBumpPercentHandler ReceiveMultiSvBumpPercent;
 
-		public delegate void ReceiveRequestAddressHandler(Endpoint srcAdd, int srcPort, int[] addresses);
+		public delegate void ReceiveRequestAddressHandler(ushort Address, IQNetAddress Dest, IQNetAddress Src, ushort Flags);
 		public event ReceiveRequestAddressHandler ReceiveRequestAddress;
 
-		public delegate void ReceiveAddressUsedHandler(Endpoint srcAdd, int srcPort, int[] addresses);
+		public delegate void ReceiveAddressUsedHandler(IQNetAddress Dest, IQNetAddress Src, ushort Flags);
 		public event ReceiveAddressUsedHandler ReceiveAddressUsed;
 
-		public delegate void ReceiveSetAddressHandler(Endpoint srcAdd, int srcPort, int[] addresses);
+		public delegate void ReceiveSetAddressHandler(byte[] SerialNr, ushort NewNode, NETWORK_ID NetID, INetInfo NetInfo, IQNetAddress Dest, IQNetAddress Src, ushort Flags);
 		public event ReceiveSetAddressHandler ReceiveSetAddress;
 		
-		public delegate void ReceiveMultiSvGetAttributesHandler(Endpoint srcAdd, int srcPort, int [] addresses, int[] attribMasks, int num);
+		public delegate void ReceiveMultiSvGetAttributesHandler(MULTI_ATTRIB_LIST_DATA[] Attributes, IQNetAddress Dest, IQNetAddress Src, ushort Flags);
 		public event ReceiveMultiSvGetAttributesHandler ReceiveMultiSvGetAttributes;
 
 		/// <summary>
-		/// Each attribute kind has three parallel arrays for its current, minimum and maximum
-		/// values. Index i in every array refers to addresses[i].
+		/// The attribute replies and sets also hand over the frame, so that an error can be
+		/// reported back to its sender.
 		/// </summary>
-		public delegate void ReceiveMultiSvGetAttributesInfoHandler(Endpoint srcAdd, int srcPort, int [] addresses, int[] attribMasks,
-			int[] int_attribs, int [] min_int_attribs, int [] max_int_attribs, int[] float_attribs, int [] min_float_attribs, int [] max_float_attribs, int num);
+		public delegate void ReceiveMultiSvGetAttributesInfoHandler(MULTI_ATTRIB_LIST_INFO[] Attributes, IQNetAddress Dest, IQNetAddress Src, ushort Flags, IQFRAME Frame);
 		public event ReceiveMultiSvGetAttributesInfoHandler ReceiveMultiSvGetAttributesInfo;
 		
-		public delegate void ReceiveMultiSvSetAttributesHandler(Endpoint srcAdd, int srcPort, int [] addresses, int[] attribMasks, int[] attribs, int num);
+		public delegate void ReceiveMultiSvSetAttributesHandler(MULTI_ATTRIB_LIST_INFO[] Attributes, IQNetAddress Dest, IQNetAddress Src, ushort Flags, IQFRAME Frame);
 		public event ReceiveMultiSvSetAttributesHandler ReceiveMultiSvSetAttributes;
 
-		public delegate void ReceiveGetAttributesHandler(Endpoint srcAdd, int srcPort, int numAddress, int attrMask );
+		public delegate void ReceiveGetAttributesHandler(ushort[] Attributes, IQNetAddress Dest, IQNetAddress Src, ushort Flags);
 		public event ReceiveGetAttributesHandler ReceiveGetAttributes;
 
-		public delegate void ReceiveGetAttributesInfoHandler(Endpoint srcAdd, int srcPort,	int numAddress, int attrMask, int attribute,
-			int minInt, int maxInt, float minFlt, float maxFlt);
+		public delegate void ReceiveGetAttributesInfoHandler(ATTRIB_DATA[] Attributes, IQNetAddress Dest, IQNetAddress Src, ushort Flags);
 		public event ReceiveGetAttributesInfoHandler ReceiveGetAttributesInfo;
 
-		public delegate void ReceiveSetAttributesHandler(Endpoint srcAdd, int srcPort, int numAddress, int attrMask, int attribute);
+		public delegate void ReceiveSetAttributesHandler(ATTRIB_DATA[] Attributes, IQNetAddress Dest, IQNetAddress Src, ushort Flags);
 		public event ReceiveSetAttributesHandler ReceiveSetAttributes;
 
 		/// <summary>
-		/// Because num_svs is a byte, one subscribe message can name at most 255 addresses. The
-		/// poll rate type changes by variant: byte here, int for strings and float for percent.
+		/// Each subscription names its own rate; the sender overrides it with the meter
+		/// subscription rate.
 		/// </summary>
-		public delegate void ReceiveMultiSvSubscribeHandler(Endpoint srcAdd, int srcPort,
-			byte num_svs, int[] addresses, byte pollRate);
+		public delegate void ReceiveMultiSvSubscribeHandler(SUBSCRIBE_DATA[] SubscriptionsList, IQNetAddress Dest, IQNetAddress Src, ushort Flags);
 		public event ReceiveMultiSvSubscribeHandler ReceiveMultiSvSubscribe;
 
-		public delegate void ReceiveMultiSvSubscribeStringHandler(Endpoint srcAdd, int srcPort,
-			byte num_svs, int[] addresses, int pollRate);
+		public delegate void ReceiveMultiSvSubscribeStringHandler(IQNetAddress Address, ushort[] SubscriptionsList, IQNetAddress Dest, IQNetAddress Src, ushort Flags);
 		public event ReceiveMultiSvSubscribeStringHandler ReceiveMultiSvSubscribeString;
-		public delegate void ReceiveMultiSvSubscribePercentHandler(Endpoint srcAdd, int srcPort,
-			byte num_svs, int[] addresses, float pollRate);
+		public delegate void ReceiveMultiSvSubscribePercentHandler(IQNetAddress Address, ushort[] SubscriptionsList, IQNetAddress Dest, IQNetAddress Src, ushort Flags);
 		public event ReceiveMultiSvSubscribePercentHandler ReceiveMultiSvSubscribePercent;
 	
-		public delegate void ReceiveMultiSvUnsubscribeHandler(Endpoint srcAdd, int srcPort,
-			int num_svs, int[] addresses);
+		public delegate void ReceiveMultiSvUnsubscribeHandler(IQNetAddress Address, ushort[] SubscriptionsList, IQNetAddress Dest, IQNetAddress Src, ushort Flags);
 		public event ReceiveMultiSvUnsubscribeHandler ReceiveMultiSvUnsubscribe;
 	
-		public delegate void ReceiveSvSubscribeAllHandler(Endpoint srcAdd, int srcPort, float rate);
+		public delegate void ReceiveSvSubscribeAllHandler(IQNetAddress Address, byte Type, ushort Rate, bool initialUpdate, IQNetAddress Dest, IQNetAddress Src, ushort Flags);
 		public event ReceiveSvSubscribeAllHandler ReceiveSvSubscribeAll;
 	
-		public delegate void ReceiveSvUnsubscribeAllHandler(Endpoint srcAdd, int srcPort);
+		public delegate void ReceiveSvUnsubscribeAllHandler(IQNetAddress Address, byte Type, IQNetAddress Dest, IQNetAddress Src, ushort Flags);
 		public event ReceiveSvUnsubscribeAllHandler ReceiveSvUnsubscribeAll;
 
 		/// <summary>
-		/// The rate and the address count are both bytes, so each is limited to the range 0 to 255.
+		/// MaxMessageSize limits the size of the event log frames the node sends back.
 		/// </summary>
-		public delegate void ReceiveSubscribeEventLogHandler(Endpoint srcAdd, int srcPort, byte rate, byte numAddresses,
-			int[] dockAddresses);
+		public delegate void ReceiveSubscribeEventLogHandler(ushort MaxMessageSize, uint InterestMask, IQNetAddress Dest, IQNetAddress Src, ushort Flags);
 		public event ReceiveSubscribeEventLogHandler ReceiveSubscribeEventLog;
 
-		public delegate void ReceiveEventLogSubscriptionDataHandler(Endpoint srcAdd, int srcPort,
-			int[] addresses, int[] datas, int numValues);
+		public delegate void ReceiveEventLogSubscriptionDataHandler(EventLogData[] Events, IQNetAddress Dest, IQNetAddress Src, ushort Flags);
 		public event ReceiveEventLogSubscriptionDataHandler ReceiveEventLogSubscriptionData;
 	
 		/// <summary>
-		/// Since length is a byte, one create message carries at most 255 bytes of data. The
-		/// messageTag travels with the message and is handed to the handler unchanged.
+		/// The store action, data type and store id travel with the message and are handed to the
+		/// handler unchanged.
 		/// </summary>
-		public delegate void ReceiveCreateVDHandler(Endpoint srcAdd, int srcPort, int objectID, byte length,
-			byte[] data, uint messageTag);
+		public delegate void ReceiveCreateVDHandler(byte VdAddr, ushort VdClassId, byte StoreAction, byte DataType, ushort StoreId, IQNetAddress Dest, IQNetAddress Src, ushort Flags);
 		public event ReceiveCreateVDHandler ReceiveCreateVD;
 
-		public delegate void ReceiveEndCreateVDHandler(Endpoint srcAdd, int srcPort);
+		public delegate void ReceiveEndCreateVDHandler(byte VdAddr, IQNetAddress Dest, IQNetAddress Src, ushort Flags);
 		public event ReceiveEndCreateVDHandler ReceiveEndCreateVD;
 
-		public delegate void ReceiveDescribeVDHandler(Endpoint srcAdd, int srcPort, int objectID);
+		public delegate void ReceiveDescribeVDHandler(IQNetAddress Dest, IQNetAddress Src, ushort Flags);
 		public event ReceiveDescribeVDHandler ReceiveDescribeVD;
 
 		
-		public delegate void ReceiveGetVdListHandler(Endpoint srcAdd, int srcPort, int[] objectIDs, int numobjectID,
-			int[] dataRequested, int[] currentValuesReq);
+		public delegate void ReceiveGetVdListHandler(string WorkgroupPath, IQNetAddress Dest, IQNetAddress Src, ushort Flags);
 		public event ReceiveGetVdListHandler ReceiveGetVdList;
 
 		/// <summary>
-		/// The counts and lengths for each object are bytes. The parallel arrays are read using
-		/// indexes together with valIndexSize.
+		/// The reply carries the workgroup path of the request with the list of virtual devices.
 		/// </summary>
-		public delegate void ReceiveGetVdListInfoHandler(Endpoint srcAdd, int srcPort, byte num_objects,
-			int[] object_ids, int[] indexes, byte[] datas, byte[] dataLenghts, int[] currValues, int valIndexSize);
+		public delegate void ReceiveGetVdListInfoHandler(string WorkgroupPath, VD_DATA[] VdList, IQNetAddress Dest, IQNetAddress Src, ushort Flags);
 		public event ReceiveGetVdListInfoHandler ReceiveGetVdListInfo;
 
 		/// <summary>
-		/// The startIndex and lastIndex values choose the part of values that applies to this
-		/// message.
+		/// A set carries the whole list; a partial list replaces only the entries it names.
 		/// </summary>
-		public delegate void ReceiveSetSvListHandler(Endpoint srcAdd, int srcPort, int[] objectIDs, int numObjectIDs, 
-			int[] values, int startIndex, int lastIndex);
+		public delegate void ReceiveSetSvListHandler(SV_LIST_DATA[] SvList, IQNetAddress Dest, IQNetAddress Src, ushort Flags);
 		public event ReceiveSetSvListHandler ReceiveSetSvList;
 
-		public delegate void ReceiveGetSvListHandler(Endpoint srcAdd, int srcPort, int[] objectIDs, int numObjectIDs);
+		public delegate void ReceiveGetSvListHandler(IQNetAddress Dest, IQNetAddress Src, ushort Flags);
 		public event ReceiveGetSvListHandler ReceiveGetSvList;
 
-		public delegate void ReceiveGetSvListInfoHandler(Endpoint srcAdd, int srcPort, int[] objectIDs,
-			int[] values, int index, int valIndexSize);
+		public delegate void ReceiveGetSvListInfoHandler(SV_LIST_DATA[] SvList, IQNetAddress Dest, IQNetAddress Src, ushort Flags);
 		public event ReceiveGetSvListInfoHandler ReceiveGetSvListInfo;
 
-		public delegate void ReceiveGetObjectListHandler(Endpoint srcAdd, int srcPort, int[] objectIDs, int numObjectIDs,
-			int[] valueRequests);
+		public delegate void ReceiveGetObjectListHandler(IQNetAddress Dest, IQNetAddress Src, ushort Flags);
 		public event ReceiveGetObjectListHandler ReceiveGetObjectList;
 
-		public delegate void ReceiveGetObjectListInfoHandler(Endpoint srcAdd, int srcPort, int[] objectIDs,
-			int[] values, int[] indexes, int numValues, int valIndexSize);
+		public delegate void ReceiveGetObjectListInfoHandler(OBJ_DATA[] ObjList, IQNetAddress Dest, IQNetAddress Src, ushort Flags);
 		public event ReceiveGetObjectListInfoHandler ReceiveGetObjectListInfo;
 
-		public delegate void ReceiveSetObjectListHandler(Endpoint srcAdd, int srcPort, int[] objectIDs,
-			int numObjectIDs, int[] values, int startIndex, int lastIndex);
+		public delegate void ReceiveSetObjectListHandler(OBJ_DATA[] ObjList, IQNetAddress Dest, IQNetAddress Src, ushort Flags);
 		public event ReceiveSetObjectListHandler ReceiveSetObjectList;
 
-		public delegate void ReceiveGetVdIoListHandler(Endpoint srcAdd, int srcPort, int[] objectIDs,
-			int numObjectIDs, int[] valueReqs, int[] attrMask);
+		public delegate void ReceiveGetVdIoListHandler(IQNetAddress Dest, IQNetAddress Src, ushort Flags);
 		public event ReceiveGetVdIoListHandler ReceiveGetVdIoList;
 
-		public delegate void ReceiveGetVdIoListInfoHandler(Endpoint srcAdd, int srcPort, int[] objectIDs,
-			int[] values, int[] indexes, int numValues, int valIndexSize, byte attribMask,
-			int[] int_attribs, int [] min_int_attribs, int [] max_int_attribs,
-			int[] float_attribs, int [] min_float_attribs, int [] max_float_attribs);
+		public delegate void ReceiveGetVdIoListInfoHandler(ushort SourceNode, ROUTING_DATA_LIST_LIST[] VdList, IQNetAddress Dest, IQNetAddress Src, ushort Flags);
 		public event ReceiveGetVdIoListInfoHandler ReceiveGetVdIoListInfo;
 
-		public delegate void ReceiveSetVdIoListHandler(Endpoint srcAdd, int srcPort, int[] objectIDs,
-			int numObjectIDs, byte attribMask, int[] attribs);
+		public delegate void ReceiveSetVdIoListHandler(ushort SourceNode, ROUTING_DATA_LIST_LIST[] VdList, IQNetAddress Dest, IQNetAddress Src, ushort Flags);
 		public event ReceiveSetVdIoListHandler ReceiveSetVdIoList;
 
-		public delegate void ReceiveGetObjIOListHandler(Endpoint srcAdd, int srcPort, int[] objectIDs,
-			int numObjects, byte attribMask);
+		public delegate void ReceiveGetObjIOListHandler(IQNetAddress Dest, IQNetAddress Src, ushort Flags);
 		public event ReceiveGetObjIOListHandler ReceiveGetObjIOList;
 
-		public delegate void ReceiveGetObjIOListInfoHandler(Endpoint srcAdd, int srcPort, int[] objectIDs,
-			int [] values, int [] indexes, int valIndexSize, int numValues,
-			int[] int_attribs, int [] min_int_attribs, int [] max_int_attribs,
-			int[] float_attribs, int [] min_float_attribs, int [] max_float_attribs);
+		public delegate void ReceiveGetObjIOListInfoHandler(INPUT_ROUTING_DATA[] InputRoutingData, OUTPUT_ROUTING_DATA[] OutputRoutingData, IQNetAddress Dest, IQNetAddress Src, ushort Flags);
 		public event ReceiveGetObjIOListInfoHandler ReceiveGetObjIOListInfo;
 
-		public delegate void ReceiveSetObjIOListHandler(Endpoint srcAdd, int srcPort, int[] objectIDs,
-			int numObjIDs, byte attribMask, int[] attribs);
+		public delegate void ReceiveSetObjIOListHandler(INPUT_ROUTING_DATA[] InputRoutingData, OUTPUT_ROUTING_DATA[] OutputRoutingData, IQNetAddress Dest, IQNetAddress Src, ushort Flags);
 		public event ReceiveSetObjIOListHandler ReceiveSetObjIOList;
 
-		public delegate void ReceiveStoreVenueHandler(Endpoint srcAdd, int srcPort, int venueObjectID );
+		public delegate void ReceiveStoreVenueHandler(byte action, ushort storeNumber, IQNetAddress Dest, IQNetAddress Src, ushort Flags);
 		public event ReceiveStoreVenueHandler ReceiveStoreVenue;
 
-		public delegate void ReceiveRecallVenueHandler(Endpoint srcAdd, int srcPort, int venueObjectID )	;
+		public delegate void ReceiveRecallVenueHandler(byte action, ushort storeNumber, IQNetAddress Dest, IQNetAddress Src, ushort Flags);
 		public event ReceiveRecallVenueHandler ReceiveRecallVenue;
 
-		public delegate void ReceiveGetVenueTableHandler(Endpoint srcAdd, int srcPort, int[] venueObjectIDs, int numVenueIDs);
+		public delegate void ReceiveGetVenueTableHandler(IQNetAddress Dest, IQNetAddress Src, ushort Flags);
 		public event ReceiveGetVenueTableHandler ReceiveGetVenueTable;
 
-		public delegate void ReceiveGetVenueTableInfoHandler(Endpoint srcAdd, int srcPort, int[] venueObjectIDs,
-			int[] values, int[] indexes, int numEntries, int valIndexSize);
+		public delegate void ReceiveGetVenueTableInfoHandler(VenueMapping[] mappings, bool localRecallDataTypeIsString, IQNetAddress Dest, IQNetAddress Src, ushort Flags);
 		public event ReceiveGetVenueTableInfoHandler ReceiveGetVenueTableInfo;
 
-		public delegate void ReceiveUnsubscribeEventLogHandler(Endpoint srcAdd, int srcPort);
-		public event ReceiveUnsubscribeEventLogHandler ReceiveUnsubscribeEventLog;
+		public delegate void ReceiveUnsubscribeEventLogHandler(uint InterestMask, IQNetAddress Dest, IQNetAddress Src, ushort Flags);
 
-		public delegate void ReceiveRequestEventLogHandler(Endpoint srcAdd, int srcPort, int first, int delta);
-		public event ReceiveRequestEventLogHandler ReceiveRequestEventLog;
+		public delegate void ReceiveRequestEventLogHandler(IQNetAddress Dest, IQNetAddress Src, ushort Flags);
 		
-		public delegate void ReceiveRequestEventLogInfoHandler(Endpoint srcAdd, int srcPort, int first, int delta, 
-			int[] addresses, int[] datas);
-		public event ReceiveRequestEventLogInfoHandler ReceiveRequestEventLogInfo;
+		public delegate void ReceiveRequestEventLogInfoHandler(EventLogData[] Events, IQNetAddress Dest, IQNetAddress Src, ushort Flags);
 
 		/// <summary>
-		/// This is the only handler type that returns a value. When several handlers are attached,
-		/// a plain invoke returns the result of the last handler only. To combine their answers,
-		/// walk GetInvocationList and call each one.
+		/// Frames of a method this class does not decode are handed over whole, with the trace
+		/// item (null when no trace window is open) for the handler to fill in.
 		/// </summary>
-		public delegate bool HandleCustomMessageHandler(Endpoint srcAdd, int srcPort, int srcId, int destId,
-			int flags, int msgId, byte[] data, int dataLength);
+		public delegate void HandleCustomMessageHandler(IQFRAME Frame, IQTrace.IQTraceMessageItem ti);
 		public event HandleCustomMessageHandler ReceiveCustomMessage;
 
 		/// <summary>
-		/// The password is handed to the handler as received. This class does not check it.
+		/// The flash target is handed to the handler as received. This class does not check it.
 		/// </summary>
-		public delegate void ReceiveStartFlashSessionHandler(Endpoint srcAdd, int srcPort, uint password);
-		public event ReceiveStartFlashSessionHandler ReceiveStartFlashSession;
+		public delegate void ReceiveStartFlashSessionHandler(ushort FlashTarget, IQNetAddress Dest, IQNetAddress Src, ushort Flags);
 
-		public delegate void ReceiveEndFlashSessionHandler(Endpoint srcAdd, int srcPort);
-		public event ReceiveEndFlashSessionHandler ReceiveEndFlashSession;
+		public delegate void ReceiveEndFlashSessionHandler(ushort CheckSum, IQNetAddress Dest, IQNetAddress Src, ushort Flags);
 
-		public delegate void ReceiveEndFlashSessionInfoHandler(Endpoint srcAdd, int srcPort, int errorCode);
-		public event ReceiveEndFlashSessionInfoHandler ReceiveEndFlashSessionInfo;
+		public delegate void ReceiveEndFlashSessionInfoHandler(IQNetHeader Header, ushort Status);
 
-		public delegate void ReceiveFlashEraseHandler(Endpoint srcAdd, int srcPort, uint address, uint count);
-		public event ReceiveFlashEraseHandler ReceiveFlashErase;
+		public delegate void ReceiveFlashEraseHandler(uint Address, IQNetAddress Dest, IQNetAddress Src, ushort Flags);
 
 		/// <summary>
-		/// The count is passed next to data, so the handler decides how many bytes of the array to
-		/// write.
+		/// The data is the whole block that follows the address in the payload.
 		/// </summary>
-		public delegate void ReceiveFlashWriteHandler(Endpoint srcAdd, int srcPort, uint address, uint count, byte[] data);
-		public event ReceiveFlashWriteHandler ReceiveFlashWrite;
+		public delegate void ReceiveFlashWriteHandler(uint Address, byte[] Data, IQNetAddress Dest, IQNetAddress Src, ushort Flags);
 		
 		/// <summary>
-		/// The ackNumber is passed to the handler as received.
+		/// The header of the ACK is passed as received; its method and sequence number name the
+		/// frame acknowledged.
 		/// </summary>
-		public delegate void ReceiveACKHandler(Endpoint srcAdd, int srcPort, uint ackNumber);
-		public event ReceiveACKHandler ReceiveACK;
+		public delegate void ReceiveACKHandler(IQNetHeader Header);
 
 		/// <summary>
 		/// This thread runs apart from the UI thread. Handlers it raises can only touch Windows

@@ -1295,6 +1295,7 @@ namespace TELTANEX.VALRIBEX.Networking
 				NetInfo.IPAddr = this.LocalIPAddr;
 				NetInfo.SubnetMask = this.LocalSubnetMask;
 				NetInfo.Gateway = this.LocalGateway;
+				NetInfo.foundFlag = true;
 				return;
 			}
 			lock (this.NodeList)
@@ -1319,6 +1320,7 @@ namespace TELTANEX.VALRIBEX.Networking
 						NetInfo.IPAddr = current.DestIPAddr;
 						NetInfo.SubnetMask = current.SubnetMask;
 						NetInfo.Gateway = current.Gateway;
+						NetInfo.foundFlag = true;
 						return;
 					}
 				}

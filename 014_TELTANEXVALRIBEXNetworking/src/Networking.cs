@@ -11,7 +11,13 @@ namespace TELTANEX.VALRIBEX.Networking
         RS485,
         USBOLD,
         RS232,
-        USB
+        USB,
+        // the names other parts use for TCPIP
+        IQ_NET_NET_TCP_IP = TCPIP,
+        NETWORK_ID_TCPIP = TCPIP,
+        NETWORK_ETHERNET = TCPIP,
+        IPNET = TCPIP,
+        NET_TYPE_TCP = TCPIP
     }
     /// <summary>
     /// Error, Info and Debug are plain values 0 to 2, while the send and receive kinds are single
@@ -110,7 +116,16 @@ namespace TELTANEX.VALRIBEX.Networking
         DevFuncPermsC,
         DevFuncPermsD,
         ConfigState,
-        DeviceState
+        DeviceState,
+        GroupPath,
+        // the names the discovery code uses for the attributes it asks every node for
+        NM_ATTRIB_ARCHITECTURE_INFO = ClassName,
+        NM_ATTRIB_NODE_NAME = Name,
+        NM_ATTRIB_IQRTS_GUID = SerialNumber,
+        NM_ATTRIB_IQWB_VERSION = SoftwareVersion,
+        NM_ATTRIB_ADMIN_PASSWORD_INFO = AdminPassword,
+        NM_ATTRIB_CONFIG_STATE_INFO = ConfigState,
+        NM_ATTRIB_DEVICE_STATE_INFO = DeviceState
     }
     public enum eObjAttributes : byte
     {
@@ -154,7 +169,33 @@ namespace TELTANEX.VALRIBEX.Networking
         Block,
         String,
         Long64,
-        ULong64
+        ULong64,
+        // the names the state variables use for the same wire types
+        INT_08 = Byte,
+        UINT_08 = UByte,
+        INT_16 = Word,
+        UINT_16 = UWord,
+        INT_32 = Long,
+        UINT_32 = ULong,
+        FLOAT_32 = Float,
+        FLOAT_64 = Dfloat,
+        OBJECT = Block,
+        STRING = String,
+        INT_64 = Long64,
+        UINT_64 = ULong64,
+        // the names the node and object attributes use
+        value_byte = UByte,
+        eSvInt8 = Byte,
+        eSvBitArray16 = UWord,
+        eSvBitArray32 = ULong,
+        eSvString = String,
+        eSvPassword16 = Block,
+        SV_STRING8 = String,
+        SV_BYTES = Block,
+        /// <summary>
+        /// Not a wire type: the value is sent as the type of its own system type.
+        /// </summary>
+        SV_UNDEFINED = 0xFF
     }
     public enum eVdAttributes : byte
     {

@@ -249,7 +249,7 @@ namespace TELTANEX.VALRIBEX.Networking
         {
             Exception result = null ;
             AdapterInfo.GetAdapters () ;
-            ArrayList adapters = (ArrayList) AdapterInfo.Adapters.Clone () ;
+            IP_ADAPTER_INFO[] adapters = (IP_ADAPTER_INFO[]) AdapterInfo.Adapters.Clone () ;
 
             foreach (IP_ADAPTER_INFO adapter in adapters) {
                 if (adapter.IpAddressList.IpAddress.String != "0.0.0.0") {

@@ -520,7 +520,7 @@ namespace TELTANEX.VALRIBEX.Networking
 
         public bool SendGetObjectListInfo(OBJ_DATA[] ObjList, IQNetAddress Dest, IQNetAddress Src, ushort Flags)
         {
-            IQFRAME msg = CreateFrame(METHODS.SetObjectList, Dest, Src, Flags);
+            IQFRAME msg = CreateFrame(METHODS.GetObjectList, Dest, Src, Flags);
             msg.Header.Flags |= FLAGS.IQMSGFLAG_INFORMATION;
 
             M_IQINFO_GETOBJECTLIST mrqm = new M_IQINFO_GETOBJECTLIST();
