@@ -192,6 +192,24 @@ namespace TELTANEX.VALRIBEX.Networking
         eSvPassword16 = Block,
         SV_STRING8 = String,
         SV_BYTES = Block,
+        value_string = String,
+        value_int = Long,
+        value_uint = ULong,
+        value_ushort = UWord,
+        U16 = UWord,
+        // the names the amplifier families' state variables use
+        INT8 = Byte,
+        UINT8 = UByte,
+        INT16 = Word,
+        UINT16 = UWord,
+        INT32 = Long,
+        UINT32 = ULong,
+        FLOAT = Float,
+        CHARARRAY = Block,
+        eSvValueTypes_UCharArray = Block,
+        StringValue = String,
+        ByteArray = Block,
+        Unknown = SV_UNDEFINED,
         /// <summary>
         /// Not a wire type: the value is sent as the type of its own system type.
         /// </summary>
@@ -207,18 +225,41 @@ namespace TELTANEX.VALRIBEX.Networking
     {
         Device,
         Protocol,
-        Application
+        Application,
+        // Other spellings the callers use, each the category it stands for.
+        DEVICE = Device, Devices = Device,
+        PROTOCOL = Protocol, Network = Protocol, BadMessages = Protocol,
+        APPLICATION = Application, UI_APPLICATION = Application, GROUP_SYSTEM_ARCHITECT = Application,
+        System = Application, SYSTEM = Application, SystemActivity = Application, Software = Application,
+        General = Application, FIRMWAREUPDATE = Application, NetworkWizard = Application, TOOL = Application,
+        File = Application, Action = Application, eEvent = Application, Exception = Application,
+        Debug = Application, DEBUG = Application, Warning = Application, hplogWARNING = Application,
+        ERROR = Application, Text = Application, Control = Application, VALRIBEX = Application
     }
     public enum logPriority
     {
         High,
         Medium,
-        Low
+        Low,
+        // Other spellings the callers use, each the priority it stands for.
+        HIGH = High, PRIORITY_HIGH = High, HIGH_PRIORITY = High, HighPriority = High, Highest = High,
+        hplogHIGH = High, IMPORTANT = High, Serious = High, Urgent = High, CRITICAL = High, Error = High,
+        DEBUG_HIGH = High,
+        Normal = Medium, NORMAL = Medium, MEDIUM_PRIORITY = Medium, MediumPri = Medium, Warning = Medium,
+        eWarning = Medium, Problem = Medium, DEBUG_MEDIUM = Medium,
+        LOW = Low, LOW_PRIORITY = Low, Lowest = Low, Detailed = Low, DEBUG_LOW = Low
     }
     public enum logType
     {
         Error,
         Warning,
-        Info
+        Info,
+        // Other spellings the callers use, each the type it stands for.
+        ERROR = Error, error = Error, TLOG_ERROR = Error, ERROR_LOG = Error, hplogERROR = Error,
+        TeltaNexErrorLog = Error,
+        WARNING = Warning, WARN = Warning, Warn = Warning,
+        INFO = Info, info = Info, Normal = Info, Text = Info, None = Info, System = Info, Application = Info,
+        User = Info, USER = Info, UserEvent = Info, DeviceActions = Info, Network = Info,
+        eOperationalAppLog = Info, TeltaNexRawDataLog = Info, LOG_TO_DEBUG = Info
     }
 }

@@ -16,6 +16,15 @@ namespace TELTANEX.VALRIBEX.Networking
   /// </summary>
   public sealed class TeltaNexLog
   {
+      // Names the host's log calls use on this class: the application's own node, and the type,
+      // category and priority they stand for.
+      public const ushort SA_ID = 0;
+      public const ushort NODE_UNKNOWN = 0;
+      public const logType Error = logType.Error, Warn = logType.Warning, Debug = logType.Info;
+      public const logCategory Active = logCategory.Application;
+      public const logPriority Critical = logPriority.High, Warning = logPriority.Medium, Information = logPriority.Low;
+      public enum LogDestinations { None }
+
       private static StartLogger startLoggerHandler;
       private static StopLogger stopLoggerHandler;
       private static StopDBReaders stopDbReadersHandler;
@@ -321,6 +330,11 @@ namespace TELTANEX.VALRIBEX.Networking
           // detail.
           Log(new LogEntry(nodeAddress, logType.Error, logCategory.Application, logPriority.High, DateTime.Now, ex.GetType().ToString(), strFull));
           return strFull;
+      }
+
+      public static void Log(ushort node, logType type, logCategory cat, logPriority pri, string eventName, string eventDetail)
+      {
+          Log(node, type, cat, pri, DateTime.Now, eventName, eventDetail);
       }
 
       public static void Log(ushort node, logType type, logCategory cat, logPriority pri, DateTime dt, string eventName, string eventDetail)
