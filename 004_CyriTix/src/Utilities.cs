@@ -7,21 +7,20 @@ using TELTANEX;
 using TELTANEX.VALRIBEX;
 using TELTANEX.VALRIBEX.Storage;
 using TELTANEX.VALRIBEX.Networking;
-using TELTANEX.VALRIBEX.Storage.Nodes;
 
 namespace CyriTix
 {
-	public enum fPaintStyle
-	{
-		SolidBrush,GradientBrush
-	}
+	// fPaintStyle moved to the control library (TELTANEX.VALRIBEX.Controls), which this part uses.
 
 	/// <summary>
 	/// Values are explicit, so they stay fixed if the members are reordered.
 	/// </summary>
 	public enum allignment
 	{
-		Left = 0, Right = 1, Center  = 2
+		Left = 0, Right = 1, Center  = 2,
+		// The names CrownTickMarker's callers use: the same sides, and the right side with each
+		// label above its tick.
+		left = Left, right = Right, middle = Center, rightTop = 3
 	}
 
 	/// <summary>

@@ -29,7 +29,7 @@ namespace TELTANEX.VALRIBEX.Storage
 
 		private NodeCollectionManager _nodeCollectionMgr;
 
-		private static AccessControlManager Instance
+		internal static AccessControlManager Instance
 		{
 			get
 			{

@@ -351,19 +351,19 @@ namespace TELTANEX.VALRIBEX.Storage
                             {
                                 switch (hfc.Cmd)
                                 {
-                                    case eCmd.Invalid:
+                                    case eCmd.NONE:
                                        continue; // get out
-                                    case eCmd.FlashErase:
+                                    case eCmd.ERASE:
                                         // Addresses are made relative to the latest AbsoluteReloc
                                         // base; for example, address 0x10400 with Reloc 0x10000
                                         // gives 0x400.
                                         nfu.AddFlashEraseCommand(hfc.Address - nfu.Reloc);
                                         continue; // get out
-                                    case eCmd.AbsoluteReloc:
+                                    case eCmd.RELOCATE:
                                         nfu.Reloc = hfc.Address;
                                        continue; // get out
-                                    case eCmd.FlasherData:
-                                    case eCmd.ApplicationData:
+                                    case eCmd.S2:
+                                    case eCmd.S3:
                                         nfu.SetAckForThrottling(ref flags);
                                         IQMessaging.GlobalMessaging.SendFlashWrite(new IQNetAddress(nfu.NodeAddress, 0), 
                                             new IQNetAddress(IQMessaging.GlobalMessaging.MyNode, 0), hfc.Address - nfu.Reloc, 
@@ -445,7 +445,7 @@ namespace TELTANEX.VALRIBEX.Storage
                                             nfu.AddFlashEraseCommand(val);
                                         }
                                         break;
-                                    case FlashCommand.FlashCommands.BinaryWrites:
+                                    case FlashCommand.FlashCommands.FlashWrite:
                                         nfu.LocateFirmwareFileCmds(fcmd.data);
                                        break;
                                 }

@@ -1,6 +1,4 @@
 using TELTANEX.VALRIBEX.FirmwareUpdate;
-using TELTANEX.VALRIBEX.Networking.Requests;
-using TELTANEX.VALRIBEX.Networking.Router;
 using TELTANEX.VALRIBEX.Networking;
 using nsoftware.IPWorks;
 using System;

@@ -9,6 +9,8 @@ using System.Windows.Forms;
 using System.Xml;
 using System.Xml.Serialization;
 using TELTANEX.VALRIBEX.Networking;
+using eMultiSvAttributes = TELTANEX.VALRIBEX.Networking.eSvAttributes;
+using eAttributes = TELTANEX.VALRIBEX.Networking.eObjAttributes;
 
 namespace TELTANEX.VALRIBEX.Storage
 {

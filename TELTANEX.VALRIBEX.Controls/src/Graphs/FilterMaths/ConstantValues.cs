@@ -61,7 +61,8 @@ namespace CyriTix
 		ShortList,		// Standard 7 Filter List (AP,4 Shelf,HP/LP)
 		CrossoverList,	// Crossover Lists - HpXoverList and LpXoverList
 		HighpassList,	// All Highpass Filters
-		LowpassList		// All Lowpass Filters
+		LowpassList,		// All Lowpass Filters
+		StandardList = ShortList	// 004's CrownFiltersComboBox names the short list so
 	};
 	public enum FilterNameSource
 	{

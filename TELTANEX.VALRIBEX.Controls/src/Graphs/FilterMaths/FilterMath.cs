@@ -687,7 +687,7 @@ namespace CyriTix
 			return (Math.Pow(2, (1/(2*K))) / (Math.Pow(2, (1/K)) - 1));
 		}
 
-		private static double QToOctaveBandwidth(double Q)
+		public static double QToOctaveBandwidth(double Q)
 		{
 			// Bisection on K in [1e-6, 100], where KToQ rises with K. The loop exits only within
 			// 0.0001 of Q, so Q must be reachable inside this interval.

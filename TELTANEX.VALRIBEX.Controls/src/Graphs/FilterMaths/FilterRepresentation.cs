@@ -1,7 +1,5 @@
 using System;
 using TELTANEX.VALRIBEX.Storage;
-using TELTANEX.VALRIBEX.CustomType;
-using TELTANEX.VALRIBEX.Drawing;
 
 namespace CyriTix
 {
@@ -383,6 +381,10 @@ namespace CyriTix
 		      };
 
 
+
+		// The Crown names of the two tables above (004's CrownFiltersGraph reads them).
+		public static int[] CrownOrderToDRADETIAOrder = AlberoOrderToDRADETIAOrder;
+		public static FilterTypes[] FilterTypeDRADETIAToCrown = FilterTypeDRADETIAToAlbero;
 
 		// Get the full names of the filters
 		public static string[] FilterTypeNames = new string[]

@@ -1,0 +1,148 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Xml;
+using TELTANEX.VALRIBEX.AccessControl;
+using TELTANEX.VALRIBEX.Networking;
+using TELTANEX.VALRIBEX.Storage;
+using Xunit;
+
+/// <summary>
+/// The venue, the node proxy and the access-control session are shared by the whole program, so
+/// these tests run one after the other.
+/// </summary>
+[Collection("Storage")]
+public class StorageTests
+{
+	static StorageTests()
+	{
+		NodeCollectionManager.RegisterProductType(typeof(TestAmp));
+	}
+
+	private static string VenueXml(Node node)
+	{
+		StringWriter s = new StringWriter();
+		XmlTextWriter w = new XmlTextWriter(s);
+		w.WriteStartElement("NODE");
+		node.ToXml(w);
+		w.WriteEndElement();
+		w.Flush();
+		return s.ToString();
+	}
+
+	private static XmlTextReader Reader(string xml)
+	{
+		XmlTextReader r = new XmlTextReader(new StringReader(xml));
+		r.WhitespaceHandling = WhitespaceHandling.None;
+		r.MoveToContent();
+		return r;
+	}
+
+	[Fact]
+	public void NodeMadeByClassIdRoundTripsThroughItsVenueXml()
+	{
+		NodeCollectionManager mgr = new NodeCollectionManager(null, new NetworkPreferences());
+		Node node = mgr.CreateProduct(4711, 12, false, "\\");
+		Assert.IsType<TestAmp>(node);
+		mgr.AddNode(node, "\\Rack\\", true);
+		node.Name = "Amp1";
+		node.NodeManager.StateVariables[5].Value = 42;
+		node.NodeManager.Objects[TestAmp.LevelObject].StateVariables[1].Value = -7;
+		string xml = VenueXml(node);
+		mgr.RemoveNode(12);
+
+		Node copy = mgr.CreateProduct("", node.ClassName, 0, false, Reader(xml), false, "\\Rack\\");
+		mgr.AddNode(copy, "\\Rack\\", true);
+
+		Assert.IsType<TestAmp>(copy);
+		Assert.Equal(12, copy.Address);
+		Assert.Equal("\\Rack\\Amp1", copy.GroupPath);
+		Assert.Same(copy, mgr.FindNodeCollectionByPath("\\Rack\\")[12]);
+		Assert.Equal(42, Convert.ToInt32(copy.NodeManager.StateVariables[5].Value));
+		Assert.Equal(-7, Convert.ToInt32(copy.NodeManager.Objects[TestAmp.LevelObject].StateVariables[1].Value));
+		Assert.Equal(xml, VenueXml(copy));
+	}
+
+	[Fact]
+	public void ReceivedMultiSvSetGivesTheValueAndOneChangeEvent()
+	{
+		NodeCollectionManager mgr = new NodeCollectionManager(null, new NetworkPreferences());
+		Node node = mgr.CreateProduct(4711, 20, false, "\\");
+		StateVariable sv = node.NodeManager.StateVariables[5];
+		List<eSvChangeType> heard = new List<eSvChangeType>();
+		sv.SvChanged += delegate(object sender, StateVariable changed, eSvChangeType type) { heard.Add(type); };
+
+		node.NodeManager.ReceiveMultiSvSet(new SV_DATA_VAL[] { new SV_DATA_VAL(5, eSvValueTypes.Long, 33) });
+		Assert.Equal(33, Convert.ToInt32(sv.Value));
+		Assert.Equal(eSvChangeType.Value, Assert.Single(heard));
+
+		// The same value again is no change; a value that comes while the node is busy is kept
+		// without telling the controls.
+		node.NodeManager.ReceiveMultiSvSet(new SV_DATA_VAL[] { new SV_DATA_VAL(5, eSvValueTypes.Long, 33) });
+		node.Busy = true;
+		node.NodeManager.ReceiveMultiSvSet(new SV_DATA_VAL[] { new SV_DATA_VAL(5, eSvValueTypes.Long, 34) });
+		node.Busy = false;
+		Assert.Equal(34, Convert.ToInt32(sv.Value));
+		Assert.Single(heard);
+	}
+
+	[Fact]
+	public void AccessControlRefusesAUserWithoutTheRightAndAdmitsOneWithIt()
+	{
+		new NodeCollectionManager(null, new NetworkPreferences());
+		AccessControlManager.EnableAccessControl("secret");
+		try
+		{
+			Assert.True(AccessControlManager.AuthenticateUser(SAUser.ADMIN_USER_NAME, "secret"));
+			AccessControlManager.AddUser("bob", "pw");
+			AccessControlUserInfo carol = new AccessControlUserInfo();
+			carol.userName = "carol";
+			carol.passwordHash = MD5HashPassword.hashPassword("pw2");
+			carol.guiFunctions[(int)GuiFunctionIndexes.SaveAs] = true;
+			AccessControlManager.CurrentSession.AddUser(carol);
+
+			Assert.False(AccessControlManager.AuthenticateUser("bob", "wrong"));
+			Assert.True(AccessControlManager.AuthenticateUser("bob", "pw"));
+			Assert.False(CheckPoint.IsAllowedGuiFunction(GuiFunctionIndexes.SaveAs));
+			Assert.True(AccessControlManager.AuthenticateUser("carol", "pw2"));
+			Assert.True(CheckPoint.IsAllowedGuiFunction(GuiFunctionIndexes.SaveAs));
+		}
+		finally
+		{
+			AccessControlManager.DisableAccessControl(true);
+		}
+		Assert.True(CheckPoint.IsAllowedGuiFunction(GuiFunctionIndexes.SaveAs));
+	}
+
+	[Fact]
+	public void DeviceRoleMayDoOnlyWhatItsPermissionWordHolds()
+	{
+		NodeCollectionManager mgr = new NodeCollectionManager(null, new NetworkPreferences());
+		Node node = mgr.CreateProduct(4711, 30, false, "\\");
+		mgr.AddNode(node, "\\", true);
+		NodeManager nm = node.NodeManager;
+		nm.AdminPassword = MD5HashPassword.hashPassword("admin");
+		nm.DevFuncPermsA = (uint)eNmPermissions.Store;
+		StateVariable sv = nm.StateVariables[5];
+		sv.AccessRights = (byte)AccessControlInfo.AccessRightsIndex.READ_BY_USER_ROLE_A;
+
+		mgr.ChangeNodeDeviceOverride(30, AccessControlInfo.RoleIndex.OperatorRoleIndex);
+		Assert.True(nm.IsDoable(eNmPermissions.Store));
+		Assert.False(nm.IsDoable(eNmPermissions.Recall));
+		Assert.True(sv.IsReadable);
+		Assert.False(sv.IsWriteable);
+
+		mgr.ChangeNodeDeviceOverride(30, AccessControlInfo.RoleIndex.ClerkRoleIndex);
+		Assert.False(sv.IsReadable);
+
+		// "Disable All Access" shuts the role out; a device whose password does not match is
+		// locked for every role.
+		mgr.ChangeNodeDeviceOverride(30, AccessControlInfo.RoleIndex.OperatorRoleIndex);
+		nm.DevFuncPermsA |= (uint)eNmPermissions.DisableAll;
+		Assert.False(nm.IsDoable(eNmPermissions.Store));
+		nm.DevFuncPermsA = (uint)eNmPermissions.Store;
+		mgr.ChangeNodePasswordState(30, true);
+		Assert.True(mgr.IsDeviceLocked(30));
+		Assert.False(nm.IsDoable(eNmPermissions.Store));
+	}
+}
