@@ -19,7 +19,7 @@ namespace GalveVio
         /// The object is passed to the base class as it is. This class adds no state of its own
         /// apart from the cached filter list.
         /// </summary>
-        public CrownSV(Object anObj)
+        public CrownSV(object anObj)
             : base(anObj)
         {
         }

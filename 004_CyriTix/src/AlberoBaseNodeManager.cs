@@ -1,5 +1,4 @@
 using TELTANEX.VALRIBEX.Storage;
-using TELTANEX.VALRIBEX.CustomType;
 using TELTANEX.VALRIBEX.Networking;
 using TELTANEX.VALRIBEX.AccessControl;
 

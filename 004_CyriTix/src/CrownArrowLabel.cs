@@ -6,8 +6,8 @@ using TELTANEX.VALRIBEX.Controls;
 
 namespace CyriTix
 {
-	using Storage;
-	using Networking;
+	using TELTANEX.VALRIBEX.Storage;
+	using TELTANEX.VALRIBEX.Networking;
 
     /// <summary>
     /// Arrow-shaped label. Draw cuts its window region to the arrow, so it paints and takes mouse

@@ -651,7 +651,7 @@ namespace CyriTix
         [Description("Image Info - Image displayed while Button is Off")]
         [DisplayName("NormalOffState"), Browsable(false)]
         [DesignerSerializationVisibilityAttribute(DesignerSerializationVisibility.Hidden)]
-        [TypeConverter(typeof(ImageInfoConverter))]
+        [TypeConverter(typeof(ImageInfoItemConverter))]
         [Editor("System.Drawing.Design.ImageEditor", typeof(System.Drawing.Design.UITypeEditor))]
         public TELTANEX.VALRIBEX.Controls.ImageInfoItem stateNormalOffImageInfo
         {
@@ -672,7 +672,7 @@ namespace CyriTix
         [Description("Image Info - Image displayed while Button is On")]
         [DisplayName("NormalOnState"), Browsable(false)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        [TypeConverter(typeof(ImageInfoConverter))]
+        [TypeConverter(typeof(ImageInfoItemConverter))]
         public TELTANEX.VALRIBEX.Controls.ImageInfoItem stateNormalOnImageInfo
         {
             get
@@ -690,7 +690,7 @@ namespace CyriTix
         [Description("Image Info - Image displayed while Button is Off and the mouse cursor is over the button")]
         [DisplayName("HoverOffState"), Browsable(false)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        [TypeConverter(typeof(ImageInfoConverter))]
+        [TypeConverter(typeof(ImageInfoItemConverter))]
         public TELTANEX.VALRIBEX.Controls.ImageInfoItem stateHoverOffImageInfo
         {
             get 
@@ -708,7 +708,7 @@ namespace CyriTix
         [Description("Image Info - Image displayed while Button is On and the mouse cursor is over the button")]
         [DisplayName("HoverOnState"), Browsable(false)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        [TypeConverter(typeof(ImageInfoConverter))]
+        [TypeConverter(typeof(ImageInfoItemConverter))]
         public TELTANEX.VALRIBEX.Controls.ImageInfoItem stateHoverOnImageInfo
         {
             get
@@ -726,7 +726,7 @@ namespace CyriTix
         [Description("Image Info - Image displayed while Button is locked out by Access Control")]
         [DisplayName("InactiveState"), Browsable(false)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        [TypeConverter(typeof(ImageInfoConverter))]
+        [TypeConverter(typeof(ImageInfoItemConverter))]
         public TELTANEX.VALRIBEX.Controls.ImageInfoItem stateInactiveImageInfo
         {
             get

@@ -25,7 +25,9 @@ namespace CyriTix
 		private int fIndex;
 		private Color fLeftColor = Color.DarkGray;
 		private Color fRightColor = Color.Gray;
-		private string fText;
+		// Starts as the Text property's DefaultValue, so a label the designer left at the default
+		// (and one new from the toolbox) has that text rather than null.
+		private string fText = "CrownColorLabel";
 		private ContentAlignment fAlignment = ContentAlignment.MiddleLeft;
 		private Border3DStyle fBorderStyle = Border3DStyle.Flat;
 		private bool fBorderDraw;

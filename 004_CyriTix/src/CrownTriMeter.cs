@@ -9,7 +9,6 @@ using System.Collections;
 
 using TELTANEX.VALRIBEX.Controls;
 using TELTANEX.VALRIBEX.Storage;
-using TELTANEX.VALRIBEX.Xml;
 
 using CyriTix;
 using Raize.CodeSiteLogging;

@@ -6,7 +6,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using TELTANEX.VALRIBEX.Storage;
-using TELTANEX.VALRIBEX.Communications;
 using TELTANEX.VALRIBEX.Controls;
 #endregion
 

@@ -23,7 +23,7 @@ namespace CyriTix
     private List<ushort> NodeIDList = new List<ushort>();
 
     /// <summary>
-    /// sv must be an AlberoBaseSV, or the casts throw. The unit strings are copied into this
+    /// sv must be an CrownBaseSV, or the casts throw. The unit strings are copied into this
     /// item's own list.
     /// </summary>
     public SVClassItem(ushort nodeClassID, StateVariable sv)
@@ -32,8 +32,8 @@ namespace CyriTix
       DataType = sv.DataType;
       Min = sv.Min;
       Max = sv.Max;
-      Sensor = ((AlberoBaseSV)sv).IsSensor;
-      CrowndB = ((AlberoBaseSV)sv).CrowndBType;
+      Sensor = ((CrownBaseSV)sv).IsSensor;
+      CrowndB = ((CrownBaseSV)sv).CrowndBType;
 
       if (sv.UnitStrings != null)
       {
@@ -82,7 +82,7 @@ namespace CyriTix
       bool match = true;
 
       match = (sv.ClassID == ClassID) && (sv.DataType == DataType);
-      match = match && ((AlberoBaseSV)sv).IsSensor == Sensor && ((AlberoBaseSV)sv).CrowndBType == CrowndB;
+      match = match && ((CrownBaseSV)sv).IsSensor == Sensor && ((CrownBaseSV)sv).CrowndBType == CrowndB;
 
       // Min and Max compare with Equals on the boxed values, so the same number boxed as different
       // types does not match.

@@ -433,4 +433,18 @@ namespace CyriTix
             }
         }
     }
+
+    /// <summary>
+    /// Provide a designer for the control: the property grid leaves out the arrow label's hidden
+    /// properties.
+    /// </summary>
+    public class CrownArrowLabelDesigner : TeltaNexBaseDesigner
+    {
+        protected override void PostFilterProperties(IDictionary properties)
+        {
+            base.PostFilterProperties(properties);
+            foreach (string p in ((CrownArrowLabel)Control).HiddenProperties)
+                properties.Remove(p);
+        }
+    }
 }

@@ -6,7 +6,7 @@ using CyriTix;
 namespace PelmeFen
 {
     // Since the libraries link in this library, this can't be in CyriTix
-    public class BradeLinManager : CrownBaseNodeManager
+    public class BradeLinManager : AlberoBaseNodeManager
     {
         public BradeLinManager(UInt16 classID, Node node) : base(classID, node)
         {

@@ -60,7 +60,7 @@ namespace PrinoMex
         private TeltaNexLabel lblUserLabel;
         private TeltaNexGradMeter gmGainReduction;
         private TeltaNexPanel pnlMiniWizard;
-        private AlberoTickMarker alberoTickMarker1;
+        private CrownTickMarker alberoTickMarker1;
         private TeltaNexLabel lblFilterEQ;
         private TeltaNexOnOffButton btnRestore;
         private TeltaNexOnOffButton btnFlat;
@@ -152,7 +152,7 @@ namespace PrinoMex
                 InitializeGraphDefaults(teltaNexEQGraph1);
                 InitializeSelectorDefaults(SelectorPanel);
                 InitializeSelectorDefaults(ChannelSelector);
-                AlberoGraphUtils.SetupTeltaNexFilterGraph(teltaNexEQGraph1, numChan, 8, 0);
+                CrownGraphUtils.SetupTeltaNexFilterGraph(teltaNexEQGraph1, numChan, 8, 0);
                 teltaNexEQGraph1.Location = new Point(9, 32);
                 teltaNexEQGraph1.Size = new Size(915, 224);
                 teltaNexEQGraph1.OnSelectionChanged += new TELTANEX.VALRIBEX.Graphs.TeltaNexEQGraph.SelectionChangedEventHandler(theGraph_OnSelectionChanged);
@@ -161,7 +161,7 @@ namespace PrinoMex
             // Needs the graph channels created above.
             InitSVIDs(currentChannel);
             // Flat/Restore always start in the not-flattened state for a newly bound channel.
-            AlberoGraphUtils.SetFlatRestoreButtons(btnFlat, btnRestore, false);
+            CrownGraphUtils.SetFlatRestoreButtons(btnFlat, btnRestore, false);
 
             AlertIconOverride();   //Override TeltaNexSVControl OverrideAlert value
 
@@ -259,12 +259,12 @@ namespace PrinoMex
 
         private void SetupDelays()
         {
-            AlberoUtils.InitializeDelayControl(spCoarseDelaySeconds, "s");
-            AlberoUtils.InitializeDelayControl(spCoarseDelayFeet, "ft");
-            AlberoUtils.InitializeDelayControl(spCoarseDelayMeters, "m");
-            AlberoUtils.InitializeDelayControl(spFineDelaySeconds, "s");
-            AlberoUtils.InitializeDelayControl(spFineDelayFeet, "ft");
-            AlberoUtils.InitializeDelayControl(spFineDelayMeters, "m");
+            CrownUtils.InitializeDelayControl(spCoarseDelaySeconds, "s");
+            CrownUtils.InitializeDelayControl(spCoarseDelayFeet, "ft");
+            CrownUtils.InitializeDelayControl(spCoarseDelayMeters, "m");
+            CrownUtils.InitializeDelayControl(spFineDelaySeconds, "s");
+            CrownUtils.InitializeDelayControl(spFineDelayFeet, "ft");
+            CrownUtils.InitializeDelayControl(spFineDelayMeters, "m");
 
         }
 
@@ -284,7 +284,7 @@ namespace PrinoMex
             if (currentChannel != 1)
             {
                 Stream resStream = null;
-                Assembly ourAssembly = AlberoUtils.GetCyriTix();
+                Assembly ourAssembly = CrownUtils.GetCyriTix();
                 string partialPath = "CyriTix.images.LCDs.LCD-FilterLabel-CH" + currentChannel + "-Raised-144x26.png";
                 resStream = ourAssembly.GetManifestResourceStream(partialPath);
                 if (resStream != null)
@@ -393,7 +393,7 @@ namespace PrinoMex
 
             // Uses currentChannel rather than the parameter; every caller passes currentChannel,
             // so the two agree.
-            AlberoGraphUtils.SelectDefaultFilter(teltaNexEQGraph1, (int)currentChannel);
+            CrownGraphUtils.SelectDefaultFilter(teltaNexEQGraph1, (int)currentChannel);
             InitializeGraphSetup();
             
             obj = (node as AlberoMCBase).GetObject(4, 16, channel);
@@ -502,7 +502,7 @@ namespace PrinoMex
                 currentChannel = (byte)(ChannelSelector.SelectedChannelNumber + 1);
                 // Rebind before images and Flat/Restore reset so they describe the new channel.
                 InitSVIDs(currentChannel);
-                AlberoGraphUtils.SetFlatRestoreButtons(btnFlat, btnRestore, false);
+                CrownGraphUtils.SetFlatRestoreButtons(btnFlat, btnRestore, false);
                 SetBackgroundImage();
             }
         }
@@ -543,7 +543,7 @@ namespace PrinoMex
             DoFlat(obj);
             // This is the only call that passes true; every other call, including channel
             // switches, passes false.
-            AlberoGraphUtils.SetFlatRestoreButtons(btnFlat, btnRestore, true);
+            CrownGraphUtils.SetFlatRestoreButtons(btnFlat, btnRestore, true);
             btnFlat.State = false;
         }
 
@@ -551,7 +551,7 @@ namespace PrinoMex
         {
             obj = (node as AlberoMCBase).GetObject(4, 16, currentChannel);
             DoRestore(obj);
-            AlberoGraphUtils.SetFlatRestoreButtons(btnFlat, btnRestore, false);
+            CrownGraphUtils.SetFlatRestoreButtons(btnFlat, btnRestore, false);
             btnRestore.State = false;
         }
 
@@ -564,7 +564,7 @@ namespace PrinoMex
             {
                 // Attack and release items are read from the spinners, so they follow whatever
                 // InitCompressor bound (3 and 4).
-                AlberoUtils.CompressorWizardClick(sender as Button, obj, (ushort)spCompAttack.SVID, (ushort)spCompRelease.SVID);
+                CrownUtils.CompressorWizardClick(sender as Button, obj, (ushort)spCompAttack.SVID, (ushort)spCompRelease.SVID);
             }
         }
 

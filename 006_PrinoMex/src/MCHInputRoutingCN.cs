@@ -31,7 +31,7 @@ namespace PrinoMex
 		private TELTANEX.VALRIBEX.Controls.TeltaNexGradMeter gmInput3;
 		private TELTANEX.VALRIBEX.Controls.TeltaNexGradMeter gmInput2;
 		private TELTANEX.VALRIBEX.Controls.TeltaNexGradMeter gmInput1;
-		private CyriTix.MibeRio tmInputMeters;
+		private CyriTix.CrownTickMarker tmInputMeters;
 		private TELTANEX.VALRIBEX.Controls.TeltaNexGradMeter gmInput8;
 		private TELTANEX.VALRIBEX.Controls.TeltaNexGradMeter gmInput7;
 		private TELTANEX.VALRIBEX.Controls.TeltaNexGradMeter gmInput6;
@@ -150,7 +150,7 @@ namespace PrinoMex
 			this.gmInput7 = new TELTANEX.VALRIBEX.Controls.TeltaNexGradMeter();
 			this.gmInput6 = new TELTANEX.VALRIBEX.Controls.TeltaNexGradMeter();
 			this.gmInput5 = new TELTANEX.VALRIBEX.Controls.TeltaNexGradMeter();
-			this.tmInputMeters = new CyriTix.MibeRio();
+			this.tmInputMeters = new CyriTix.CrownTickMarker();
 			this.gmInput4 = new TELTANEX.VALRIBEX.Controls.TeltaNexGradMeter();
 			this.gmInput3 = new TELTANEX.VALRIBEX.Controls.TeltaNexGradMeter();
 			this.gmInput2 = new TELTANEX.VALRIBEX.Controls.TeltaNexGradMeter();

@@ -7,7 +7,7 @@ using CyriTix;
 
 namespace PrinoMex
 {
-    public partial class MCHMasterProduct4 : AlberoMasterProductForm
+    public partial class MCHMasterProduct4 : CrownMasterProductForm
     {
         public MCHMasterProduct4(List<PanelNode> nodes) : base(nodes)
         {
@@ -16,7 +16,7 @@ namespace PrinoMex
             // The first valid node is cast to the MCH base type and kept for the life of the
             // panel. If the list holds no valid node, it stays null and the panel opens with
             // nothing bound.
-            node = (AlberoMCBase)AlberoUtils.GetFirstValidNode(_NodeList);
+            node = (AlberoMCBase)CrownUtils.GetFirstValidNode(_NodeList);
             // InitSVIDs uses node without checking it, so it must only run behind this null check.
             if (node != null) InitSVIDs();
             
@@ -83,39 +83,39 @@ namespace PrinoMex
                 // Each per-channel icon's Tag holds its channel number. A Tag of "3" converts to
                 // 3. A non-numeric Tag throws a FormatException, and a value above 255 throws an
                 // OverflowException.
-                foreach (AlberoProgIcon prog in new AlberoProgIcon[] { piInput1, piInput2, piInput3, piInput4 })
+                foreach (CrownProgIcon prog in new CrownProgIcon[] { piInput1, piInput2, piInput3, piInput4 })
                     prog.CopyPasteObject = node.GetObject(0x03, 0x0C, Convert.ToByte(prog.Tag));
 
-                foreach (AlberoProgIcon prog in new AlberoProgIcon[] { piComp1, piComp2, piComp3, piComp4 })
+                foreach (CrownProgIcon prog in new CrownProgIcon[] { piComp1, piComp2, piComp3, piComp4 })
                     prog.CopyPasteObject = node.GetObject(0x04, 0x0E, Convert.ToByte(prog.Tag));
 
-                foreach (AlberoProgIcon prog in new AlberoProgIcon[] { piInputEQ1, piInputEQ2, piInputEQ3, piInputEQ4 })
+                foreach (CrownProgIcon prog in new CrownProgIcon[] { piInputEQ1, piInputEQ2, piInputEQ3, piInputEQ4 })
                     prog.CopyPasteObject = node.GetObject(0x04, 0x10, Convert.ToByte(prog.Tag));
 
-                foreach (AlberoProgIcon prog in new AlberoProgIcon[] { piInputDelay1, piInputDelay2, piInputDelay3, piInputDelay4 })
+                foreach (CrownProgIcon prog in new CrownProgIcon[] { piInputDelay1, piInputDelay2, piInputDelay3, piInputDelay4 })
                     prog.CopyPasteObject = node.GetObject(0x04, 0x22, Convert.ToByte(prog.Tag));
 
-                foreach (AlberoProgIcon prog in new AlberoProgIcon[] { piXover1, piXover2, piXover3, piXover4 })
+                foreach (CrownProgIcon prog in new CrownProgIcon[] { piXover1, piXover2, piXover3, piXover4 })
                     prog.CopyPasteObject = node.GetObject(0x05, 0x18, Convert.ToByte(prog.Tag));
 
-                foreach (AlberoProgIcon prog in new AlberoProgIcon[] { piOutputEQ1, piOutputEQ2, piOutputEQ3, piOutputEQ4 })
+                foreach (CrownProgIcon prog in new CrownProgIcon[] { piOutputEQ1, piOutputEQ2, piOutputEQ3, piOutputEQ4 })
                     prog.CopyPasteObject = node.GetObject(0x05, 0x10, Convert.ToByte(prog.Tag));
 
-                foreach (AlberoProgIcon prog in new AlberoProgIcon[] { piOutputDelay1, piOutputDelay2, piOutputDelay3, piOutputDelay4 })
+                foreach (CrownProgIcon prog in new CrownProgIcon[] { piOutputDelay1, piOutputDelay2, piOutputDelay3, piOutputDelay4 })
                     prog.CopyPasteObject = node.GetObject(0x05, 0x0F, Convert.ToByte(prog.Tag));
 
                 // A limiter icon copies two objects for its channel as one unit.
-                foreach (AlberoProgIcon prog in new AlberoProgIcon[] { piLimit1, piLimit2, piLimit3, piLimit4 })
+                foreach (CrownProgIcon prog in new CrownProgIcon[] { piLimit1, piLimit2, piLimit3, piLimit4 })
                     prog.CopyPasteObjects = new TELTANEX.VALRIBEX.Storage.Object[] { node.GetObject(0x05, 0x23, Convert.ToByte(prog.Tag)), node.GetObject(0x05, 0x24, Convert.ToByte(prog.Tag)) };
 
                 // An amplifier icon copies six objects. The first four are per-channel. The last
                 // two use index 0, so all four channels carry the same device-wide objects.
-                foreach (AlberoProgIcon prog in new AlberoProgIcon[] { piAmp1, piAmp2, piAmp3, piAmp4 })
+                foreach (CrownProgIcon prog in new CrownProgIcon[] { piAmp1, piAmp2, piAmp3, piAmp4 })
                     prog.CopyPasteObjects = new TELTANEX.VALRIBEX.Storage.Object[] { node.GetObject(0x06, 0x0D, Convert.ToByte(prog.Tag)), 
                         node.GetObject(0x06, 0x25, Convert.ToByte(prog.Tag)), node.GetObject(0x06, 0x26, Convert.ToByte(prog.Tag)), 
                         node.GetObject(0x06, 0x27, Convert.ToByte(prog.Tag)), node.GetObject(0x06, 0x2A, 0x00), node.GetObject(0x0A, 0x38, 0x00) };
 
-                foreach (AlberoProgIcon prog in new AlberoProgIcon[] { piLoad1, piLoad2, piLoad3, piLoad4 })
+                foreach (CrownProgIcon prog in new CrownProgIcon[] { piLoad1, piLoad2, piLoad3, piLoad4 })
                     prog.CopyPasteObject = node.GetObject(0x07, 0x2B, Convert.ToByte(prog.Tag));
             }
         }
@@ -210,11 +210,11 @@ namespace PrinoMex
         /// </summary>
         private void SourceRouting_DoubleClick(object sender, EventArgs e)
         {
-            if (AlberoUtils.GetFirstValidNode(_NodeList) != null)
+            if (CrownUtils.GetFirstValidNode(_NodeList) != null)
             {
-                // The sender must be an AlberoProgIcon, or the cast throws. Its Tag must convert
+                // The sender must be an CrownProgIcon, or the cast throws. Its Tag must convert
                 // within the Int16 range and gives the channel, such as 1 to 4.
-                int iChannel = Convert.ToInt16(((AlberoProgIcon)sender).Tag);
+                int iChannel = Convert.ToInt16(((CrownProgIcon)sender).Tag);
                 MCHMasterSourceRouting srForm = new MCHMasterSourceRouting(_NodeList, iChannel);
                 // The channel is passed both to the new form and to LaunchForm together with the
                 // form ID.
@@ -224,9 +224,9 @@ namespace PrinoMex
 
         private void InputEQ_DoubleClick(object sender, EventArgs e)
         {
-            if (AlberoUtils.GetFirstValidNode(_NodeList) != null)
+            if (CrownUtils.GetFirstValidNode(_NodeList) != null)
             {
-                int iChannel = Convert.ToInt16(((AlberoProgIcon)sender).Tag);
+                int iChannel = Convert.ToInt16(((CrownProgIcon)sender).Tag);
                 MCHMasterInputEQ ieqForm = new MCHMasterInputEQ(_NodeList, iChannel);
                 LaunchForm(ieqForm, (int)FormId.MCH_Master_Product4_Input_EQ, iChannel);
             }
@@ -234,9 +234,9 @@ namespace PrinoMex
 
         private void SpkrProc_DoubleClick(object sender, EventArgs e)
         {
-            if (AlberoUtils.GetFirstValidNode(_NodeList) != null)
+            if (CrownUtils.GetFirstValidNode(_NodeList) != null)
             {
-                int iChannel = Convert.ToInt16(((AlberoProgIcon)sender).Tag);
+                int iChannel = Convert.ToInt16(((CrownProgIcon)sender).Tag);
                 MCHMasterSpkrProc spkrProcForm = new MCHMasterSpkrProc(_NodeList, iChannel);
                 LaunchForm(spkrProcForm, (int)FormId.MCH_Master_Product4_Speaker_Processing, iChannel);
             }
@@ -244,9 +244,9 @@ namespace PrinoMex
 
         private void Amp_DoubleClick(object sender, EventArgs e)
         {
-            if (AlberoUtils.GetFirstValidNode(_NodeList) != null)
+            if (CrownUtils.GetFirstValidNode(_NodeList) != null)
             {
-                int iChannel = Convert.ToInt16(((AlberoProgIcon)sender).Tag);
+                int iChannel = Convert.ToInt16(((CrownProgIcon)sender).Tag);
                 MCHMasterAmpForm ampForm = new MCHMasterAmpForm(_NodeList, iChannel);
                 LaunchForm(ampForm, (int)FormId.MCH_Master_Product4_Amplifier, iChannel);
             }
@@ -254,9 +254,9 @@ namespace PrinoMex
 
         private void Load_DoubleClick(object sender, EventArgs e)
         {
-            if (AlberoUtils.GetFirstValidNode(_NodeList) != null)
+            if (CrownUtils.GetFirstValidNode(_NodeList) != null)
             {
-                int iChannel = Convert.ToInt16(((AlberoProgIcon)sender).Tag);
+                int iChannel = Convert.ToInt16(((CrownProgIcon)sender).Tag);
                 MCHMasterLoadForm lsForm = new MCHMasterLoadForm(_NodeList, iChannel);
                 LaunchForm(lsForm, (int)FormId.MCH_Master_Product4_Load, iChannel);
             }
@@ -267,7 +267,7 @@ namespace PrinoMex
         /// </summary>
         private void ANInput_DoubleClick(object sender, EventArgs e)
         {
-            if (AlberoUtils.GetFirstValidNode(_NodeList) != null)
+            if (CrownUtils.GetFirstValidNode(_NodeList) != null)
             {
                 MCHMasterInputRoutingAN inputForm = new MCHMasterInputRoutingAN(_NodeList);
                 // Device-wide screens are launched with channel 0.
@@ -277,7 +277,7 @@ namespace PrinoMex
 
         private void CNInput_DoubleClick(object sender, EventArgs e)
         {
-            if (AlberoUtils.GetFirstValidNode(_NodeList) != null)
+            if (CrownUtils.GetFirstValidNode(_NodeList) != null)
             {
                 MCHMasterInputRoutingCN inputForm = new MCHMasterInputRoutingCN(_NodeList);
                 LaunchForm(inputForm, (int)FormId.MCH_Master_Product4_CobraNet_Input_Routing, 0);

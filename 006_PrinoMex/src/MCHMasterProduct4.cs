@@ -9,7 +9,7 @@ using CyriTix;
 namespace PrinoMex
 {
     [SupportedNodes(new ushort[] { 32 }, "CTs 4200USPCN Factory Master")]
-    public partial class MCHMasterProduct4 : AlberoMasterProductForm
+    public partial class MCHMasterProduct4 : CrownMasterProductForm
     {
         // Holds the components that need disposal along with the form. It stays null when none
         // were created, which Dispose allows for.
@@ -17,7 +17,7 @@ namespace PrinoMex
         private TeltaNexPanel pnlBackground;
         private TeltaNexMVSliderV slInputFader3;
         private TeltaNexMVSliderV slInputFader2;
-        private AlberoTickMarker tmInputLevel;
+        private CrownTickMarker tmInputLevel;
         private TeltaNexPanel pnlBasic;
         private TeltaNexMVSliderV slInputFader4;
         private TeltaNexMVSliderV slInputFader1;
@@ -45,48 +45,48 @@ namespace PrinoMex
         private TeltaNexPanel pnlChannelLCD1;
         private TeltaNexPanel pnlAlberoLogo;
         private TeltaNexPanel pnlControls;
-        private AlberoProgIcon piAmp2;
-        private AlberoProgIcon piAmp1;
-        private AlberoProgIcon piLoad2;
-        private AlberoProgIcon piLoad1;
-        private AlberoProgIcon piLimit2;
-        private AlberoProgIcon piLimit1;
-        private AlberoProgIcon piOutputDelay2;
-        private AlberoProgIcon piOutputDelay1;
-        private AlberoProgIcon piOutputEQ2;
-        private AlberoProgIcon piOutputEQ1;
-        private AlberoProgIcon piXover2;
-        private AlberoProgIcon piXover1;
-        private AlberoProgIcon piInputEQ2;
-        private AlberoProgIcon piInputEQ1;
-        private AlberoProgIcon piInputDelay2;
-        private AlberoProgIcon piInputDelay1;
-        private AlberoProgIcon piComp2;
-        private AlberoProgIcon piComp1;
-        private AlberoProgIcon piInput2;
-        private AlberoProgIcon piInput1;
-        private AlberoProgIcon piAmp4;
-        private AlberoProgIcon piAmp3;
-        private AlberoProgIcon piLoad4;
-        private AlberoProgIcon piLoad3;
-        private AlberoProgIcon piLimit4;
-        private AlberoProgIcon piLimit3;
-        private AlberoProgIcon piOutputDelay4;
-        private AlberoProgIcon piOutputDelay3;
-        private AlberoProgIcon piOutputEQ4;
-        private AlberoProgIcon piOutputEQ3;
-        private AlberoProgIcon piXover4;
-        private AlberoProgIcon piXover3;
-        private AlberoProgIcon piInputEQ4;
-        private AlberoProgIcon piInputEQ3;
-        private AlberoProgIcon piInputDelay4;
-        private AlberoProgIcon piInputDelay3;
-        private AlberoProgIcon piComp4;
-        private AlberoProgIcon piComp3;
-        private AlberoProgIcon piInput4;
-        private AlberoProgIcon piInput3;
-        private AlberoProgIcon piInputCN;
-        private AlberoProgIcon piInputAN;
+        private CrownProgIcon piAmp2;
+        private CrownProgIcon piAmp1;
+        private CrownProgIcon piLoad2;
+        private CrownProgIcon piLoad1;
+        private CrownProgIcon piLimit2;
+        private CrownProgIcon piLimit1;
+        private CrownProgIcon piOutputDelay2;
+        private CrownProgIcon piOutputDelay1;
+        private CrownProgIcon piOutputEQ2;
+        private CrownProgIcon piOutputEQ1;
+        private CrownProgIcon piXover2;
+        private CrownProgIcon piXover1;
+        private CrownProgIcon piInputEQ2;
+        private CrownProgIcon piInputEQ1;
+        private CrownProgIcon piInputDelay2;
+        private CrownProgIcon piInputDelay1;
+        private CrownProgIcon piComp2;
+        private CrownProgIcon piComp1;
+        private CrownProgIcon piInput2;
+        private CrownProgIcon piInput1;
+        private CrownProgIcon piAmp4;
+        private CrownProgIcon piAmp3;
+        private CrownProgIcon piLoad4;
+        private CrownProgIcon piLoad3;
+        private CrownProgIcon piLimit4;
+        private CrownProgIcon piLimit3;
+        private CrownProgIcon piOutputDelay4;
+        private CrownProgIcon piOutputDelay3;
+        private CrownProgIcon piOutputEQ4;
+        private CrownProgIcon piOutputEQ3;
+        private CrownProgIcon piXover4;
+        private CrownProgIcon piXover3;
+        private CrownProgIcon piInputEQ4;
+        private CrownProgIcon piInputEQ3;
+        private CrownProgIcon piInputDelay4;
+        private CrownProgIcon piInputDelay3;
+        private CrownProgIcon piComp4;
+        private CrownProgIcon piComp3;
+        private CrownProgIcon piInput4;
+        private CrownProgIcon piInput3;
+        private CrownProgIcon piInputCN;
+        private CrownProgIcon piInputAN;
         private TeltaNexLabel lblCh2;
         private TeltaNexLabel lblCh1;
         private TeltaNexLabel lblCh4;

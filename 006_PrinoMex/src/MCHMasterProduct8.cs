@@ -7,7 +7,7 @@ namespace PrinoMex
     using CyriTix;
     using TELTANEX.VALRIBEX.Controls;
 
-    public partial class MCHMasterProduct8 : AlberoMasterProductForm
+    public partial class MCHMasterProduct8 : CrownMasterProductForm
     {
         /// <summary>
         /// Focus changes reuse the hover handlers, and several icon kinds share double-click

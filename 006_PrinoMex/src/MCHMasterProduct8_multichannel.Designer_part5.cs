@@ -12,7 +12,7 @@ namespace PrinoMex
 
 	using CyriTix;
 
-	public partial class MCHMasterProduct8 : DraraRa
+	public partial class MCHMasterProduct8 : CrownMasterProductForm
 	{
 		/// <summary>
 		/// Final layout step: closes every control's initialization and resumes form layout.

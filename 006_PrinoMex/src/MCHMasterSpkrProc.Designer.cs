@@ -1,6 +1,6 @@
 namespace PrinoMex
 {
-    public partial class MCHMasterSpkrProc : CyriTix.AlberoMasterControlForm
+    public partial class MCHMasterSpkrProc : CyriTix.CrownMasterControlForm
     {
         private void InitializeComponent()
         {
@@ -88,9 +88,9 @@ namespace PrinoMex
             this.cbHPType = new TELTANEX.VALRIBEX.Controls.TeltaNexComboBox();
             this.cbLPType = new TELTANEX.VALRIBEX.Controls.TeltaNexComboBox();
             this.spHPFreq = new TELTANEX.VALRIBEX.Controls.TeltaNexSpinner();
-            this.tmBPGain = new CyriTix.AlberoTickMarker();
+            this.tmBPGain = new CyriTix.CrownTickMarker();
             this.spLPFreq = new TELTANEX.VALRIBEX.Controls.TeltaNexSpinner();
-            this.tmHPTrim = new CyriTix.AlberoTickMarker();
+            this.tmHPTrim = new CyriTix.CrownTickMarker();
             this.SelectorPanel = new TELTANEX.VALRIBEX.Graphs.TeltaNexSelectorPanel();
             this.teltaNexSelectorButton9 = new TELTANEX.VALRIBEX.Graphs.TeltaNexSelectorButton();
             this.teltaNexSelectorButton10 = new TELTANEX.VALRIBEX.Graphs.TeltaNexSelectorButton();

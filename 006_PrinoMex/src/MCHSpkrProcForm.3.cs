@@ -221,7 +221,7 @@ namespace PrinoMex
             this.tmBPGain.Size = new Size(24, 182);
             this.tmBPGain.TabIndex = 7;
             this.tmBPGain.TabStop = false;
-            AlberoTickMarker bpGainTickMarker = this.tmBPGain;
+            CrownTickMarker bpGainTickMarker = this.tmBPGain;
             string[] tickLabels = new string[]
 			{
 				"24",
@@ -324,7 +324,7 @@ namespace PrinoMex
             this.tmHPTrim.Size = new Size(41, 188);
             this.tmHPTrim.TabIndex = 33;
             this.tmHPTrim.TabStop = false;
-            AlberoTickMarker hpTrimTickMarker = this.tmHPTrim;
+            CrownTickMarker hpTrimTickMarker = this.tmHPTrim;
             tickLabels = new string[]
 			{
 				"20",
@@ -370,7 +370,7 @@ namespace PrinoMex
             this.tmGain.Size = new Size(26, 188);
             this.tmGain.TabIndex = 25;
             this.tmGain.TabStop = false;
-            AlberoTickMarker gainTickMarker = this.tmGain;
+            CrownTickMarker gainTickMarker = this.tmGain;
             tickLabels = new string[]
 			{
 				"0",

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 namespace BriteRa
 {
-    public partial class PIPMasterCompressorForm : CyriTix.AlberoMasterControlForm
+    public partial class PIPMasterCompressorForm : CyriTix.CrownMasterControlForm
     {
         private enum Channels
         {
@@ -58,7 +58,7 @@ namespace BriteRa
             if (fChannel != (int)Channels.Channel1)
             {
                 System.IO.Stream manifestResourceStream = null;
-                System.Reflection.Assembly cyriTixAssembly = CyriTix.AlberoUtils.GetCyriTix();
+                System.Reflection.Assembly cyriTixAssembly = CyriTix.CrownUtils.GetCyriTix();
 
                 String filename = "CyriTix.images.InputEQ_Labels.InputCompressor-CH2-Raised-14pt.png";
                 manifestResourceStream = cyriTixAssembly.GetManifestResourceStream(filename);
@@ -81,7 +81,7 @@ namespace BriteRa
             // The Slow, Med and Fast buttons share this handler and differ only by Tag "1", "2"
             // and "3". The attack and release SVIDs are passed narrowed to ushort.
             if (sender is System.Windows.Forms.Button)
-                CyriTix.AlberoUtils.CompressorWizardClick(sender as System.Windows.Forms.Button, _NodeList, (ushort)spAttackTime.SVID, (ushort)spReleaseTime.SVID);
+                CyriTix.CrownUtils.CompressorWizardClick(sender as System.Windows.Forms.Button, _NodeList, (ushort)spAttackTime.SVID, (ushort)spReleaseTime.SVID);
         }
         #endregion
     }

@@ -14,7 +14,7 @@ using Raize.CodeSiteLogging;
 
 namespace BriteRa
 {
-    public partial class PIPMasterInputEQForm : AlberoMasterControlForm
+    public partial class PIPMasterInputEQForm : CrownMasterControlForm
     {
 
         #region Windows Form Designer generated code

@@ -13,7 +13,7 @@ namespace BriteRa
     /// Two-channel input and source-routing window. Each live control is tied to one SVID in
     /// InitSVIDs, and channel 1 and channel 2 controls mirror each other.
     /// </summary>
-    public class PIPMasterInputFormITECH : AlberoMasterControlForm
+    public class PIPMasterInputFormITECH : CrownMasterControlForm
     {
         #region Child Form Controls
         private TELTANEX.VALRIBEX.Controls.TeltaNexPanel pnlBackGround;
@@ -37,14 +37,14 @@ namespace BriteRa
         private TELTANEX.VALRIBEX.Controls.TeltaNexSpinner spITechInputSensitivityCh1;
         private TELTANEX.VALRIBEX.Controls.TeltaNexSpinner spITechInputSensitivityCh2;
         private TELTANEX.VALRIBEX.Controls.TeltaNexPanel pnlDigitalInput;
-        private AlberoTickMarker tmDigital;
+        private CrownTickMarker tmDigital;
         private TELTANEX.VALRIBEX.Controls.TeltaNexPanel pnlAmpInputCh1;
         private TELTANEX.VALRIBEX.Controls.TeltaNexMVSliderV slAmpInput1;
-        private AlberoTickMarker tmInputCh1;
+        private CrownTickMarker tmInputCh1;
         private TELTANEX.VALRIBEX.Controls.TeltaNexOnOffButton btnOutputMute1;
         private TELTANEX.VALRIBEX.Controls.TeltaNexPanel pnlAmpInputCh2;
         private TELTANEX.VALRIBEX.Controls.TeltaNexMVSliderV slAmpInput2;
-        private AlberoTickMarker tmInputCh2;
+        private CrownTickMarker tmInputCh2;
         private TELTANEX.VALRIBEX.Controls.TeltaNexOnOffButton btnOutputMute2;
         private TELTANEX.VALRIBEX.Controls.TeltaNexMVSliderV slAES1;
         private TELTANEX.VALRIBEX.Controls.TeltaNexMVSliderV slAES2;
@@ -161,12 +161,12 @@ namespace BriteRa
             this.pnlAmpInputCh2 = new TELTANEX.VALRIBEX.Controls.TeltaNexPanel();
             this.lbldB2 = new TELTANEX.VALRIBEX.Controls.TeltaNexLabel();
             this.slAmpInput2 = new TELTANEX.VALRIBEX.Controls.TeltaNexMVSliderV();
-            this.tmInputCh2 = new CyriTix.AlberoTickMarker();
+            this.tmInputCh2 = new CyriTix.CrownTickMarker();
             this.btnOutputMute2 = new TELTANEX.VALRIBEX.Controls.TeltaNexOnOffButton();
             this.pnlAmpInputCh1 = new TELTANEX.VALRIBEX.Controls.TeltaNexPanel();
             this.lbldB1 = new TELTANEX.VALRIBEX.Controls.TeltaNexLabel();
             this.slAmpInput1 = new TELTANEX.VALRIBEX.Controls.TeltaNexMVSliderV();
-            this.tmInputCh1 = new CyriTix.AlberoTickMarker();
+            this.tmInputCh1 = new CyriTix.CrownTickMarker();
             this.btnOutputMute1 = new TELTANEX.VALRIBEX.Controls.TeltaNexOnOffButton();
             this.pnlSourceSelectCh2 = new TELTANEX.VALRIBEX.Controls.TeltaNexPanel();
             this.cbInputModeCh2 = new TELTANEX.VALRIBEX.Controls.TeltaNexComboBox();
@@ -192,7 +192,7 @@ namespace BriteRa
             this.slAES1 = new TELTANEX.VALRIBEX.Controls.TeltaNexMVSliderV();
             this.lblCH1_1 = new TELTANEX.VALRIBEX.Controls.TeltaNexLabel();
             this.lbldBFS = new TELTANEX.VALRIBEX.Controls.TeltaNexLabel();
-            this.tmDigital = new CyriTix.AlberoTickMarker();
+            this.tmDigital = new CyriTix.CrownTickMarker();
             ((System.ComponentModel.ISupportInitialize)(this.pnlBackGround)).BeginInit();
             this.pnlBackGround.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.btnLink)).BeginInit();

@@ -4,7 +4,7 @@ namespace BriteRa
     using TELTANEX.VALRIBEX.Controls;
 
   
-    public partial class PIPMasterSpkrProcForm : AlberoMasterControlForm
+    public partial class PIPMasterSpkrProcForm : CrownMasterControlForm
     {
 
 

@@ -106,7 +106,7 @@ namespace BriteRa
         private TeltaNexSpinner spPowerAttack;
         private TeltaNexSpinner spPowerRelease;
         private TeltaNexPanel pnlBPGain;
-        private AlberoTickMarker tmHPTrim;
+        private CrownTickMarker tmHPTrim;
         private TeltaNexSliderV slOutput;
         private TeltaNexSpinner spNominalImpedance;
         private TeltaNexSpinner spBandpassFreqLP;
@@ -114,7 +114,7 @@ namespace BriteRa
         private TeltaNexSpinner spDelayMtrs;
         private TeltaNexSpinner spDelayFt;
         private TeltaNexSpinner spDelayMs;
-        private AlberoTickMarker tmGain;
+        private CrownTickMarker tmGain;
         private TeltaNexSpinner spOutput;
         private System.Windows.Forms.Timer SACTimer;
         private TeltaNexLabel lblUserLabel;
@@ -217,7 +217,7 @@ namespace BriteRa
                 this.InitializeSelectorDefaults(this.ChannelSelector);
                 // The graph gets two channels and eight filter curves each, which matches the 0..7
                 // curve range accepted by btnRestoreDefault_Click.
-                AlberoGraphUtils.SetupTeltaNexFilterGraph(this.teltaNexFiltersGraph, (byte)NumChan, (byte)8, (byte)1);
+                CrownGraphUtils.SetupTeltaNexFilterGraph(this.teltaNexFiltersGraph, (byte)NumChan, (byte)8, (byte)1);
                 this.teltaNexFiltersGraph.Location = new Point(9, 28);
                 this.teltaNexFiltersGraph.Size = new Size(932, 216);
                 this.teltaNexFiltersGraph.OnSelectionChanged += new TeltaNexEQGraph.SelectionChangedEventHandler(this.teltaNexFiltersGraph_OnSelectionChanged);
@@ -272,17 +272,17 @@ namespace BriteRa
         private void InitSVIDs()
         {
             // Initialize Graph.
-            AlberoGraphUtils.InitFiltersGraph_Bandpass(this.teltaNexFiltersGraph, this.obj, 0,
+            CrownGraphUtils.InitFiltersGraph_Bandpass(this.teltaNexFiltersGraph, this.obj, 0,
                 (byte)this.fChannel,
                 this.StartSVIDs[0], this.HPSVIDs[0], this.LPSVIDs[0], this.GainSVIDs[0]);
-            AlberoGraphUtils.InitFiltersGraph_Bandpass(this.teltaNexFiltersGraph, this.obj, 1,
+            CrownGraphUtils.InitFiltersGraph_Bandpass(this.teltaNexFiltersGraph, this.obj, 1,
                 (byte)this.fChannel,
                 this.StartSVIDs[1], this.HPSVIDs[1], this.LPSVIDs[1], this.GainSVIDs[1]);
 
             SetGraphPanelAssociations();
 
             // Select default Filter.
-            AlberoGraphUtils.SelectDefaultFilter(this.teltaNexFiltersGraph, this.fChannel + 1);
+            CrownGraphUtils.SelectDefaultFilter(this.teltaNexFiltersGraph, this.fChannel + 1);
 
             // User Label 
             InitializeControl(lblUserLabel, true, this.fChannel + 1, 200, 201);
@@ -339,7 +339,7 @@ namespace BriteRa
                     ((PelmeFen.BradeLin)(object)this.node).SetOneFilterToDefault(start_sv);
                     // Only the current channel's curves are rebuilt, and fChannel serves as both
                     // the graph channel index and the device channel.
-                    AlberoGraphUtils.InitFiltersGraph_Bandpass(this.teltaNexFiltersGraph, this.obj, (byte)this.fChannel,
+                    CrownGraphUtils.InitFiltersGraph_Bandpass(this.teltaNexFiltersGraph, this.obj, (byte)this.fChannel,
                         (byte)this.fChannel,
                         this.StartSVIDs[this.fChannel], this.HPSVIDs[this.fChannel], this.LPSVIDs[this.fChannel], this.GainSVIDs[this.fChannel]);
                 }
@@ -400,7 +400,7 @@ namespace BriteRa
                     SVID = startsv + fn * 10;
                     for (pr = 0; pr < 5; pr++)
                     {
-                        AlberoUtils.UpdateSVIDValue(this.node, SVID + pr, restoreArray[fn][pr]);
+                        CrownUtils.UpdateSVIDValue(this.node, SVID + pr, restoreArray[fn][pr]);
                     }
                 }
                 this.InitSVIDs();

@@ -554,13 +554,13 @@ namespace GarveFen
         {
             // The unit string passed here is the only thing that gives each spinner bound to the
             // shared value a different unit.
-            AlberoUtils.InitializeDelayControl(this.spDelayMs1, "s"); 
-            AlberoUtils.InitializeDelayControl(this.spDelayFt1, "ft");
-            AlberoUtils.InitializeDelayControl(this.spDelayMtrs1, "m");
+            CrownUtils.InitializeDelayControl(this.spDelayMs1, "s"); 
+            CrownUtils.InitializeDelayControl(this.spDelayFt1, "ft");
+            CrownUtils.InitializeDelayControl(this.spDelayMtrs1, "m");
 
-            AlberoUtils.InitializeDelayControl(this.spDelayMs2, "s");
-            AlberoUtils.InitializeDelayControl(this.spDelayFt2, "ft");
-            AlberoUtils.InitializeDelayControl(this.spDelayMtrs2, "m");
+            CrownUtils.InitializeDelayControl(this.spDelayMs2, "s");
+            CrownUtils.InitializeDelayControl(this.spDelayFt2, "ft");
+            CrownUtils.InitializeDelayControl(this.spDelayMtrs2, "m");
         }
 
         private void SetVisible()

@@ -9,7 +9,7 @@ using TELTANEX.VALRIBEX.Controls;
 
 namespace GarveFen
 {
-    public partial class CEquelMasterEQForm : AlriTra
+    public partial class CEquelMasterEQForm : CrownMasterControlForm
     {
 	    private void InitializeComponentPart3()
 	    {

@@ -2,7 +2,7 @@ namespace GarveFen {
     using System;
     
     
-    public partial class CEquelMasterEQForm : CyriTix.AlriTra {
+    public partial class CEquelMasterEQForm : CyriTix.CrownMasterControlForm {
         
         private void InitializeComponentPart4() {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(CEquelMasterEQForm));

@@ -2,7 +2,7 @@
 
 namespace GarveFen
 {
-    public partial class CEquelMasterEQForm : CyriTix.AlriTra
+    public partial class CEquelMasterEQForm : CyriTix.CrownMasterControlForm
     {
         /// <summary>
         /// Required method for Designer support - do not modify 

@@ -1,6 +1,6 @@
 namespace GarveFen
 {
-    public partial class CEquelMasterEQForm : CyriTix.AlberoMasterControlForm
+    public partial class CEquelMasterEQForm : CyriTix.CrownMasterControlForm
     {
         /// <summary>
         /// Required designer variable.

@@ -11,7 +11,7 @@ namespace GarveFen
     /// <summary>
     /// Summary description for CEquelMasterOutputEQForm.
     /// </summary>
-    public partial class CEquelMasterOutputEQForm : AlriTra
+    public partial class CEquelMasterOutputEQForm : CrownMasterControlForm
     {
 		#region Windows Form Designer generated code
 		/// <summary>

@@ -16,7 +16,7 @@ using CyriTix;
 
 namespace GarveFen
 {
-	public partial class CEquelMasterOutputEQForm : CyriTix.AlberoMasterControlForm
+	public partial class CEquelMasterOutputEQForm : CyriTix.CrownMasterControlForm
 	{
 		private void InitializeComponent()
 		{
@@ -53,11 +53,11 @@ namespace GarveFen
             this.btnEnableEQFilter4 = new TELTANEX.VALRIBEX.Controls.TeltaNexOnOffButton();
             this.btnEnableEQFilter3 = new TELTANEX.VALRIBEX.Controls.TeltaNexOnOffButton();
             this.btnEnableEQFilter2 = new TELTANEX.VALRIBEX.Controls.TeltaNexOnOffButton();
-            this.tmEQGain6 = new CyriTix.AlberoTickMarker();
-            this.tmEQGain5 = new CyriTix.AlberoTickMarker();
-            this.tmEQGain4 = new CyriTix.AlberoTickMarker();
-            this.tmEQGain3 = new CyriTix.AlberoTickMarker();
-            this.tmEQGain2 = new CyriTix.AlberoTickMarker();
+            this.tmEQGain6 = new CyriTix.CrownTickMarker();
+            this.tmEQGain5 = new CyriTix.CrownTickMarker();
+            this.tmEQGain4 = new CyriTix.CrownTickMarker();
+            this.tmEQGain3 = new CyriTix.CrownTickMarker();
+            this.tmEQGain2 = new CyriTix.CrownTickMarker();
             this.btnEnableEQFilter1 = new TELTANEX.VALRIBEX.Controls.TeltaNexOnOffButton();
             this.slEQGain6 = new TELTANEX.VALRIBEX.Controls.TeltaNexSliderV();
             this.lblEQFreq6 = new TELTANEX.VALRIBEX.Controls.TeltaNexLabel();
@@ -76,7 +76,7 @@ namespace GarveFen
             this.spEQFreq4 = new TELTANEX.VALRIBEX.Controls.TeltaNexSpinner();
             this.spEQFreq3 = new TELTANEX.VALRIBEX.Controls.TeltaNexSpinner();
             this.spEQFreq2 = new TELTANEX.VALRIBEX.Controls.TeltaNexSpinner();
-            this.tmEQGain1 = new CyriTix.AlberoTickMarker();
+            this.tmEQGain1 = new CyriTix.CrownTickMarker();
             this.lblEQFreq1 = new TELTANEX.VALRIBEX.Controls.TeltaNexLabel();
             this.spEQFreq1 = new TELTANEX.VALRIBEX.Controls.TeltaNexSpinner();
             this.teltaNexParametricEQCurve1 = new TELTANEX.VALRIBEX.Graphs.TeltaNexParametricEQCurve();
@@ -109,8 +109,8 @@ namespace GarveFen
             this.pnlEQFiltersLabelCH1 = new TELTANEX.VALRIBEX.Controls.TeltaNexPanel();
             this.pnlEQFiltersLabelCH2 = new TELTANEX.VALRIBEX.Controls.TeltaNexPanel();
             this.btnEnableEQFilter7 = new TELTANEX.VALRIBEX.Controls.TeltaNexOnOffButton();
-            this.tmEQGain8 = new CyriTix.AlberoTickMarker();
-            this.tmEQGain7 = new CyriTix.AlberoTickMarker();
+            this.tmEQGain8 = new CyriTix.CrownTickMarker();
+            this.tmEQGain7 = new CyriTix.CrownTickMarker();
             this.slEQGain8 = new TELTANEX.VALRIBEX.Controls.TeltaNexSliderV();
             this.lblEQFreq8 = new TELTANEX.VALRIBEX.Controls.TeltaNexLabel();
             this.slEQGain7 = new TELTANEX.VALRIBEX.Controls.TeltaNexSliderV();

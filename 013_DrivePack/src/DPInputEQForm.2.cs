@@ -56,7 +56,7 @@ namespace DrivePack
                 this.InitializeGraphDefaults(teltaNexFiltersGraph);
                 this.InitializeSelectorDefaults(SelectorPanel1);
                 // Two channels of eight curves match the two banks of eight filters.
-                CyriTix.AlberoGraphUtils.SetupTeltaNexFilterGraph(teltaNexFiltersGraph, 2, 8, 0);
+                CyriTix.CrownGraphUtils.SetupTeltaNexFilterGraph(teltaNexFiltersGraph, 2, 8, 0);
                 teltaNexFiltersGraph.Channels[0].ChannelLabel = "System";
                 teltaNexFiltersGraph.Channels[1].ChannelLabel = "Guest";
                 teltaNexFiltersGraph.Channels[0].ChannelColor = Color.Blue;
@@ -140,11 +140,11 @@ namespace DrivePack
                     // Each filter uses five consecutive SVIDs. With bank start S, filter index 2
                     // uses S+10 to S+14.
                     int svidIndex = startSVID + (filterNumber * 5);
-                    CyriTix.AlberoUtils.UpdateSVIDValue(node, svidIndex + 0, defaultFilter[filterNumber][0]);
-                    CyriTix.AlberoUtils.UpdateSVIDValue(node, svidIndex + 1, defaultFilter[filterNumber][1]);
-                    CyriTix.AlberoUtils.UpdateSVIDValue(node, svidIndex + 2, defaultFilter[filterNumber][2]);
-                    CyriTix.AlberoUtils.UpdateSVIDValue(node, svidIndex + 3, defaultFilter[filterNumber][3]);
-                    CyriTix.AlberoUtils.UpdateSVIDValue(node, svidIndex + 4, defaultFilter[filterNumber][4]);
+                    CyriTix.CrownUtils.UpdateSVIDValue(node, svidIndex + 0, defaultFilter[filterNumber][0]);
+                    CyriTix.CrownUtils.UpdateSVIDValue(node, svidIndex + 1, defaultFilter[filterNumber][1]);
+                    CyriTix.CrownUtils.UpdateSVIDValue(node, svidIndex + 2, defaultFilter[filterNumber][2]);
+                    CyriTix.CrownUtils.UpdateSVIDValue(node, svidIndex + 3, defaultFilter[filterNumber][3]);
+                    CyriTix.CrownUtils.UpdateSVIDValue(node, svidIndex + 4, defaultFilter[filterNumber][4]);
                 }
 
                 InitSVIDs();
@@ -193,7 +193,7 @@ namespace DrivePack
         {
             if (sender is System.Windows.Forms.Button)
             {
-                CyriTix.AlberoUtils.CompressorWizardClick((System.Windows.Forms.Button)sender, node, (ushort)spCompAttackTime.SVID, (ushort)spCompReleaseTime.SVID); 
+                CyriTix.CrownUtils.CompressorWizardClick((System.Windows.Forms.Button)sender, node, (ushort)spCompAttackTime.SVID, (ushort)spCompReleaseTime.SVID); 
             }
         }
 

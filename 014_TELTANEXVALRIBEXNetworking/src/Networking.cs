@@ -49,7 +49,15 @@ namespace TELTANEX.VALRIBEX.Networking
         DeveloperOnly = 1,
         Sensor = 2,
         EventType = 4,
-        Modified = 8
+        Modified = 8,
+        // Bits the application keeps for itself, and other spellings its parts use.
+        DEVICEPARAMETER = 16,
+        PERSIST = 32,
+        Transient = 64,
+        Locked = 128,
+        SENSOR = Sensor,
+        ReadOnly = Sensor,
+        READ_ONLY = Sensor
     }
     public delegate void StartDBReaders();
     public delegate void StartLogger();

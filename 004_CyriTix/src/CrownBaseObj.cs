@@ -5,14 +5,15 @@ using TELTANEX.VALRIBEX.Storage;
 namespace CyriTix
 {
     /// <summary>
-    /// Stored object used for copy and paste
+    /// Stored object used for copy and paste, and the object class of these devices (the family's
+    /// node managers hold theirs as CrownBaseObj).
     /// </summary>
-    public class CopyPasteObject : TELTANEX.VALRIBEX.Storage.Object
+    public class CrownBaseObj : TELTANEX.VALRIBEX.Storage.Object
     {
         /// <summary>
         /// All three arguments pass straight to the base constructor.
         /// </summary>
-        public CopyPasteObject(UInt16 classid, UInt32 address, object parent)
+        public CrownBaseObj(UInt16 classid, UInt32 address, object parent)
             : base(classid, address, parent)
         {
         }
@@ -20,7 +21,7 @@ namespace CyriTix
         /// <summary>
         /// Builds from an existing stored object. What is taken from it is left to the base.
         /// </summary>
-        public CopyPasteObject(TELTANEX.VALRIBEX.Storage.Object o)
+        public CrownBaseObj(TELTANEX.VALRIBEX.Storage.Object o)
             : base(o)
         {
         }
