@@ -1737,7 +1737,7 @@ using TELTANEX.VALRIBEX.Controls;
 				// 1500000.
 				double step = Math.Pow(10, Math.Floor(Math.Log10(wvWidth)));
 				double mult = Math.Ceiling(wvWidth / step);	// to avoid excactly "1"
-				mult = MathEx.getNear(MathEx.Split.Up, mult, 1, 2, 5, 10);	// has to be one of 1/2/5/10
+				mult = MathEx.getNear(MathEx.Split.Ceiling, mult, 1, 2, 5, 10);	// has to be one of 1/2/5/10
 				wvExtentSteps = mult * step;
 			}
 			// Vertical grid lines are drawn every third label position.

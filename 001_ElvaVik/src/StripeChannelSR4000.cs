@@ -960,6 +960,8 @@ namespace ElvaVik
 				this.SvHubSlot = null;
 				// Closes the detail window before the owner form goes away.
 				this.CloseUserFormMore();
+				// The squelch meter is not among the children, so it is let go of here.
+				this.m_meterSquelsh.Dispose();
 				if (disposing && (this.components != null))
 				{
 					this.components.Dispose();

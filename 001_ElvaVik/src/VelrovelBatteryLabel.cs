@@ -5,8 +5,6 @@ using System.Drawing;
 
 using TELTANEX.VALRIBEX.Storage;
 using TELTANEX.VALRIBEX.Controls;
-using TELTANEX.VALRIBEX.ControlLib;
-using TELTANEX.VALRIBEX.Util;
 
 namespace ElvaVik
 {

@@ -4,7 +4,6 @@ using System.ComponentModel;
 
 using TELTANEX.VALRIBEX.Controls;
 using TELTANEX.VALRIBEX.Storage;
-using TELTANEX.VALRIBEX.ControlLib;
 
 namespace ElvaVik
 {

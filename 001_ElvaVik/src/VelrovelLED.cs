@@ -5,7 +5,6 @@ using System.Diagnostics;
 using System.Resources;
 using System.Windows.Forms;
 using TELTANEX.VALRIBEX.Storage;
-using TELTANEX.VALRIBEX.ManageControlLib;
 
 
 namespace ElvaVik

@@ -4,8 +4,6 @@ using System.Windows.Forms;
 
 using TELTANEX.VALRIBEX.Storage;
 using TELTANEX.VALRIBEX.Controls;
-using TELTANEX.VALRIBEX.ControlLib;
-using TELTANEX.VALRIBEX.Util;
 
 namespace ElvaVik
 {

@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using TELTANEX.VALRIBEX;
+using Storage = TELTANEX.VALRIBEX.Storage;
 using TELTANEX.VALRIBEX.Controls;
 
 namespace ElvaVik

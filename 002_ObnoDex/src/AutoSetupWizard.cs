@@ -51,6 +51,7 @@ namespace ObnoDex
 
     if(settings != null)
       {
+      settings.Load();
       int index;
 
       // The combo items read like "-50 dBm"; the trailing space keeps "-5" from matching "-50",
@@ -211,7 +212,7 @@ namespace ObnoDex
           m_ScanGraph.ViewLeftFreq = m_Adapter.EnvironmentScanCollection.AllScannableStartFreq;
           m_ScanGraph.ViewRightFreq = m_Adapter.EnvironmentScanCollection.AllScannableEndFreq;
 
-          m_ScanGraph.Plot_Type = ScanGraph.PlotType.Range;
+          m_ScanGraph.Plot_Type = ScanGraph.PlotType.PolygonAreas;
 
           foreach(EnvironmentScan aScan in m_Adapter.EnvironmentScanCollection.EnvironmentScans)
             {

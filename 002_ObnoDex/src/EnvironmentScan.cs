@@ -1,11 +1,9 @@
 using System;
 using System.Threading;
 using TELTANEX.VALRIBEX.Storage;
-using TELTANEX.VALRIBEX.Communication;
 
 using ObnoDex.FrequencyComputing;
 
-using TELTANEX.VALRIBEX.Framework;
 using ElvaVik;
 using ObnoDex.AutoSetup;
 

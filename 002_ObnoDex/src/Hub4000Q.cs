@@ -6,7 +6,7 @@ using System.Xml;
 using TELTANEX.VALRIBEX.Storage;
 using TELTANEX.VALRIBEX.Controls;
 using TELTANEX.VALRIBEX.Networking;
-using TELTANEX.VALRIBEX.Networking.IQTrace;
+using static TELTANEX.VALRIBEX.Networking.IQTrace;
 using ElvaVik;
 using Object = TELTANEX.VALRIBEX.Storage.Object;
 
@@ -173,7 +173,7 @@ namespace ObnoDex
                 TELTANEX.VALRIBEX.Storage.StateVariable sv = obj.StateVariableFactory((ushort)Tables.ObjSvClassIds[iClassIndex][idxSv], idxSv);
 
                 //we need to attach only for the trigger variable!
-                if ((sv.Flags & 2) == 2)
+                if (((int)sv.Flags & 2) == 2)
                 {
                     sv_SubscriptionTrigger = sv;
                 }
@@ -185,7 +185,7 @@ namespace ObnoDex
             // there gets here.
             if (sv_SubscriptionTrigger != null
                 &&
-                (sv_SubscriptionTrigger.Flags & 2) == 2
+                ((int)sv_SubscriptionTrigger.Flags & 2) == 2
                )
             {
                 sv_SubscriptionTrigger.SvAttached += new TELTANEX.VALRIBEX.Storage.SvAttachHandler(sv_SvAttached);
@@ -381,7 +381,7 @@ namespace ObnoDex
                 MessageBox.Show("Failed to attach to " + iErrorCount.ToString() + " StateVariables.\nThis may result in unpredictable behaviour.\nIt is recommended to remove the device from the venue and repopulate it.");
             }
 
-            VelrovelProductForm.SlotDeviceInfos.RetrieveDevicesOfHub(this, DeviceInfos.FeatureFlags.HasMonitorRF | DeviceInfos.FeatureFlags.HasSquelch);
+            VelrovelProductForm.SlotDeviceInfos.RetrieveDevicesOfHub(this, DeviceInfos.FeatureFlags.for_RFMonitor | DeviceInfos.FeatureFlags.Squelch);
 
             //update the name labels from the used slots
             VelrovelProductForm.UpdateAllNameLabels();

@@ -14,7 +14,7 @@ namespace ObnoDex {
             this.m_Node = node;
             // Built before InitializeComponent, and its change event is hooked only when it
             // reports valid.
-            this.m_DevInfo = DeviceInfos.DeviceInfo.createAsHubGeneral(0, 0, node, DeviceInfos.FeatureFlags.ConservationModus | DeviceInfos.FeatureFlags.HubGeneric, DeviceInfos.Options.None);
+            this.m_DevInfo = DeviceInfos.DeviceInfo.createAsHubGeneral(0, 0, node, DeviceInfos.FeatureFlags.LEDs | DeviceInfos.FeatureFlags.AllSlots, DeviceInfos.Options.None);
             InitializeComponent();
 
             Init();

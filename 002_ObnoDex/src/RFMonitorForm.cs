@@ -692,7 +692,7 @@ namespace ObnoDex
 			Update_Controls();
 		}
 		
-		private void Node_DeviceItemChanged(ElvaVik.Hub4000Q senderNode,
+		private void Node_DeviceItemChanged(ObnoDex.Hub4000Q senderNode,
 										 StripeChannelSR4000 strip,
 										 int idxVD,
 										 VDInfo.What what)

@@ -305,7 +305,7 @@ namespace ObnoDex
             if (!this.m_DevItem.m_DevInfo.isValid) return;
 
             DeviceInfos.DeviceInfo di = this.m_DevItem.m_DevInfo;
-            XmlNode node = di.HubNode;
+            Node node = di.HubNode;
             VirtualDevice vd = di.VD;
             int vdi = di.HubVDIndex;
 

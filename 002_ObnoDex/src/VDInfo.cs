@@ -48,7 +48,7 @@ namespace ObnoDex
     /// </summary>
     public class VelrovelDelegateSettings
     {
-        public enum DelegateAs : ushort { Direct = 0, SyncInvoked = 1, AsyncInvoked = 2 }
+        public enum DelegateAs : ushort { Direct = 0, SyncCall = Direct, NotDelegated = Direct, SyncInvoked = 1, AsyncInvoked = 2 }
 
         /// <summary>
         /// With Scanner ticks are more frequent in USB-BT plug and environment scanner events

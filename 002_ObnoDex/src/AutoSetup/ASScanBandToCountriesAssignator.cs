@@ -1,6 +1,5 @@
 using System;
 using System.Collections;
-using TELTANEX.VALRIBEX.Framework;
 using TELTANEX.VALRIBEX.Storage;
 
 namespace ObnoDex.AutoSetup

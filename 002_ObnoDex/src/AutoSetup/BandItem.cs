@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using ElvaVik;
 using TELTANEX.VALRIBEX.Storage;
-using CommonTools;
 
 
 namespace ObnoDex.AutoSetup

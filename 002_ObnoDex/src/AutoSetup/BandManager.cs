@@ -1,7 +1,6 @@
 using System;
 
 using ElvaVik;
-using ObnoDex.Networking;
 
 namespace ObnoDex.AutoSetup
 {
