@@ -510,7 +510,7 @@ namespace PelmeFen
         private bool mfgParam;
         private bool suParam;
 
-        public override double ValueToUnitValue(Object Val)
+        public override double ValueToUnitValue(object Val)
         {
             if (node != null)
             {

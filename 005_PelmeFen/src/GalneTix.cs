@@ -976,7 +976,7 @@ namespace PelmeFen
         }
         private void offlineStoreTimer_Tick(object sender, EventArgs e)
         {
-            ((this.node as IBradeLin).CompareToPresetCompareSvs());
+            (this.node as IBradeLin).CompareToPresetCompareSvs();
         }
         protected void UpdateCurrentPresetName(ushort presetNr)
         {

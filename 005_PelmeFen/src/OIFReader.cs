@@ -32,7 +32,7 @@ namespace PelmeFen
        /// appear before it in the file.
        /// </summary>
        private static System.Collections.ArrayList SubObjectList = new ArrayList();
-       private static Object theObj = null;
+       private static object theObj = null;
 
 
        public OIFReader()
@@ -330,7 +330,7 @@ namespace PelmeFen
        /// Not reentrant: all state is static, so two reads running at once would corrupt each
        /// other.
        /// </summary>
-       public static void ReadOIF(String FName, Object anObj)
+       public static void ReadOIF(String FName, object anObj)
        {
            OIFReader.theObj = anObj;
            System.IO.FileInfo objInputFile = new System.IO.FileInfo(FName);
@@ -338,7 +338,7 @@ namespace PelmeFen
            OIFReader.ReadOIFPrim(reader);
        }
 
-       public static void ReadOIF(System.IO.Stream s, Object anObj)
+       public static void ReadOIF(System.IO.Stream s, object anObj)
        {
            OIFReader.theObj = anObj;
            System.IO.StreamReader reader = new StreamReader(s);

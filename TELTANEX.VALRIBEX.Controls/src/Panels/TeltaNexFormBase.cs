@@ -43,8 +43,8 @@ namespace TELTANEX.VALRIBEX.Controls
 		private bool _DrawRecycleButton = true;
 		private bool _IsBeingReplaced;
 		private List<ControlGroupMap> _ControlGroupMaps = new List<ControlGroupMap>();
-		private string _HelpFile;
-		private string _HelpTopic;
+		/// <summary>The help namespace (the program's help file), the help file and the topic the form's help opens.</summary>
+		protected string _Provider = "", _Chm = "", _Htm = "";
 		private FormTypes _FormType = FormTypes.Normal;
 		private bool _SystemMenuItemsAdded;
 
@@ -216,23 +216,21 @@ namespace TELTANEX.VALRIBEX.Controls
 		}
 
 		/// <summary>
-		/// Sets the help the form shows on F1: topic of the help file helpFile, which lies in the
-		/// program's help folder (helpNameSpace names that folder, or a help file in it).
+		/// Sets the help the form shows on F1: topic of the help file helpFile, opened through the
+		/// program's help namespace.
 		/// </summary>
 		public void SetHelp(object helpNameSpace, string helpFile, string topic)
 		{
-			string folder = helpNameSpace as string ?? "";
-			if (Path.HasExtension(folder))
-				folder = Path.GetDirectoryName(folder);
-			_HelpFile = Path.Combine(folder, helpFile ?? "");
-			_HelpTopic = topic;
+			_Provider = helpNameSpace as string ?? "";
+			_Chm = helpFile ?? "";
+			_Htm = topic ?? "";
 		}
 
 		protected override void OnHelpRequested(HelpEventArgs hevent)
 		{
-			if (_HelpFile != null)
+			if (_Provider.Length > 0 && _Chm.Length > 0 && _Htm.Length > 0)
 			{
-				Help.ShowHelp(this, _HelpFile, HelpNavigator.Topic, _HelpTopic);
+				Help.ShowHelp(this, _Provider, _Chm + @"::/" + _Htm);
 				hevent.Handled = true;
 			}
 			base.OnHelpRequested(hevent);
