@@ -1104,11 +1104,11 @@ namespace PelmeFen
             // so each branch reads its own fixed set.
             if ((node as BradeLin).IsDrivePack)
             {
-                string moduleName = node.NodeManager.StateVariables[301].GetUnitString(eSvUnits.SV_UNIT, "0", false);
-                prodName = node.NodeManager.StateVariables[300].GetUnitString(eSvUnits.SV_UNIT, "0", false);
-                serialNum = node.NodeManager.StateVariables[10].GetUnitString(eSvUnits.SV_UNIT, "0", false);
-                manDate = node.NodeManager.StateVariables[11].GetUnitString(eSvUnits.SV_UNIT, "0", false);
-                firmwareDate = node.NodeManager.StateVariables[1].GetUnitString(eSvUnits.SV_UNIT, "0", false);
+                string moduleName = node.NodeManager.StateVariables[301].GetUnitString(eSvUnits.none, "0", false);
+                prodName = node.NodeManager.StateVariables[300].GetUnitString(eSvUnits.none, "0", false);
+                serialNum = node.NodeManager.StateVariables[10].GetUnitString(eSvUnits.none, "0", false);
+                manDate = node.NodeManager.StateVariables[11].GetUnitString(eSvUnits.none, "0", false);
+                firmwareDate = node.NodeManager.StateVariables[1].GetUnitString(eSvUnits.none, "0", false);
                 firmwareVersion = node.NodeManager.SoftwareVersion;
                 // The module and host names are joined only when both are present. Otherwise the
                 // host product name is shown alone.
@@ -1119,10 +1119,10 @@ namespace PelmeFen
             }
             else
             {
-                prodName = node.NodeManager.StateVariables[101].GetUnitString(eSvUnits.SV_UNIT, "0", false);
-                serialNum = node.NodeManager.StateVariables[102].GetUnitString(eSvUnits.SV_UNIT, "0", false);
-                manDate = node.NodeManager.StateVariables[103].GetUnitString(eSvUnits.SV_UNIT, "0", false);
-                firmwareDate = node.NodeManager.StateVariables[10].GetUnitString(eSvUnits.SV_UNIT, "0", false);
+                prodName = node.NodeManager.StateVariables[101].GetUnitString(eSvUnits.none, "0", false);
+                serialNum = node.NodeManager.StateVariables[102].GetUnitString(eSvUnits.none, "0", false);
+                manDate = node.NodeManager.StateVariables[103].GetUnitString(eSvUnits.none, "0", false);
+                firmwareDate = node.NodeManager.StateVariables[10].GetUnitString(eSvUnits.none, "0", false);
                 firmwareVersion = node.NodeManager.SoftwareVersion;
             }
 
@@ -1137,11 +1137,11 @@ namespace PelmeFen
         {
             if ((node as BradeLin).IsCobraNet)
             {
-                string cnFirmVers = node.NodeManager.StateVariables[14340].GetUnitString(eSvUnits.SV_UNIT, "0", false) + "." +
-                        node.NodeManager.StateVariables[14341].GetUnitString(eSvUnits.SV_UNIT, "0", false) + "." +
-                        node.NodeManager.StateVariables[14342].GetUnitString(eSvUnits.SV_UNIT, "0", false);
-                string cnIP = node.NodeManager.StateVariables[14353].GetUnitString(eSvUnits.SV_UNIT, "0", false);
-                string cnMACaddr = node.NodeManager.StateVariables[14354].GetUnitString(eSvUnits.SV_UNIT, "0", false);
+                string cnFirmVers = node.NodeManager.StateVariables[14340].GetUnitString(eSvUnits.none, "0", false) + "." +
+                        node.NodeManager.StateVariables[14341].GetUnitString(eSvUnits.none, "0", false) + "." +
+                        node.NodeManager.StateVariables[14342].GetUnitString(eSvUnits.none, "0", false);
+                string cnIP = node.NodeManager.StateVariables[14353].GetUnitString(eSvUnits.none, "0", false);
+                string cnMACaddr = node.NodeManager.StateVariables[14354].GetUnitString(eSvUnits.none, "0", false);
 
                 return "CobraNet IP Address: " + cnIP
                     + "\nCobraNet MAC Address: " + cnMACaddr

@@ -72,9 +72,9 @@ namespace PelmeFen
                 lblTitle.RightColor = Color.Black;
 
                 //Set up our form title
-                TitleCh1 = node.VirtualDevices[ (byte)0 ].StateVariables[ 302 ].GetUnitString( eSvUnits.None, null, false );
-                TitleCh2 = node.VirtualDevices[ (byte)0 ].StateVariables[ 303 ].GetUnitString( eSvUnits.None, null, false );
-                TitleCh3 = node.VirtualDevices[ (byte)0 ].StateVariables[ 304 ].GetUnitString( eSvUnits.None, null, false );
+                TitleCh1 = node.VirtualDevices[ (byte)0 ].StateVariables[ 302 ].GetUnitString( eSvUnits.none, null, false );
+                TitleCh2 = node.VirtualDevices[ (byte)0 ].StateVariables[ 303 ].GetUnitString( eSvUnits.none, null, false );
+                TitleCh3 = node.VirtualDevices[ (byte)0 ].StateVariables[ 304 ].GetUnitString( eSvUnits.none, null, false );
             }
             else
             {
@@ -82,8 +82,8 @@ namespace PelmeFen
                 lblTitle.RightColor = Color.Silver;
 
                 //Set up our form title
-                TitleCh1 = node.VirtualDevices[ (byte)0 ].StateVariables[ 200 ].GetUnitString( eSvUnits.None, null, false );
-                TitleCh2 = node.VirtualDevices[ (byte)0 ].StateVariables[ 201 ].GetUnitString( eSvUnits.None, null, false );
+                TitleCh1 = node.VirtualDevices[ (byte)0 ].StateVariables[ 200 ].GetUnitString( eSvUnits.none, null, false );
+                TitleCh2 = node.VirtualDevices[ (byte)0 ].StateVariables[ 201 ].GetUnitString( eSvUnits.none, null, false );
             }
 
             // Throws unless the node also implements IBradeLin.

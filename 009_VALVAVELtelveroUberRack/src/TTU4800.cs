@@ -265,7 +265,7 @@ namespace VALVAVEL.telvero.UberRack
 			: base(parent, classID, svID, type, name, min, max, defaultVal, flags)
 		{
 			_ControlLaw = (byte)UberRackTables.eSV_ControlLaw.RenderPath;
-			UnitType = eSvUnits.Seconds;
+			UnitType = eSvUnits.s;
 
 			// Each step doubles the previous one, from 0.02 s to 2.56 s.
 			UnitValues = new double[] {

@@ -1,10 +1,8 @@
 using System;
 using TELTANEX.VALRIBEX.Storage;
 using TELTANEX.VALRIBEX.Networking;
-using TELTANEX.VALRIBEX.Security.Encryption;
 using System.Security.Permissions;
 using System.Text.RegularExpressions;
-using TELTANEX.VALRIBEX.Storage.TypeRegistration;
 using Object = TELTANEX.VALRIBEX.Storage.Object;
 namespace VALVAVEL.telvero.UberRack
 {
@@ -59,7 +57,7 @@ namespace VALVAVEL.telvero.UberRack
         public AutoWarmAmountSV(Object parent, UberRackTables.eSvTypes classID, ushort svID, eSvValueTypes type, string name, object min, object max, object defaultVal, byte flags) : base(parent, classID, svID, type, name, min, max, defaultVal, flags)
         {
             _ControlLaw = eControlLaw.eFixed;
-			this.UnitType = eSvUnits.eNone;
+			this.UnitType = eSvUnits.none;
 			// 61 entries. Those below 1 are the reciprocals 1/4.0 through 1/1.1, so the list
 			// mirrors the 1.0 to 4.0 range in 0.1 steps.
 			this.UnitValues = new double[] { 0.250, 0.256410, 0.263158, 0.270270, 0.277778, 0.285714, 0.294118, 0.303030, 0.312500, 0.322581,
@@ -109,7 +107,7 @@ namespace VALVAVEL.telvero.UberRack
         public SubHGainSV(Object parent, UberRackTables.eSvTypes classID, ushort svID, eSvValueTypes type, string name, object min, object max, object defaultVal, byte flags) : base(parent, classID, svID, type, name, min, max, defaultVal, flags)
         {
             _ControlLaw = eControlLaw.eFixed;
-			this.UnitType = eSvUnits.eNone;
+			this.UnitType = eSvUnits.none;
             // 101 entries, 0 through 100, shown with a percent sign.
             double[] v = new double[101];  // 0 to 100 %
             for (int i = 0; i < v.Length; i++)
@@ -171,7 +169,7 @@ namespace VALVAVEL.telvero.UberRack
         public NotchQSV(Object parent, UberRackTables.eSvTypes classID, ushort svID, eSvValueTypes type, string name, object min, object max, object defaultVal, byte flags) : base(parent, classID, svID, type, name, min, max, defaultVal, flags)
         {
             _ControlLaw = eControlLaw.eFixed;
-			this.UnitType = eSvUnits.eNone;
+			this.UnitType = eSvUnits.none;
 			this.UnitValues = new double[] {16, 32, 64, 128};
         }
         public NotchQSV(NotchQSV sv) : base(sv) //copy ctor   
@@ -238,7 +236,7 @@ namespace VALVAVEL.telvero.UberRack
         {
             // Linear law with no table set here, so values come from min and max.
             _ControlLaw = eControlLaw.eLinear;
-			this.UnitType = eSvUnits.eNone;
+			this.UnitType = eSvUnits.none;
         }
         public DSRangeSV(DSRangeSV sv) : base(sv) //copy ctor   
         {
@@ -269,7 +267,7 @@ namespace VALVAVEL.telvero.UberRack
         public DSQSV(Object parent, UberRackTables.eSvTypes classID, ushort svID, eSvValueTypes type, string name, object min, object max, object defaultVal, byte flags) : base(parent, classID, svID, type, name, min, max, defaultVal, flags)
         {
             _ControlLaw = eControlLaw.eFixed;
-			this.UnitType = eSvUnits.eNone;
+			this.UnitType = eSvUnits.none;
 			this.UnitValues = new double[] {0.25, 
 											0.5, 
 											0.75, 
@@ -363,7 +361,7 @@ namespace VALVAVEL.telvero.UberRack
         {
             _ControlLaw = eControlLaw.eFixed;
 		
-			this.UnitType = eSvUnits.eSeconds;
+			this.UnitType = eSvUnits.s;
 			this.UnitValues = new double[] {
                 5, 10, 20,40,60,180,300,480,600,900,1200, 3600
                                              };
@@ -379,7 +377,7 @@ namespace VALVAVEL.telvero.UberRack
 		/// </summary>
 		public override string ValueToUnitStringAttributed( double dVal, eSvUnits unit, string Format, bool AppendAttribute )
 		{
-			if (unit == eSvUnits.eSeconds)
+			if (unit == eSvUnits.s)
 			{
 				if (dVal >= 60)
 				{
@@ -395,7 +393,7 @@ namespace VALVAVEL.telvero.UberRack
 		/// </summary>
 		public override double UnitStringToValueAttributed( string sVal, eSvUnits unit )
 		{
-			if (unit == eSvUnits.eSeconds)
+			if (unit == eSvUnits.s)
 			{
 				Regex regEx;
 				string strError = "The value is invalid.";
@@ -666,7 +664,7 @@ namespace VALVAVEL.telvero.UberRack
         public AFSQSV(Object parent, UberRackTables.eSvTypes classID, ushort svID, eSvValueTypes type, string name, object min, object max, object defaultVal, byte flags) : base(parent, classID, svID, type, name, min, max, defaultVal, flags)
         {
             _ControlLaw = eControlLaw.eFixed;
-			this.UnitType = eSvUnits.eNone;
+			this.UnitType = eSvUnits.none;
 			this.ControlCompatibility = eControlCompatibility.eControlTypeSix;
 			this.UnitValues = new double[] {7.25, 
 											14.5, 
@@ -710,7 +708,7 @@ namespace VALVAVEL.telvero.UberRack
         public InputRouteSrcSV(Object parent, UberRackTables.eSvTypes classID, ushort svID, eSvValueTypes type, string name, object min, object max, object defaultVal, byte flags) : base(parent, classID, svID, type, name, min, max, defaultVal, flags)
         {
             _ControlLaw = eControlLaw.eStrings;
-			this.UnitType = eSvUnits.eNone;
+			this.UnitType = eSvUnits.none;
 			this.UnitStrings = _StringValues;
         }
         public InputRouteSrcSV(InputRouteSrcSV sv) : base(sv) //copy ctor   
@@ -734,7 +732,7 @@ namespace VALVAVEL.telvero.UberRack
         public MidRouteSrcSV(Object parent, UberRackTables.eSvTypes classID, ushort svID, eSvValueTypes type, string name, object min, object max, object defaultVal, byte flags) : base(parent, classID, svID, type, name, min, max, defaultVal, flags)
         {
             _ControlLaw = eControlLaw.eStrings;
-			this.UnitType = eSvUnits.eNone;
+			this.UnitType = eSvUnits.none;
 			this.UnitStrings = _StringValues;
         }
         public MidRouteSrcSV(MidRouteSrcSV sv) : base(sv) //copy ctor   

@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using System.IO;
-using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using TELTANEX.VALRIBEX.Networking;
 
@@ -164,14 +163,7 @@ namespace TELTANEX.VALRIBEX.Storage
 		UnitOutput = 0x1000000,
 		subunit = 0x2000000,
 		eU_String = 0x4000000,
-		SVU_BOOLEAN_STRING = 0x8000000,
-
-		// Other names used by the callers.
-		None = none,
-		eNone = none,
-		SV_UNIT = none,
-		Seconds = s,
-		eSeconds = s
+		SVU_BOOLEAN_STRING = 0x8000000
 	}
 
 	public enum eSvCompare
@@ -258,6 +250,16 @@ namespace TELTANEX.VALRIBEX.Storage
 		Name = 1,
 		Flags = 2,
 		Dispose = 3
+	}
+
+	/// <summary>
+	/// Changes of a device's node manager that its ObjectChanged handlers are told about: the
+	/// device's user name, and its other properties.
+	/// </summary>
+	public enum eNmIMObjChangeType : ulong
+	{
+		OCT_DevUserName = 300,
+		OCT_DevProperties = 301
 	}
 
 	/// <summary>
@@ -551,25 +553,6 @@ namespace TELTANEX.VALRIBEX.Storage
 	public static class TeltaNexStorage
 	{
 		public static bool IsDirty;
-	}
-
-	/// <summary>
-	/// A 32-bit word seen as its four bytes, b0 the lowest.
-	/// </summary>
-	[StructLayout(LayoutKind.Explicit)]
-	public struct FourByte
-	{
-		[FieldOffset(0)] public uint uval;
-		[FieldOffset(0)] public byte b0;
-		[FieldOffset(1)] public byte b1;
-		[FieldOffset(2)] public byte b2;
-		[FieldOffset(3)] public byte b3;
-
-		public FourByte(uint val)
-		{
-			b0 = b1 = b2 = b3 = 0;
-			uval = val;
-		}
 	}
 
 	/// <summary>
