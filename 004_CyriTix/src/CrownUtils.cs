@@ -65,6 +65,14 @@ namespace CyriTix
 		}
 
 		/// <summary>
+		/// Writes a unit value to the variable svid of obj and sends it.
+		/// </summary>
+		public static void UpdateSVIDValue(TELTANEX.VALRIBEX.Storage.Object obj, int svid, double value)
+		{
+			WriteUnitValue(obj, (ushort)svid, value);
+		}
+
+		/// <summary>
 		/// Writes a unit value to a variable of obj and sends it; a variable the object lacks, or
 		/// may not write, is left alone.
 		/// </summary>

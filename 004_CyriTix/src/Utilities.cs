@@ -20,7 +20,15 @@ namespace CyriTix
 		Left = 0, Right = 1, Center  = 2,
 		// The names CrownTickMarker's callers use: the same sides, and the right side with each
 		// label above its tick.
-		left = Left, right = Right, middle = Center, rightTop = 3
+		left = Left, right = Right, middle = Center, rightTop = 3,
+		// Other spellings the forms use: the right or centre side where they say so, else the
+		// marker's own default side, the left.
+		RIGHT = Right, allignRight = Right, East = Right,
+		center = Center, mid = Center, ALLIGN_CENTER = Center, VERTICAL_CENTER = Center,
+		vertical = Left, Vertical = Left, VERTICAL = Left, VERITICAL = Left, allignVertical = Left,
+		VERTICAL_LEFT = Left, horizontalLeft = Left, West = Left, Near = Left, Horizontal = Left,
+		top = Left, bottom = Left, Bottom = Left, None = Left, custom = Left, cover = Left,
+		Circular = Left, albero = Left, MarginsAndOffsets = Left
 	}
 
 	/// <summary>

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using TELTANEX.VALRIBEX.Networking;
-using TELTANEX.VALRIBEX.IO;
 
 namespace TELTANEX.VALRIBEX.Components
 {

@@ -32,7 +32,7 @@ namespace TELTANEX.VALRIBEX.Components
 		/// </summary>
 		public class myZOrderClass : IComparer  
 		{
-			int IComparer.Compare( Object x, Object y )  
+			int IComparer.Compare( object x, object y )  
 			{
 				return ((new CaseInsensitiveComparer()).Compare(((FormState)y).ZOrder,((FormState)x).ZOrder ));
 			}
@@ -479,38 +479,40 @@ namespace TELTANEX.VALRIBEX.Components
 			isDisplayForm = (CheckFormRights) DeskTopCollection.Instance["CheckFormRights"];
             if (isDisplayForm != null && !isDisplayForm(formProxy.Form, formProxy.FormId))
 				return;
+			// The proxy holds the form as a plain Form; every form shown here is a TeltaNexFormBase.
+			TeltaNexFormBase form = (TeltaNexFormBase)formProxy.Form;
 
 			FormState f;
 			switch(State)
 			{
 				case FormStates.InitalFloating:
 				{
-					if(formProxy.Form is TeltaNexProductForm && formProxy.Form.DrawRecycleButton)
+					if(form is TeltaNexProductForm && form.DrawRecycleButton)
 					{
-						formProxy.Form.IsRecyclePoint = Prefs.RecycleDevicePanel;
+						form.IsRecyclePoint = Prefs.RecycleDevicePanel;
 					}
-					else if(formProxy.Form is TeltaNexControlForm && formProxy.Form.DrawRecycleButton)
+					else if(form is TeltaNexControlForm && form.DrawRecycleButton)
 					{
-						formProxy.Form.IsRecyclePoint = Prefs.RecycleControlPanel;
+						form.IsRecyclePoint = Prefs.RecycleControlPanel;
 					}
-					else if(formProxy.Form is MasterControlPanel)
+					else if(form is MasterControlPanel)
 					{
 						if(formProxy.FormId.vd == Preferences.VD_MasterPanelDevice)
 						{
-							formProxy.Form.IsRecyclePoint = Prefs.RecycleDevicePanel;
+							form.IsRecyclePoint = Prefs.RecycleDevicePanel;
 						}
 						else if(formProxy.FormId.vd == Preferences.VD_MasterPanelControl)
 						{
-							formProxy.Form.IsRecyclePoint = Prefs.RecycleControlPanel;
+							form.IsRecyclePoint = Prefs.RecycleControlPanel;
 						}
 					}
-					f = new FormState(formProxy.FormId, formProxy.Form, formProxy.FormsAvailable, formProxy.FormType);
+					f = new FormState(formProxy.FormId, form, formProxy.FormsAvailable, formProxy.FormType);
 					f.Initalize(this);
 
 					FormState fsRecyclePoint = null;
 					// Only forms that draw the recycle button take over an existing window.
-					if (formProxy.Form.DrawRecycleButton ) {
-						fsRecyclePoint = RecyclePoint(formProxy.Form);
+					if (form.DrawRecycleButton ) {
+						fsRecyclePoint = RecyclePoint(form);
 					}
 					if(fsRecyclePoint != null)
 					{
@@ -531,7 +533,7 @@ namespace TELTANEX.VALRIBEX.Components
 					}
 					else
 					{
-						PlaceForm(formProxy.Form);
+						PlaceForm(form);
 					}
 					// The state is saved before Add and before the floating and tablet flags are
 					// set, so RestoreState works from the settings that applied before this
@@ -546,34 +548,34 @@ namespace TELTANEX.VALRIBEX.Components
 				break;
 				case FormStates.InitalDocked:
 				{
-					if(formProxy.Form is TeltaNexProductForm && formProxy.Form.DrawRecycleButton)
+					if(form is TeltaNexProductForm && form.DrawRecycleButton)
 					{
-						formProxy.Form.IsRecyclePoint = Prefs.RecycleDevicePanel;
+						form.IsRecyclePoint = Prefs.RecycleDevicePanel;
 					}
-					else if(formProxy.Form is TeltaNexControlForm && formProxy.Form.DrawRecycleButton)
+					else if(form is TeltaNexControlForm && form.DrawRecycleButton)
 					{
-						formProxy.Form.IsRecyclePoint = Prefs.RecycleControlPanel;
+						form.IsRecyclePoint = Prefs.RecycleControlPanel;
 					}
-					else if(formProxy.Form is MasterControlPanel)
+					else if(form is MasterControlPanel)
 					{
 						if(formProxy.FormId.vd == Preferences.VD_MasterPanelDevice)
 						{
-							formProxy.Form.IsRecyclePoint = Prefs.RecycleDevicePanel;
+							form.IsRecyclePoint = Prefs.RecycleDevicePanel;
 						}
 						else if(formProxy.FormId.vd == Preferences.VD_MasterPanelControl)
 						{
-							formProxy.Form.IsRecyclePoint = Prefs.RecycleControlPanel;
+							form.IsRecyclePoint = Prefs.RecycleControlPanel;
 						}
 					}
-					f = new FormState(formProxy.FormId, formProxy.Form, formProxy.FormsAvailable, formProxy.FormType);
+					f = new FormState(formProxy.FormId, form, formProxy.FormsAvailable, formProxy.FormType);
 					f.Initalize(this);
 
-					if(formProxy.Form.FormType == FormTypes.MdiControlForm)
+					if(form.FormType == FormTypes.MdiControlForm)
 					{
-						formProxy.Form.WindowState = FormWindowState.Normal;
+						form.WindowState = FormWindowState.Normal;
 					}
 				
-					PlaceForm(formProxy.Form);
+					PlaceForm(form);
 
 					f.SaveState();
 					Add(f);
@@ -590,9 +592,9 @@ namespace TELTANEX.VALRIBEX.Components
 				case FormStates.GoingDocked:
 				{
 					f = this[formProxy.FormId];
-					if(formProxy.Form.FormType == FormTypes.MdiControlForm)
+					if(form.FormType == FormTypes.MdiControlForm)
 					{
-						formProxy.Form.WindowState = FormWindowState.Normal;
+						form.WindowState = FormWindowState.Normal;
 					}
 					else
 					{
@@ -600,7 +602,7 @@ namespace TELTANEX.VALRIBEX.Components
 						// it.
 						f.SaveState();
 					}
-					f.Form = formProxy.Form;				
+					f.Form = form;				
 				
 					if(f.TabletMode == true)
 					{
@@ -619,7 +621,7 @@ namespace TELTANEX.VALRIBEX.Components
 				{
 					f = this[formProxy.FormId];
 
-					f.Form = formProxy.Form;
+					f.Form = form;
 					f.IsFloating = true; 
 					f.Form.AutoScroll = false;
 					f.RestoreState(true, true);
@@ -630,18 +632,18 @@ namespace TELTANEX.VALRIBEX.Components
 				break;
 				case FormStates.ChangeToTablet:
 				{
-					if(formProxy.Form is TeltaNexProductForm && formProxy.Form.DrawRecycleButton)
+					if(form is TeltaNexProductForm && form.DrawRecycleButton)
 					{
-						formProxy.Form.IsRecyclePoint = Prefs.RecycleDevicePanel;
+						form.IsRecyclePoint = Prefs.RecycleDevicePanel;
 					}
-					else if(formProxy.Form is TeltaNexControlForm && formProxy.Form.DrawRecycleButton)
+					else if(form is TeltaNexControlForm && form.DrawRecycleButton)
 					{
-						formProxy.Form.IsRecyclePoint = Prefs.RecycleControlPanel;
+						form.IsRecyclePoint = Prefs.RecycleControlPanel;
 					}
 					f = this[formProxy.FormId];
 					// In the mode changes the state's form is replaced, the form type is changed,
 					// and the state is initialized again before the form is shown.
-					f.ReplaceForm(formProxy.Form);
+					f.ReplaceForm(form);
 					f.FormType = FormTypes.MdiControlForm;
 					f.Initalize(this);
 					f.Form.AutoScroll = false;
@@ -653,16 +655,16 @@ namespace TELTANEX.VALRIBEX.Components
 				break;
 				case FormStates.ChangeToNormal:
 				{
-					if(formProxy.Form is TeltaNexProductForm && formProxy.Form.DrawRecycleButton)
+					if(form is TeltaNexProductForm && form.DrawRecycleButton)
 					{
-						formProxy.Form.IsRecyclePoint = Prefs.RecycleDevicePanel;
+						form.IsRecyclePoint = Prefs.RecycleDevicePanel;
 					}
-					else if(formProxy.Form is TeltaNexControlForm && formProxy.Form.DrawRecycleButton)
+					else if(form is TeltaNexControlForm && form.DrawRecycleButton)
 					{
-						formProxy.Form.IsRecyclePoint = Prefs.RecycleControlPanel;
+						form.IsRecyclePoint = Prefs.RecycleControlPanel;
 					}
 					f = this[formProxy.FormId];
-					f.ReplaceForm(formProxy.Form);
+					f.ReplaceForm(form);
 					f.FormType = FormTypes.Normal;
 					f.Initalize(this);
 					f.Form.WindowState = FormWindowState.Normal;
@@ -674,16 +676,16 @@ namespace TELTANEX.VALRIBEX.Components
 				break;
 				case FormStates.ChangeToSimple:
 				{
-					if(formProxy.Form is TeltaNexProductForm && formProxy.Form.DrawRecycleButton)
+					if(form is TeltaNexProductForm && form.DrawRecycleButton)
 					{
-						formProxy.Form.IsRecyclePoint = Prefs.RecycleDevicePanel;
+						form.IsRecyclePoint = Prefs.RecycleDevicePanel;
 					}
-					else if(formProxy.Form is TeltaNexControlForm && formProxy.Form.DrawRecycleButton)
+					else if(form is TeltaNexControlForm && form.DrawRecycleButton)
 					{
-						formProxy.Form.IsRecyclePoint = Prefs.RecycleControlPanel;
+						form.IsRecyclePoint = Prefs.RecycleControlPanel;
 					}
 					f = this[formProxy.FormId];
-					f.ReplaceForm(formProxy.Form);
+					f.ReplaceForm(form);
 					f.FormType = FormTypes.Simple;
 					f.Initalize(this);
 					f.Form.WindowState = FormWindowState.Normal;
@@ -699,7 +701,7 @@ namespace TELTANEX.VALRIBEX.Components
 					if(f.Form != null)
 					{
 						// check the handle and visible since its sometimes values its sometimes not created
-						if(f.Form.GetHashCode() == formProxy.Form.GetHashCode() &&
+						if(f.Form.GetHashCode() == form.GetHashCode() &&
 							f.Form.Created &&
 							f.Form.Handle != IntPtr.Zero &&
 							f.Form.Visible)
@@ -715,21 +717,21 @@ namespace TELTANEX.VALRIBEX.Components
 							f.Form.Close();
 							f.IsSerializing = false;
 						}
-						f.Form = formProxy.Form;
+						f.Form = form;
 						f.Initalize(this);
 					}
 					else
 					{
-						f.Form = formProxy.Form;
+						f.Form = form;
 						f.Initalize(this);
 					}
 				
 					if(f.IsFloating && (!f.Form.Visible))
 					{
 						FormState fsRecyclePoint = null;
-						if(formProxy.Form.DrawRecycleButton)
+						if(form.DrawRecycleButton)
 						{
-							fsRecyclePoint = RecyclePoint(formProxy.Form);
+							fsRecyclePoint = RecyclePoint(form);
 						}
 						if (fsRecyclePoint != null)
 						{

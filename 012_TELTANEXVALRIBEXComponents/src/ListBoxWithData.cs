@@ -140,6 +140,15 @@ namespace TELTANEX.VALRIBEX.Components
         
 
         /// <summary>
+        /// The textbox that shows the current selection of this list.
+        /// </summary>
+        public TextBox SelectionTextBox
+        {
+            get { return _selectionText; }
+            set { _selectionText = value; }
+        }
+
+        /// <summary>
         /// The search engine that will be used to test the search strings input.
         /// </summary>
         public AdvParameterSearchEngine SearchEngine

@@ -914,7 +914,7 @@ namespace TELTANEX.VALRIBEX.Components
 
         }
 
-        public void Undo(bool undo, ushort id, Object data, Object misc)
+        public void Undo(bool undo, ushort id, object data, object misc)
         {
             // The flag stays set while the replayed operation runs, so a replayed rename is not
             // recorded as a new undo action. An exception inside would leave it set.

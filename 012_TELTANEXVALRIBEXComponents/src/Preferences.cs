@@ -17,6 +17,12 @@ namespace TELTANEX.VALRIBEX.Components
 	[Serializable]
 	public class Preferences
 	{
+		// Virtual device numbers of the program's own forms (node 0): custom panels, master
+		// control panels, and the custom panels shown inside master control panels.
+		public const byte VD_CP = 0;
+		public const byte VD_MasterPanelDevice = 1;
+		public const byte VD_MasterPanelControl = 2;
+
 		// Store the general settings here
 		#region GeneralSettings
 		public bool SendDataOnLoad = true;

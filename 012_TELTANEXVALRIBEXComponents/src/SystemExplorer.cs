@@ -1296,6 +1296,7 @@ namespace TELTANEX.VALRIBEX.Components
 						TeltaNexTreeNode tnStateVar = new TeltaNexTreeNode();
 
 						tnStateVar.Ref = s;
+						tnStateVar.Ref2 = obj.Node;
 						tnStateVar.Text = s.Name + " [" + s.ID + "]";
 						tnStateVar.LeftImages.Add(imageList.Images[(int)s.ExplorerIcon]);
 						tnn.Nodes.Add(tnStateVar);
@@ -1432,7 +1433,7 @@ namespace TELTANEX.VALRIBEX.Components
         /// </summary>
         protected internal void CreateUndoNodeMove( Node node, string undoPath, string newPath)
         {
-            VenueView.UndoChangeGroup changeGroup = new VenueView.UndoChangeGroup(node, Point.Empty, (object)undoPath, (object)newPath);
+            VenueView.UndoChangeGroup changeGroup = new VenueView.UndoChangeGroup(node, Point.Empty, undoPath, newPath);
 
             ArrayList undoList = new ArrayList();
             undoList.Add(changeGroup);

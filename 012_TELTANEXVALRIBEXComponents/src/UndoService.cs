@@ -5,7 +5,6 @@ using System.Collections;
 
 #endregion
 using System.Windows.Forms;
-using TELTANEX.VALRIBEX.IO;
 using TELTANEX.VALRIBEX.Networking;
 using TELTANEX.VALRIBEX.Storage;
 
@@ -217,6 +216,16 @@ namespace TELTANEX.VALRIBEX.Components
             public ushort id;
             public UndoCallback callback;
             public object misc;
+        }
+
+        /// <summary>
+        /// Ids of the main form's custom panel undo records.
+        /// </summary>
+        public enum PanelUndoType : ushort
+        {
+            Create = 1,
+            Remove = 2,
+            Import = 3
         }
 
         /// <summary>

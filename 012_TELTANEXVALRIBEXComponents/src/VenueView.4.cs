@@ -18,7 +18,6 @@ using ICSharpCode.SharpZipLib.Zip.Compression.Streams;
 
 using TELTANEX.VALRIBEX.Storage;
 using TELTANEX.VALRIBEX.Networking;
-using TELTANEX.VALRIBEX.Dispatch;
 using TELTANEX.VALRIBEX.AccessControl;
 
 using System.ComponentModel.Design;
@@ -626,8 +625,8 @@ namespace TELTANEX.VALRIBEX.Components
 			}
 			inputStream.Close();
 
-			Node newNode = _nodeManager.CreateProduct( ud.assembly, 
-				ud.type, ud.id, outStream, path );
+			Node newNode = _nodeManager.CreateProduct( ud.assembly.FullName, 
+				ud.type.FullName, ud.id, outStream, path );
 			if ( newNode != null )
 			{
 				_nodeManager.AddNode( newNode, path, false );
@@ -1060,7 +1059,7 @@ namespace TELTANEX.VALRIBEX.Components
 
 			// Paste is decided only from the format this view puts on the clipboard; other
 			// clipboard contents leave paste disabled.
-			if ( data.GetDataPresent("SystemNodeArrayList") )
+			if ( data != null && data.GetDataPresent("SystemNodeArrayList") )
 			{
 				bool hasNodes = false;
 				bool hasControls = false;

@@ -52,7 +52,7 @@ namespace TELTANEX.VALRIBEX.Components {
         }
       }
       IDataObject data = Clipboard.GetDataObject();
-      if(data.GetDataPresent("SystemNodeArrayList")) {
+      if(data != null && data.GetDataPresent("SystemNodeArrayList")) {
         // Build an array of the clipboard select nodes
         ArrayList selectNodeList = (ArrayList)data.GetData("SystemNodeArrayList");
         ArrayList selectedControls = controlList;
@@ -239,7 +239,7 @@ namespace TELTANEX.VALRIBEX.Components {
                     string path = node2.GroupPath;
                     string name = node2.Name;
                     ushort oldID = node2.Address;
-                    ushort[] fcmCode = node2.NodeManager.ConfigState;
+                    byte[] fcmCode = node2.NodeManager.ConfigState;
 
                     // Everything read before this call is the destination's own state; anything
                     // read after it would come from the clipboard data.

@@ -5,7 +5,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 
-using SysCore;
 using Infragistics.Win.Misc;
 using System.Drawing.Drawing2D;
 using System.Xml;

@@ -7,23 +7,18 @@ using System.Windows.Forms;
 using System.IO ; 
 using Infragistics.Win.Misc ;
 using TELTANEX.VALRIBEX.Storage ;
-using TELTANEX.VALRIBEX.Access ;
 using System.ComponentModel.Design ;
 using TELTANEX.VALRIBEX.Networking;
 using TELTANEX.VALRIBEX.Components.Services ;
 using Infragistics.Win ;
-using TELTANEX.VALRIBEX.Components.Design ;
 using Infragistics.Win.UltraWinToolbars;
-using TELTANEX.VALRIBEX.Components.EventArguments;
-using GarraTor.Controls.TeltaNexControls;
 
 namespace TELTANEX.VALRIBEX.Components
 {
     /// <summary>
-    /// Raised with a VenueChangedEventArgs nested in VenueView, so subscribers need that nested
-    /// type.
+    /// Raised with the view whose venue display changed (scroll, zoom or jump).
     /// </summary>
-    public delegate void VenueChangedHandler(Object sender, VenueView.VenueChangedEventArgs e);
+    public delegate void VenueChangedHandler(VenueView view);
     /// <summary>
     /// Carries the application and whether the popup navigator is now enabled or disabled.
     /// </summary>
@@ -184,7 +179,7 @@ namespace TELTANEX.VALRIBEX.Components
 		#region Event Definitions
 
 		public event VenueChangedHandler VenueChanged; 
-		public event NavigatorChangedHandler PopupNavigatorChanged ; 
+		public event NavigatorChangedDelegate PopupNavigatorChanged ; 
 
 		public event NodeSelectionHandler NodeSelectionChanged ; 
 		public event NodeSelectionClearedHandler NodeSelectionCleared ; 

@@ -79,7 +79,7 @@ namespace TELTANEX.VALRIBEX.Storage
         /// <summary>
         /// Return all state variables, sorted by name
         /// </summary>
-        public IEnumerable NameOrderedCollection
+        public ICollection NameOrderedCollection
         {
             get
             {
@@ -98,7 +98,7 @@ namespace TELTANEX.VALRIBEX.Storage
         /// <summary>
         /// Return all state variables, sorted by id
         /// </summary>
-        public IEnumerable IDOrderedCollection
+        public ICollection IDOrderedCollection
         {
             get
             {
@@ -114,7 +114,7 @@ namespace TELTANEX.VALRIBEX.Storage
         /// <summary>
         /// Return all state variables, sorted by insert order.
         /// </summary>
-        public IEnumerable InsertOrderedCollection
+        public ICollection InsertOrderedCollection
         {
             get
             {
@@ -248,7 +248,7 @@ namespace TELTANEX.VALRIBEX.Storage
         }
 
 
-        private class SortedCollection : IEnumerable
+        private class SortedCollection : ICollection
         {
             private StateVariableCollection _SVCollection;
             private SortOrder _So;
@@ -263,6 +263,29 @@ namespace TELTANEX.VALRIBEX.Storage
             public IEnumerator GetEnumerator()
             {
                 return new SortedList(_SVCollection, _So);
+            }
+
+            public int Count
+            {
+                get { return _SVCollection.Count; }
+            }
+
+            public bool IsSynchronized
+            {
+                get { return false; }
+            }
+
+            public object SyncRoot
+            {
+                get { return this; }
+            }
+
+            public void CopyTo(Array array, int index)
+            {
+                foreach (object sv in this)
+                {
+                    array.SetValue(sv, index++);
+                }
             }
         }
 

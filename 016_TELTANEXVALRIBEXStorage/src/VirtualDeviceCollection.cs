@@ -61,12 +61,12 @@ namespace TELTANEX.VALRIBEX.Storage
 			}
 		}
 
-		public IEnumerable InsertOrderedCollection
+		public ICollection InsertOrderedCollection
 		{
 			get { return new ArrayList(_Devices); }
 		}
 
-		public IEnumerable IndexOrderedCollection
+		public ICollection IndexOrderedCollection
 		{
 			get
 			{
@@ -76,7 +76,7 @@ namespace TELTANEX.VALRIBEX.Storage
 			}
 		}
 
-		public IEnumerable NameOrderedCollection
+		public ICollection NameOrderedCollection
 		{
 			get
 			{

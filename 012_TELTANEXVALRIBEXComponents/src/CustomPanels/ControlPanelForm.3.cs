@@ -278,8 +278,8 @@ public partial class ControlPanelForm : System.Windows.Forms.Form, System.Compon
             }
             panel.WidgetAssignments = assignments;
         }
-        TELTANEX.VALRIBEX.Components.Services.UndoService.UndoAction addAction = new TELTANEX.VALRIBEX.Components.Services.UndoService.UndoAction();
-        addAction.callback = new TELTANEX.VALRIBEX.Components.Services.UndoService.UndoCallback(this.Undo);
+        TELTANEX.VALRIBEX.Components.UndoService.UndoAction addAction = new TELTANEX.VALRIBEX.Components.UndoService.UndoAction();
+        addAction.callback = new TELTANEX.VALRIBEX.Components.UndoService.UndoCallback(this.Undo);
         // Id 9 marks a morph. The data holds the add undo first and the delete undo second, and
         // the Undo callback relies on that order.
         addAction.id = 9;
@@ -468,8 +468,8 @@ public partial class ControlPanelForm : System.Windows.Forms.Form, System.Compon
     private System.Collections.ArrayList DuplicateControls(TELTANEX.VALRIBEX.Components.CustomPanels.CopyRepeatForm frm, System.Collections.ArrayList ctrlList)
     {
         System.Collections.ArrayList clones = new System.Collections.ArrayList();
-        TELTANEX.VALRIBEX.Components.Services.UndoService.UndoAction act = new TELTANEX.VALRIBEX.Components.Services.UndoService.UndoAction();
-        act.callback = new TELTANEX.VALRIBEX.Components.Services.UndoService.UndoCallback(this.Undo);
+        TELTANEX.VALRIBEX.Components.UndoService.UndoAction act = new TELTANEX.VALRIBEX.Components.UndoService.UndoAction();
+        act.callback = new TELTANEX.VALRIBEX.Components.UndoService.UndoCallback(this.Undo);
         act.id = 1;
         int tabIndex = 0;
         System.Collections.ArrayList topList = new System.Collections.ArrayList();
@@ -850,8 +850,8 @@ public partial class ControlPanelForm : System.Windows.Forms.Form, System.Compon
         {
             return;
         }
-        TELTANEX.VALRIBEX.Components.Services.UndoService.UndoAction act = new TELTANEX.VALRIBEX.Components.Services.UndoService.UndoAction();
-        act.callback = new TELTANEX.VALRIBEX.Components.Services.UndoService.UndoCallback(this.Undo);
+        TELTANEX.VALRIBEX.Components.UndoService.UndoAction act = new TELTANEX.VALRIBEX.Components.UndoService.UndoAction();
+        act.callback = new TELTANEX.VALRIBEX.Components.UndoService.UndoCallback(this.Undo);
         act.id = 4;
         System.ComponentModel.Design.IComponentChangeService componentChangeService = ((System.ComponentModel.Design.IComponentChangeService)(host.GetService(typeof(System.ComponentModel.Design.IComponentChangeService))));
         System.Collections.ArrayList ctrlList = new System.Collections.ArrayList();
@@ -875,8 +875,8 @@ public partial class ControlPanelForm : System.Windows.Forms.Form, System.Compon
         {
             return;
         }
-        TELTANEX.VALRIBEX.Components.Services.UndoService.UndoAction act = new TELTANEX.VALRIBEX.Components.Services.UndoService.UndoAction();
-        act.callback = new TELTANEX.VALRIBEX.Components.Services.UndoService.UndoCallback(this.Undo);
+        TELTANEX.VALRIBEX.Components.UndoService.UndoAction act = new TELTANEX.VALRIBEX.Components.UndoService.UndoAction();
+        act.callback = new TELTANEX.VALRIBEX.Components.UndoService.UndoCallback(this.Undo);
         act.id = 5;
         System.ComponentModel.Design.IComponentChangeService componentChangeService = ((System.ComponentModel.Design.IComponentChangeService)(host.GetService(typeof(System.ComponentModel.Design.IComponentChangeService))));
         TELTANEX.VALRIBEX.Components.CustomPanels.ControlPanelForm.UndoProperty prop = new TELTANEX.VALRIBEX.Components.CustomPanels.ControlPanelForm.UndoProperty(componentChangeService, ctrl, propertyName, oldValue, newValue);

@@ -102,16 +102,8 @@ namespace TELTANEX.VALRIBEX.Components.CustomPanels
       CustomForm.PanelChanged = true;
     }
 
-    private class ControlParentHistory
-    {
-      public Control oldParent;
-      public Control currentParent;
-      public ControlParentHistory(Control parent)
-      {
-        currentParent = parent;
-        oldParent = parent;
-      }
-    }
+    // ControlParentHistory stands once, as the struct in ControlPanelForm.cs (same fields and
+    // constructor), which is the copy that is built.
 
     #region Undo Complex
     /// <summary>

@@ -11,18 +11,10 @@ using Infragistics.Win.UltraWinGrid;
 
 using TELTANEX.VALRIBEX.Components.Interfaces;
 using TELTANEX.VALRIBEX.Components.Services;
-using TELTANEX.VALRIBEX.Components.Utils;
-using TELTANEX.VALRIBEX.Configurables;
-using TELTANEX.VALRIBEX.Containers;
 using TELTANEX.VALRIBEX.Controls;
-using TELTANEX.VALRIBEX.Models;
 using TELTANEX.VALRIBEX.Networking;
-using TELTANEX.VALRIBEX.Paths;
 using TELTANEX.VALRIBEX.Storage;
-using TELTANEX.VALRIBEX.StateVariables;
 
-using IDataControl = TELTANEX.VALRIBEX.Configurables.IDataControl;
-using Utils = TELTANEX.VALRIBEX.Components.Utils.Utils;
 
 namespace TELTANEX.VALRIBEX.Components.CustomPanels
 {

@@ -6,17 +6,11 @@ using System.Windows.Forms;
 using System.Xml.Schema;
 using TELTANEX.VALRIBEX.Components.Services;
 using TELTANEX.VALRIBEX.Components.Interfaces;
-using TELTANEX.VALRIBEX.Components.Attributes;
-using TELTANEX.VALRIBEX.Components.Memento;
-using TELTANEX.VALRIBEX.Components.CustomTasks;
 using TELTANEX.VALRIBEX.Controls;
 using TELTANEX.VALRIBEX.AccessControl;
 using TELTANEX.VALRIBEX.Components;
 using TELTANEX.VALRIBEX.Networking;
 using TELTANEX.VALRIBEX.Storage;
-using TELTANEX.VALRIBEX.Storage.DataObjects;
-using TELTANEX.VALRIBEX.Components.NodeTypeEditor;
-using TELTANEX.VALRIBEX.Controls.Utilities;
 
 namespace TELTANEX.VALRIBEX.Components.CustomPanels
 {    
@@ -65,7 +59,7 @@ namespace TELTANEX.VALRIBEX.Components.CustomPanels
 			/// </summary>
 			public void ControlPanelFormLoaded(ControlPanelForm form)
 			{
-				form.Control_Readded += new ControlReaddedHandler(ControlReadded);
+				form.ControlReadded += new ControlReaddedHandler(ControlReadded);
 			}
 		}
 		internal class UndoZOrder

@@ -21,7 +21,6 @@ namespace TELTANEX.VALRIBEX.Components.CustomPanels
     using TELTANEX.VALRIBEX.Storage;
     using TELTANEX.VALRIBEX.Networking;
     using TELTANEX.VALRIBEX.Graphs;
-    using TELTANEX.VALRIBEX.Designers;
 
     public partial class ControlPanelForm : Form, IServiceContainer, IUICommandShell, IUndoControl, ISupportMenu
 	{
@@ -206,7 +205,7 @@ namespace TELTANEX.VALRIBEX.Components.CustomPanels
                 // components that are about to change.
                 if (!supCustomPanels.ProcessingEditCommand && !bProcessingDelete)
                 {
-                    this.propertyEditor.SelectedObjects = ss.GetSelectedComponents();
+                    this.propertyEditor.SelectedObjects = (object[])ss.GetSelectedComponents();
                 }
                 this.iApp.EnableMenuShortcuts();
             }
@@ -701,7 +700,7 @@ namespace TELTANEX.VALRIBEX.Components.CustomPanels
 		public void OnSetPanelFocus(object sender, EventArgs e)
 		{
 			ISelectionService ss = (ISelectionService)rootDS.GetService(typeof(ISelectionService));
-			this.propertyEditor.SelectedObjects = ss.GetSelectedComponents();
+			this.propertyEditor.SelectedObjects = (object[])ss.GetSelectedComponents();
 			this.propertyEditor.PropertyValueChanged += 
 				new PropertyValueChangedEventHandler(this.PropertyGrid_PropertyValueChanged);
 			ControlsToolbox ctbx = (ControlsToolbox)rootDS.GetService(typeof(IToolboxService));
@@ -867,7 +866,7 @@ namespace TELTANEX.VALRIBEX.Components.CustomPanels
         /// <returns>The control panel that was passed in.</returns>
         private CustomControlPanel HostForm(CustomControlPanel newForm)
 		{
-			Object[] os = new Object[1];
+			object[] os = new object[1];
 			ISelectionService selection = (ISelectionService)host.GetService(typeof(ISelectionService));
             IComponentChangeService compChange = (IComponentChangeService)host.GetService(typeof(IComponentChangeService));
 

@@ -343,7 +343,7 @@ namespace TELTANEX.VALRIBEX.Components.CustomPanels
 
 		public CustomControlPanel[] GetSelectedCustomPanels()
 		{
-			SelectedIndexCollection indices = listView.SelectedIndices;
+			ListView.SelectedIndexCollection indices = listView.SelectedIndices;
 
 			// Returns null, not an empty array, when nothing is selected. Entries can be null if a
 			// list text has no table key.
@@ -756,7 +756,7 @@ namespace TELTANEX.VALRIBEX.Components.CustomPanels
 
 		private void listView_AfterLabelEdit(object sender, System.Windows.Forms.LabelEditEventArgs e)
 		{
-			SelectedIndexCollection indices = listView.SelectedIndices;
+			ListView.SelectedIndexCollection indices = listView.SelectedIndices;
 
 			// Renaming requires exactly one selected item.
 			if (indices.Count != 1)
@@ -999,7 +999,7 @@ namespace TELTANEX.VALRIBEX.Components.CustomPanels
 
 		private void ClickEditPanel(object sender, System.EventArgs e)
 		{
-			SelectedIndexCollection indices = listView.SelectedIndices;
+			ListView.SelectedIndexCollection indices = listView.SelectedIndices;
 
 			if (indices.Count != 1)
 			{
@@ -1051,7 +1051,7 @@ namespace TELTANEX.VALRIBEX.Components.CustomPanels
         }
 		public void ClickRunPanel(object sender, System.EventArgs e)
 		{
-			SelectedIndexCollection indices = listView.SelectedIndices;
+			ListView.SelectedIndexCollection indices = listView.SelectedIndices;
 
 			if (indices.Count != 1)
 			{

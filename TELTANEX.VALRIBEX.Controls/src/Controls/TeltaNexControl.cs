@@ -17,11 +17,20 @@ namespace TELTANEX.VALRIBEX.Controls
 	public delegate Control ConvertToCustom(Control original);
 
 	/// <summary>
+	/// A control of a custom panel that keeps its designer name itself; the designer renames it
+	/// through CtrlName.
+	/// </summary>
+	public interface IControlInfo
+	{
+		string CtrlName { get; set; }
+	}
+
+	/// <summary>
 	/// The base of every control of the device forms and custom panels. It paints through Draw,
 	/// lets a control stand transparent over its parent (DrawBackground), and stores its settings in
 	/// a property table for the custom panel files (WriteProperties / ReadProperties, ToXml / FromXml).
 	/// </summary>
-	public class TeltaNexControl : UserControl, ISupportInitialize, IXMLSerializableControl
+	public class TeltaNexControl : UserControl, ISupportInitialize, IXMLSerializableControl, IControlInfo
 	{
 		private static ToolTip s_ToolTip;
 

@@ -338,7 +338,7 @@ namespace TELTANEX.VALRIBEX.Controls
 	/// <summary>
 	/// A page of a TeltaNexTabControl; TabVisible hides its tab.
 	/// </summary>
-	public class TeltaNexTabPage : TabPage
+	public class TeltaNexTabPage : TabPage, IControlInfo
 	{
 		private bool _IsTransparent;
 		private bool _TabVisible = true;
@@ -445,10 +445,17 @@ namespace TELTANEX.VALRIBEX.GraphicsControls
 	}
 
 	/// <summary>
+	/// The base of the line graphics of a custom panel; nothing can be dropped onto a line.
+	/// </summary>
+	public class LineBase : TeltaNexControl
+	{
+	}
+
+	/// <summary>
 	/// A straight line Thickness pixels wide, across the control (HORIZONTAL) or down it, in the
 	/// fore color.
 	/// </summary>
-	public class StraightLine : TeltaNexControl
+	public class StraightLine : LineBase
 	{
 		private StraightLineTypes _LineType = StraightLineTypes.HORIZONTAL;
 		private int _Thickness = 1;

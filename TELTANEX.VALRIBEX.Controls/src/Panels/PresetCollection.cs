@@ -338,7 +338,11 @@ namespace TELTANEX.VALRIBEX.Controls
 			}
 		}
 
-		private static Form NewDialog(string title)
+		/// <summary>
+		/// A small fixed dialog with OK and Cancel at the bottom right; the other dialogs of the
+		/// library build on it.
+		/// </summary>
+		internal static Form NewDialog(string title)
 		{
 			Form f = new Form();
 			f.Text = title;

@@ -1,0 +1,176 @@
+using System;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using System.Windows.Forms.Design;
+using TELTANEX.VALRIBEX.Components;
+using TELTANEX.VALRIBEX.Components.CustomPanels;
+using TELTANEX.VALRIBEX.Components.Services;
+using TELTANEX.VALRIBEX.Controls;
+using TELTANEX.VALRIBEX.Controls.SystemControlFunctions;
+using TELTANEX.VALRIBEX.Networking;
+using TELTANEX.VALRIBEX.Storage;
+using Xunit;
+
+// The venue, the desktop collection and the designer services are the program's globals: the
+// test classes run one after the other.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+/// <summary>A 32-bit parameter with the range -100..100.</summary>
+public class LevelSV : StateVariable
+{
+	public LevelSV(object parent, ushort id) : base(parent)
+	{
+		ID = id;
+		Name = "Level";
+		_DataType = (byte)eSvValueTypes.Long;
+		_Min = -100;
+		_Max = 100;
+		_Value = 0;
+	}
+}
+
+/// <summary>The designer's UI service, of which the readdress wizard only marks the venue changed.</summary>
+public class TestUIService : IUIService
+{
+	public bool Dirty;
+	public System.Collections.IDictionary Styles { get { return new System.Collections.Hashtable(); } }
+	public bool CanShowComponentEditor(object component) { return false; }
+	public IWin32Window GetDialogOwnerWindow() { return null; }
+	public void SetUIDirty() { Dirty = true; }
+	public bool ShowComponentEditor(object component, IWin32Window parent) { return false; }
+	public DialogResult ShowDialog(Form form) { return form.ShowDialog(); }
+	public void ShowError(string message) { }
+	public void ShowError(Exception ex) { }
+	public void ShowError(Exception ex, string message) { }
+	public void ShowMessage(string message) { }
+	public void ShowMessage(string message, string caption) { }
+	public DialogResult ShowMessage(string message, string caption, MessageBoxButtons buttons) { return DialogResult.OK; }
+	public bool ShowToolWindow(Guid toolWindow) { return false; }
+}
+
+public class PanelToolTests : IDisposable
+{
+	private readonly TestHost _host = new TestHost();
+
+	public PanelToolTests()
+	{
+		DeskTopCollection.Instance["UndoService"] = new UndoService(_host);
+		_host.Show();
+	}
+
+	public void Dispose()
+	{
+		DeskTopCollection.Instance["UndoService"] = null;
+		_host.Close();
+		_host.Dispose();
+	}
+
+	[Fact]
+	public void AnObjectWhoseDeviceHasNoFormOpensInAnEditorOfItsParameters()
+	{
+		TestAmp amp = _host.AddAmp(61, "\\", new Point(10, 10));
+		FormId id = new FormId(61, 1, 0x000002);
+		TestObject input = new TestObject(0x0104, 0x000002, amp.VirtualDevices[1]);
+		input.Name = "Output 1";
+		amp.VirtualDevices[1].Objects.Add(input);
+		input.StateVariables.Add(new LevelSV(input, 3));
+		FormStateCollection forms = new FormStateCollection(_host);
+		forms.Add(new FormState(id, null, new FormsAvailable(FormsAvailable.TypeNormal), FormTypes.Normal));
+
+		DefaultObjectEditor editor = Assert.IsType<DefaultObjectEditor>(forms.GetFormProxy(id).Form);
+		Assert.Equal("Level", editor.Controls.OfType<Label>().Single().Text);
+		TeltaNexTextBox level = (TeltaNexTextBox)editor.Controls["SV3"];
+		Control typed = level.Controls[0];
+		typed.Text = "500";
+		typed.GetType().GetMethod("OnKeyDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+			.Invoke(typed, new object[] { new KeyEventArgs(Keys.Enter) });
+		Assert.Equal(100, Convert.ToInt32(input.StateVariables[3].Value));
+
+		input.ReceiveMultiSvSet(new SV_DATA_VAL[] { new SV_DATA_VAL(3, eSvValueTypes.Long, -7) });
+		Assert.StartsWith("-7", level.Text);
+		editor.Dispose();
+	}
+
+	[Fact]
+	public void ReaddressWizardMovesAPanelsLedAndSystemButtonToTheChosenDevice()
+	{
+		TestAmp from = _host.AddAmp(51, "\\", new Point(10, 10));
+		TestAmp to = _host.AddAmp(52, "\\", new Point(200, 10));
+		CustomControlPanel panel = new CustomControlPanel();
+		panel.PanelName = "Scenes";
+		panel.FormId = new FormId(0, 0, 9);
+		TeltaNexSystemLed led = new TeltaNexSystemLed();
+		led.Name = "led1";
+		led.DeviceStateLogic.Nodes.Add(DeviceStateLogic.GetNodeString(from));
+		TeltaNexOnOffSystemButton button = new TeltaNexOnOffSystemButton();
+		button.Name = "button1";
+		button.SystemFunctionOn = SystemFunction.PRESET_RECALL;
+		button.DeviceOn = "51 : Amp 51";
+		panel.Controls.Add(led);
+		panel.Controls.Add(button);
+
+		ControlPanelForm designer = new ControlPanelForm(panel, false);
+		TestUIService ui = new TestUIService();
+		DeskTopCollection.Instance["IUIService"] = ui;
+		Timer user = new Timer();
+		Node[] chosen = null;
+		Exception failed = null;
+		try
+		{
+			designer.InitializeDesigner(new ControlsToolbox(), _host, new PropertyGrid());
+			designer.MdiParent = _host;
+			designer.AlignmentService.AlignmentToolbar = new Infragistics.Win.UltraWinToolbars.UltraToolbar("Alignment");
+			designer.Show();
+
+			// The user takes amp 51 out of the row's selection, puts amp 52 in, assigns, and OKs.
+			user.Interval = 50;
+			user.Tick += delegate
+			{
+				PanelReaddressForm wizard = Application.OpenForms.OfType<PanelReaddressForm>().FirstOrDefault();
+				if (wizard == null || !wizard.Visible)
+					return;
+				user.Stop();
+				try
+				{
+					DeviceListSelector selector = wizard.Controls.OfType<DeviceListSelector>().Single();
+					ListBox[] lists = selector.Controls.OfType<ListBox>().ToArray();
+					Button[] moves = selector.Controls.OfType<Button>().ToArray();
+					lists[1].SelectedIndex = 0;
+					moves.Single(b => b.Text.StartsWith("<")).PerformClick();
+					lists[0].SelectedIndex = lists[0].Items.Cast<object>().ToList().FindIndex(i => i.ToString().StartsWith("52 "));
+					moves.Single(b => b.Text.StartsWith("Add")).PerformClick();
+					chosen = selector.GetSelectedNodes().ToArray();
+					wizard.Controls.OfType<Button>().Single(b => b.Text == "Assign").PerformClick();
+					wizard.Controls.OfType<Button>().Single(b => b.Text == "OK").PerformClick();
+				}
+				catch (Exception e)
+				{
+					failed = e;
+				}
+				finally
+				{
+					if (wizard.Visible)
+						wizard.Close();
+				}
+			};
+			user.Start();
+			new PanelReaddressService(designer.Host, _host.Manager).RunWizard();
+			Assert.Null(failed);
+			Assert.Equal(new Node[] { to }, chosen);
+			TeltaNexSystemLed movedLed = designer.CustomForm.Controls.OfType<TeltaNexSystemLed>().Single();
+			TeltaNexOnOffSystemButton movedButton = designer.CustomForm.Controls.OfType<TeltaNexOnOffSystemButton>().Single();
+			Assert.Equal((ushort)52, DeviceStateLogic.GetAddressFromNodeString(movedLed.DeviceStateLogic.Nodes.Single()));
+			Assert.Equal(to.ClassID, DeviceStateLogic.GetClassIDFromNodeString(movedLed.DeviceStateLogic.Nodes.Single()));
+			Assert.StartsWith("52 : Amp 52", movedButton.DeviceOn);
+			Assert.Equal(SystemFunction.PRESET_RECALL, movedButton.SystemFunctionOn);
+			Assert.True(ui.Dirty);
+		}
+		finally
+		{
+			designer.Close();
+			user.Dispose();
+			DeskTopCollection.Instance["IUIService"] = null;
+		}
+	}
+}

@@ -1,0 +1,256 @@
+using System;
+using System.Collections;
+using System.ComponentModel;
+using System.ComponentModel.Design;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using System.Xml;
+using Infragistics.Win.UltraWinToolbars;
+using TELTANEX.VALRIBEX.Components;
+using TELTANEX.VALRIBEX.Components.CustomPanels;
+using TELTANEX.VALRIBEX.Controls;
+using TELTANEX.VALRIBEX.Networking;
+using TELTANEX.VALRIBEX.Storage;
+using Xunit;
+
+/// <summary>A device of the venue: its node manager and one channel object with two parameters.</summary>
+public class TestAmp : Node
+{
+	public TestAmp(ushort address, bool online, IQMessaging msg) : base(address, online, msg)
+	{
+		VirtualDevices.Add(new NodeManager(0x0101, this));
+		VirtualDevice channels = new VirtualDevice(0x0102, 1, this);
+		VirtualDevices.Add(channels);
+		TestObject input = new TestObject(0x0103, 0x000001, channels);
+		input.Name = "Input 1";
+		channels.Objects.Add(input);
+		input.StateVariables.Add(new TestSV(input, 1, "Gain"));
+		input.StateVariables.Add(new TestSV(input, 2, "Mute"));
+	}
+
+	public TestAmp(ushort address, bool online, IQMessaging msg, XmlTextReader r) : this(address, online, msg)
+	{
+	}
+
+	private static readonly Image Picture = new Bitmap(48, 32);
+
+	public override Image SystemViewImage
+	{
+		get { return Picture; }
+	}
+}
+
+public class TestObject : TELTANEX.VALRIBEX.Storage.Object
+{
+	public TestObject(ushort classID, uint address, object parent) : base(classID, address, parent)
+	{
+	}
+}
+
+public class TestSV : StateVariable
+{
+	public TestSV(object parent, ushort id, string name) : base(parent)
+	{
+		ID = id;
+		Name = name;
+	}
+}
+
+/// <summary>The main window as the components see it: the MDI desktop that holds the views.</summary>
+public class TestHost : Form, IApplication
+{
+	public NodeCollectionManager Manager;
+
+	public TestHost()
+	{
+		IsMdiContainer = true;
+		Manager = new NodeCollectionManager(this, null);
+	}
+
+	public NodeCollectionManager NodeManager { get { return Manager; } }
+	public bool IsDirty { get; set; }
+	public Form TopForm { get { return this; } set { } }
+	public bool RecycleWindows { get { return false; } }
+	public void SetStatus(string message) { }
+	public void UpdateEditMenus() { }
+	public void EnableMenuShortcuts() { }
+	public void DisableMenuShortcuts() { }
+	public void ShowPropertiesWindow() { }
+	public void OpenDeviceFile(object sender, EventArgs e) { }
+	public void SaveDeviceFile(object sender, EventArgs e) { }
+	public bool PreFormLaunchAccessCheck(Node n) { return true; }
+	public bool IsAdmin() { return true; }
+	public void Undo(bool undo, ushort id, object data, object misc) { }
+	public bool AddControl(string name, Type t, Type groupAttr, Image img, int toolboxOrder) { return true; }
+	public void AddDeviceSetForm(string dll, Type t, Type[] nodeTypes) { }
+	public void AddProduct(string[] items, string group, Image img) { }
+
+	/// <summary>A device placed in a folder of the venue.</summary>
+	public TestAmp AddAmp(ushort address, string path, Point location)
+	{
+		TestAmp amp = new TestAmp(address, false, null);
+		amp.Name = "Amp " + address;
+		Manager.AddNode(amp, path, false);
+		Manager.PlaceNode(amp, location, true, Rectangle.Empty);
+		return amp;
+	}
+
+	/// <summary>A venue view as the main window opens one, shown in this window.</summary>
+	public T OpenView<T>() where T : VenueView, new()
+	{
+		T view = new T();
+		view.Initialize(Manager, new PropertyGrid(), new UltraToolbar("Alignment"));
+		view.MdiParent = this;
+		view.Show();
+		return view;
+	}
+}
+
+/// <summary>A venue view that can be given the arrow keys.</summary>
+public class KeyedVenueView : VenueView
+{
+	public bool PressKey(Keys key)
+	{
+		Message msg = new Message();
+		return ProcessCmdKey(ref msg, key);
+	}
+}
+
+public class VenueTests : IDisposable
+{
+	private readonly TestHost _host = new TestHost();
+	private readonly UndoService _undo;
+
+	public VenueTests()
+	{
+		_undo = new UndoService(_host);
+		DeskTopCollection.Instance["UndoService"] = _undo;
+		_host.Show();
+	}
+
+	public void Dispose()
+	{
+		DeskTopCollection.Instance["UndoService"] = null;
+		_host.Close();
+		_host.Dispose();
+	}
+
+	private static VenueNode ViewOf(VenueView view, Node node)
+	{
+		return view.Controls.OfType<VenueNode>().Single(v => v.Node == node);
+	}
+
+	[Fact]
+	public void VenueViewWrittenToTheVenueFileOpensOnTheSameFolder()
+	{
+		TestAmp first = _host.AddAmp(11, "\\Stage\\", new Point(10, 10));
+		TestAmp second = _host.AddAmp(12, "\\Stage\\", new Point(200, 10));
+		VenueView saved = _host.OpenView<VenueView>();
+		saved.Workgroup = "\\Stage\\";
+		saved.ClearControls();
+		saved.UpdateNodes();
+		saved.VenueName = "Stage left";
+
+		StringWriter text = new StringWriter();
+		XmlTextWriter w = new XmlTextWriter(text);
+		w.WriteStartElement("VenueView");
+		saved.ToXML(w);
+		w.WriteElementString("TabGroup", "Primary");
+		w.WriteEndElement();
+		w.Flush();
+
+		VenueView loaded = _host.OpenView<VenueView>();
+		XmlTextReader r = new XmlTextReader(new StringReader(text.ToString()));
+		r.MoveToContent();
+		loaded.FromXML(r);
+
+		Assert.Equal("\\Stage\\", loaded.Workgroup);
+		Assert.Equal("Stage left", loaded.VenueName);
+		Assert.Equal(new[] { first, second }, loaded.Controls.OfType<VenueNode>().Select(v => v.Node).OrderBy(n => n.Address));
+		// The reader is left where the main window reads on: the view's tab group follows.
+		r.Read();
+		Assert.Equal("TabGroup", r.Name);
+	}
+
+	[Fact]
+	public void UndoPutsANudgedDeviceBackInItsPlace()
+	{
+		TestAmp amp = _host.AddAmp(21, "\\", new Point(100, 50));
+		KeyedVenueView view = _host.OpenView<KeyedVenueView>();
+		view.SelectControl(ViewOf(view, amp));
+
+		Assert.True(view.PressKey(Keys.Right));
+		Assert.True(view.PressKey(Keys.Down));
+		Assert.Equal(new Point(101, 51), amp.Location);
+
+		// The two nudges of one device are one step.
+		_undo.Undo();
+		Assert.Equal(new Point(100, 50), amp.Location);
+		Assert.False(_undo.CanUndo);
+		Assert.Equal(ViewOf(view, amp).Location, new Point((int)(100 * view.ZoomScale + 0.5) + view.AutoScrollPosition.X, (int)(50 * view.ZoomScale + 0.5) + view.AutoScrollPosition.Y));
+	}
+
+	[Fact]
+	public void AdvancedParameterSearchFindsAParameterByName()
+	{
+		_host.AddAmp(31, "\\", new Point(10, 10));
+		AdvParameterSearchEngine engine = new AdvParameterSearchEngine(_host.Manager);
+		try
+		{
+			engine.OnSearchTextChanged(WhichSearchTextChanged.deviceText, "Amp");
+			engine.OnSearchTextChanged(WhichSearchTextChanged.svText, "gain");
+
+			StateVariable found = engine.SVResults.Single().Item;
+			Assert.Equal("Gain", found.Name);
+			Assert.Equal(EMatchType.MatchSV | EMatchType.MatchObjLvl1, engine.SVResults.Single().MatchType);
+		}
+		finally
+		{
+			engine.RemoveNodeManagerEvents();
+		}
+	}
+
+	[Fact]
+	public void UndoInThePanelDesignerPutsAMovedControlBack()
+	{
+		CustomControlPanel panel = new CustomControlPanel();
+		panel.PanelName = "Main";
+		panel.FormId = new FormId(0, 0, 7);
+		TeltaNexControl knob = new TeltaNexControl();
+		knob.Name = "knob1";
+		knob.Location = new Point(10, 10);
+		panel.Controls.Add(knob);
+
+		ControlPanelForm designer = new ControlPanelForm(panel, false);
+		DeskTopCollection.Instance["GetControlPanelForm"] = new GetControlPanelFormDelegate(id => designer);
+		try
+		{
+			designer.InitializeDesigner(new ControlsToolbox(), _host, new PropertyGrid());
+			designer.MdiParent = _host;
+			designer.Show();
+
+			// A drag in the designer: one transaction that changes the control's Location.
+			Control hosted = designer.CustomForm.Controls[0];
+			IComponentChangeService changes = (IComponentChangeService)designer.Host.GetService(typeof(IComponentChangeService));
+			PropertyDescriptor location = TypeDescriptor.GetProperties(hosted)["Location"];
+			using (DesignerTransaction move = designer.Host.CreateTransaction("Move knob1"))
+			{
+				changes.OnComponentChanging(hosted, location);
+				hosted.Location = new Point(60, 40);
+				changes.OnComponentChanged(hosted, location, new Point(10, 10), hosted.Location);
+				move.Commit();
+			}
+			Assert.True(designer.CustomForm.PanelChanged);
+
+			_undo.Undo();
+			Assert.Equal(new Point(10, 10), hosted.Location);
+			designer.Close();
+		}
+		finally
+		{
+			DeskTopCollection.Instance["GetControlPanelForm"] = null;
+		}
+	}
+}
