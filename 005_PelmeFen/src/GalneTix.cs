@@ -92,6 +92,7 @@ namespace PelmeFen
             dc = TELTANEX.VALRIBEX.Storage.DeskTopCollection.Instance;
 
             this.node = node;
+            Node = node;
             // The title is built as "address - name". The name and address change handlers rebuild
             // it the same way.
             this.Text = this.node.Address + " - " + this.node.Name;
@@ -840,6 +841,14 @@ namespace PelmeFen
                 return;
             }
             ctrl.SVID = svid;
+        }
+        /// <summary>
+        /// Binds the control to exactly the variable svid of obj, replacing the items it had.
+        /// </summary>
+        protected void InitializeControl(TeltaNexSVControl ctrl, TELTANEX.VALRIBEX.Storage.Object obj, int svid)
+        {
+            ctrl.SVID = svid;
+            ctrl.Attach(new StateVariableItem[] { new StateVariableItem(obj, svid, 0) });
         }
         private void LinkChildControls(Control.ControlCollection cs, TELTANEX.VALRIBEX.Storage.Object obj)
         {

@@ -51,6 +51,7 @@ namespace PelmeFen
             InitializeComponent();
 
             this.node = node;
+            Node = node;
             dc = DeskTopCollection.Instance;
             Text = node.Address + " - " + node.Name;
 
@@ -198,6 +199,16 @@ namespace PelmeFen
             graph.ShowBlocks = true;
        }
 
+        /// <summary>
+        /// The defaults for an EQ whose gains run from -15 to +15 dB.
+        /// </summary>
+        protected void InitializeGraphDefaults15dBGain( TeltaNexEQGraph graph )
+        {
+            InitializeGraphDefaults( graph );
+            graph.MinGain = -15;
+            graph.MaxGain = 15;
+        }
+
         protected void InitializeSelectorDefaults( TeltaNexSelectorPanel panel )
         {
             foreach( object o in panel.Controls )
@@ -314,6 +325,26 @@ namespace PelmeFen
                 InitializeControl( ctrl, visible, svid2 );
             else	// channel 3
                 InitializeControl( ctrl, visible, svid3 );
+        }
+
+        /// <summary>
+        /// Binds the control to exactly the variable svid of obj, replacing the items it had.
+        /// </summary>
+        protected void InitializeControl( TeltaNexSVControl ctrl, TELTANEX.VALRIBEX.Storage.Object obj, int svid )
+        {
+            ctrl.SVID = svid;
+            ctrl.Attach( new StateVariableItem[] { new StateVariableItem( obj, svid, 0 ) } );
+        }
+
+        /// <summary>
+        /// One control driving several variables of obj together (an enable-all button).
+        /// </summary>
+        protected void InitializeControlMultipleSVs( TeltaNexSVControl ctrl, TELTANEX.VALRIBEX.Storage.Object obj, ushort[] svids )
+        {
+            StateVariableItem[] items = new StateVariableItem[ svids.Length ];
+            for( int i = 0; i < svids.Length; i++ )
+                items[ i ] = new StateVariableItem( obj, svids[ i ], 0 );
+            ctrl.Attach( items );
         }
 
         #endregion

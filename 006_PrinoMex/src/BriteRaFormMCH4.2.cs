@@ -1,11 +1,9 @@
 using System;
 using System.Windows.Forms;
 
-using TELTANEX.VALRIBEX.Filters;
 using TELTANEX.VALRIBEX.Controls;
 using TELTANEX.VALRIBEX.Storage;
-using TELTANEX.VALRIBEX.Network;
-using Crown;
+using PelmeFen;
 
 namespace PrinoMex
 {
@@ -162,7 +160,7 @@ namespace PrinoMex
 			lblModelName._IsDragable = false;
 		}
 
-		private void HandleAllMuteLabel( Object Sender, StateVariable sv, eSvChangeType type)
+		private void HandleAllMuteLabel( object Sender, StateVariable sv, eSvChangeType type)
 		{
 			// Only enum value changes update the label, and only while formClosing is still false.
 			// Once teardown has set formClosing, a late event from the device no longer reaches
@@ -175,7 +173,7 @@ namespace PrinoMex
 		{
 			// The object is looked up again on every call rather than reusing the last value held
 			// in obj.
-			obj = ((CrownMCBase)node).GetObject((byte) ObjectTypeEnum.Mixers, (byte)IndexEnum.MixerAccess, (byte)0);
+			obj = ((TelriTo)node).GetObject((byte) ObjectTypeEnum.Mixers, (byte)IndexEnum.MixerAccess, (byte)0);
 			// The label is shown only when both the access mode and the config level read a unit
 			// value of 1. Any other pair, including one of them alone at 1, hides it. Visible is
 			// assigned only when it would change, so repeated events with the same values leave
@@ -201,7 +199,7 @@ namespace PrinoMex
 
 			// The label depends on two state variables of the mixer access object. The same
 			// handler is hooked to both, so a change to either one re-evaluates it.
-			obj = ((CrownMCBase)node).GetObject((byte) ObjectTypeEnum.Mixers, (byte)IndexEnum.MixerAccess, (byte)0);
+			obj = ((TelriTo)node).GetObject((byte) ObjectTypeEnum.Mixers, (byte)IndexEnum.MixerAccess, (byte)0);
 			obj.StateVariables[(ushort)CMCommandTable.Matrix_AccessProt_ConfigLevel].SvChanged +=new SvChangeHandler(HandleAllMuteLabel);
 			obj.StateVariables[(ushort)CMCommandTable.Matrix_AccessProt_AccessMode].SvChanged +=new SvChangeHandler(HandleAllMuteLabel);
 		}
@@ -221,7 +219,7 @@ namespace PrinoMex
 
 			// The same object is looked up again so the handlers can be detached from the
 			// variables they were attached to. Nothing is detached when the lookup returns null.
-			obj = ((CrownMCBase)node).GetObject((byte) ObjectTypeEnum.Mixers, (byte)IndexEnum.MixerAccess, (byte)0);
+			obj = ((TelriTo)node).GetObject((byte) ObjectTypeEnum.Mixers, (byte)IndexEnum.MixerAccess, (byte)0);
 			if (obj != null)
 			{
 				// A freshly built delegate removes the earlier one because C# delegates compare

@@ -4,11 +4,7 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using TELTANEX.VALRIBEX;
 using TELTANEX.VALRIBEX.Controls;
-using TELTANEX.VALRIBEX.DevEvent;
 using CyriTix;
-using DYNM.Common;
-using CRC = CrownRemoteControlApp;
-using CustomUtilityLibrary;
 
 
 namespace PrinoMex

@@ -6,14 +6,8 @@ using System.ComponentModel;
 using System.Windows.Forms;
 
 using GalveVio;
-using GalveVio.Plugins;
-using GalveVio.DSP;
-using GalveVio.MultiChannelCommon;
 using CyriTix;
 using TELTANEX.VALRIBEX.Controls;
-using InputMetering;
-using Outw;
-using ACBrowse.PresetEdit;
 
 #endregion
 

@@ -5,12 +5,9 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 
-using TELTANEX.VALRIBEX.SonicDBClient;
 using TELTANEX.VALRIBEX.Controls;
-using TELTANEX.VALRIBEX.ObjectInterface;
 using TELTANEX.VALRIBEX.Storage;
 
-using Tracer = PrinoMex.CrownCodeSite;
 
 #endregion
 

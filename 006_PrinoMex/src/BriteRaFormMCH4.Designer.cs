@@ -69,7 +69,7 @@ namespace PrinoMex
 			this.lblInput1 = new TELTANEX.VALRIBEX.Controls.TeltaNexLabel();
 			this.lblOutputTEXT = new TELTANEX.VALRIBEX.Controls.TeltaNexLabel();
 			this.lblInputTEXT = new TELTANEX.VALRIBEX.Controls.TeltaNexLabel();
-			this.alberoTickMarker1 = new CyriTix.CrownTickMarker();
+			this.crownTickMarker1 = new CyriTix.CrownTickMarker();
 			this.gmInput1 = new TELTANEX.VALRIBEX.Controls.TeltaNexGradMeter();
 			this.gmInput2 = new TELTANEX.VALRIBEX.Controls.TeltaNexGradMeter();
 			this.gmInput3 = new TELTANEX.VALRIBEX.Controls.TeltaNexGradMeter();
@@ -115,7 +115,7 @@ namespace PrinoMex
 			this.piInputCN = new CyriTix.CrownProgIcon();
 			this.ilOutputCPU = new TELTANEX.VALRIBEX.Controls.TeltaNexImgList();
 			this.ilInputCPU = new TELTANEX.VALRIBEX.Controls.TeltaNexImgList();
-			this.alberoTickMarker2 = new CyriTix.CrownTickMarker();
+			this.crownTickMarker2 = new CyriTix.CrownTickMarker();
 			this.pnlBackground = new TELTANEX.VALRIBEX.Controls.TeltaNexPanel();
 			this.pnlTop = new TELTANEX.VALRIBEX.Controls.TeltaNexPanel();
 			this.lblPresetTEXT = new TELTANEX.VALRIBEX.Controls.TeltaNexLabel();
@@ -162,7 +162,7 @@ namespace PrinoMex
 			((System.ComponentModel.ISupportInitialize)(this.lblInput1)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this.lblOutputTEXT)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this.lblInputTEXT)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.alberoTickMarker1)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.crownTickMarker1)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this.gmInput1)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this.gmInput2)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this.gmInput3)).BeginInit();
@@ -207,7 +207,7 @@ namespace PrinoMex
 			((System.ComponentModel.ISupportInitialize)(this.slOutput3)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this.ilOutputCPU)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this.ilInputCPU)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.alberoTickMarker2)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.crownTickMarker2)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this.pnlBackground)).BeginInit();
 			this.pnlBackground.SuspendLayout();
 			((System.ComponentModel.ISupportInitialize)(this.pnlTop)).BeginInit();

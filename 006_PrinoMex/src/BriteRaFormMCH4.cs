@@ -1,14 +1,11 @@
 using System;
 using System.Windows.Forms;
 
-using TELTANEX.VALRIBEX.Containers;
 using TELTANEX.VALRIBEX.Controls;
-using TELTANEX.VALRIBEX.CrownIQNet;
 using TELTANEX.VALRIBEX.Networking;
 using TELTANEX.VALRIBEX.Storage;
 
 using CyriTix;
-using log = CrownConsole.Common.CrownConsoleLog;
 
 namespace PrinoMex
 {

@@ -5,8 +5,6 @@ using TELTANEX.VALRIBEX;
 using TELTANEX.VALRIBEX.Networking;
 using TELTANEX.VALRIBEX.Storage;
 using TELTANEX.VALRIBEX.Controls;
-using TELTANEX.VALRIBEX.CyriTix;
-using TELTANEX.VALRIBEX.GalveVio;
 using Raize.CodeSiteLogging;
 
 

@@ -5,11 +5,10 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.IO;
 using TELTANEX.VALRIBEX.Storage;
-using TELTANEX.VALRIBEX.Messaging;
-using TELTANEX.VALRIBEX.Controls.Helpers;
 using TELTANEX.VALRIBEX.Controls;
 using CyriTix;
 using GalveVio;
+using PelmeFen;
 
 namespace PrinoMex
 {
@@ -204,7 +203,7 @@ namespace PrinoMex
         private void InitSVIDs(byte channel)
         {
             // Output enable
-            obj = (node as CrownMCBase).GetObject((byte)EObjectMCH.AmplifierGain, (byte)ESubObjectMCH.OutputEnable, (byte)channel);
+            obj = (node as TelriTo).GetObject((byte)EObjectMCH.AmplifierGain, (byte)ESubObjectMCH.OutputEnable, (byte)channel);
             // All of these are bound to the same gain state variable, so the pot, the actual-value
             // label and the noise indicator always show one value.
             InitializeControl(btnOutputEnable, obj, (ushort)EAmplifierGainSVID.Enabled);
@@ -214,7 +213,7 @@ namespace PrinoMex
             InitializeControl(lblAGReference, obj, (ushort)EAmplifierGainSVID.AnalyzerAGReference);
 
             // For Error Reporting Status
-            obj = (node as CrownMCBase).GetObject((byte)EObjectMCH.StatusFlags, (byte)ESubObjectMCH.ErrorReportingStatus, (byte)channel);
+            obj = (node as TelriTo).GetObject((byte)EObjectMCH.StatusFlags, (byte)ESubObjectMCH.ErrorReportingStatus, (byte)channel);
             InitializeControl(btnThermalNetwork, obj, (ushort)EErrorReportingStatusSVID.ThermalNetwork);
             InitializeControl(btnThermalAux, obj, (ushort)EErrorReportingStatusSVID.ThermalAux);
             InitializeControl(btnIOCNetwork, obj, (ushort)EErrorReportingStatusSVID.IOCNetwork);
@@ -223,31 +222,31 @@ namespace PrinoMex
             InitializeControl(btnAGAux, obj, (ushort)EErrorReportingStatusSVID.AGAux);
 
             // Clipping Error Event
-            obj = (node as CrownMCBase).GetObject((byte)EObjectMCH.ClipConditions, (byte)ESubObjectMCH.ClipErrorEvent, (byte)channel);
+            obj = (node as TelriTo).GetObject((byte)EObjectMCH.ClipConditions, (byte)ESubObjectMCH.ClipErrorEvent, (byte)channel);
             InitializeControl(ilIOCStatus, obj, (ushort)EClipErrorEventSVID.IOCStatus);
             InitializeControl(spIOCDetectTime, obj, (ushort)EClipErrorEventSVID.IOCDetectTime);
             InitializeControl(spIOCCountEvents, obj, (ushort)EClipErrorEventSVID.IOCCountEvents);
 
             // Thermal Error Event
-            obj = (node as CrownMCBase).GetObject((byte)EObjectMCH.ThermalConditions, (byte)ESubObjectMCH.ThermalStatus, (byte)channel);
+            obj = (node as TelriTo).GetObject((byte)EObjectMCH.ThermalConditions, (byte)ESubObjectMCH.ThermalStatus, (byte)channel);
             InitializeControl(spThermalErrorLevel, obj, (ushort)EThermalStatusSVID.ThermalErrorLevel);
             InitializeControl(lblThermal, obj, (ushort)EThermalStatusSVID.ThermalStatus);
 
             // For Error Reporting Status
-            obj = (node as CrownMCBase).GetObject((byte)EObjectMCH.ChannelBridgeSettings, (byte)ESubObjectMCH.ChannelLRConfig, (byte)0);
+            obj = (node as TelriTo).GetObject((byte)EObjectMCH.ChannelBridgeSettings, (byte)ESubObjectMCH.ChannelLRConfig, (byte)0);
             InitializeControl(btnLVNetwork, obj, (ushort)EChannelLRConfigSVID.LVNetwork);
             InitializeControl(btnLVAux, obj, (ushort)EChannelLRConfigSVID.LVAux);
             InitializeControl(btnBMNetwork, obj, (ushort)EChannelLRConfigSVID.BMNetwork);
             InitializeControl(btnBMAux, obj, (ushort)EChannelLRConfigSVID.BMAux);
 
             // Out of Range Flags
-            obj = (node as CrownMCBase).GetObject((byte)EObjectMCH.MiscellaneousFlags, (byte)ESubObjectMCH.OutOfRangeFlags, (byte)0);
+            obj = (node as TelriTo).GetObject((byte)EObjectMCH.MiscellaneousFlags, (byte)ESubObjectMCH.OutOfRangeFlags, (byte)0);
             InitializeControl(ilOutOfRange, obj, (ushort)EOutOfRangeFlagsSVID.OutOfRangeFlags);
 
             // Bridge Mode related stuff. These are all channel specific, so the bridge mode controls must
             // be initialized based upon the channel. First initialize the label control and then the
             // change image control
-            obj = (node as CrownMCBase).GetObject((byte)EObjectMCH.LocalRemoteSettings, (byte)ESubObjectMCH.ComponentStatus, (byte)0);
+            obj = (node as TelriTo).GetObject((byte)EObjectMCH.LocalRemoteSettings, (byte)ESubObjectMCH.ComponentStatus, (byte)0);
             if (channel == (byte)EChannel.L3Channel1 || channel == (byte)EChannel.R3Channel2)
             {
                 InitializeControl(lblBridgeMode, obj, (ushort)EComponentStatusSVID.Zone1BridgeMode);
@@ -341,7 +340,7 @@ namespace PrinoMex
         {
             // This fetches the gain object again because obj still holds the last object bound in
             // InitSVIDs (ComponentStatus), or whatever an earlier click left there.
-            obj = (node as CrownMCBase).GetObject((byte)EObjectMCH.AmplifierGain, (byte)ESubObjectMCH.OutputEnable, (byte)fChannel);
+            obj = (node as TelriTo).GetObject((byte)EObjectMCH.AmplifierGain, (byte)ESubObjectMCH.OutputEnable, (byte)fChannel);
 
             // The amp gain reference is always the actual value
             double ActualValue = ptAmpGain.GetPrimarySV().UnitValue;
@@ -359,7 +358,7 @@ namespace PrinoMex
         {
             // The bridge-mode reference lives on the shared ComponentStatus object (instance 0),
             // not on a per-channel object.
-            obj = (node as CrownMCBase).GetObject((byte)EObjectMCH.LocalRemoteSettings, (byte)ESubObjectMCH.ComponentStatus, (byte)0);
+            obj = (node as TelriTo).GetObject((byte)EObjectMCH.LocalRemoteSettings, (byte)ESubObjectMCH.ComponentStatus, (byte)0);
 
             // The bridge mode reference for each channel comes from the channels actual bridge mode state
             double ActualValue = lblBridgeMode.GetPrimarySV().UnitValue;

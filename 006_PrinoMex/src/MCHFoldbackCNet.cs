@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using TELTANEX.VALRIBEX.Controls;
 using TELTANEX.VALRIBEX.Storage;
 using GalveVio;
+using PelmeFen;
 
 namespace PrinoMex
 {
@@ -1725,7 +1726,7 @@ namespace PrinoMex
 
         #region Methods
         /// <summary>
-        /// Binds the window to a node, which must be a CrownMCBase and a BradeLin, and sets up the
+        /// Binds the window to a node, which must be a TelriTo and a BradeLin, and sets up the
         /// layout for its channel count.
         /// </summary>
         public MCHFoldbackCNet(TELTANEX.VALRIBEX.Storage.Node node)
@@ -1738,7 +1739,7 @@ namespace PrinoMex
 
             // Read before the setup calls below, because SetVisible, InitMeters and InitCNetTx all
             // branch on the channel count.
-            numChan = ((CrownMCBase)node).NumChannels;
+            numChan = ((TelriTo)node).NumChannels;
 
             SetMeters();
             SetVisible();
@@ -1767,7 +1768,7 @@ namespace PrinoMex
         private void InitSVIDs()
         {
             // Analog and network output settings live in this object, at ids 0 to 3.
-            obj = ((CrownMCBase)node).GetObject( (byte)9, 
+            obj = ((TelriTo)node).GetObject( (byte)9, 
                                                   (byte)53, 
                                                   (byte)0);
             InitializeControl(btnAnalogEnable, obj, 
@@ -1786,7 +1787,7 @@ namespace PrinoMex
 
         private void InitMeters()
         {
-            obj = ((CrownMCBase)node).GetObject( (byte)9, 
+            obj = ((TelriTo)node).GetObject( (byte)9, 
                                                   (byte)9, 
                                                   (byte)0);
             // Output meters use ids 82 to 89, one per channel in order.
@@ -1815,7 +1816,7 @@ namespace PrinoMex
 
         private void InitCNetTx(int inx)
         {
-            obj = ((CrownMCBase)node).GetObject( (byte)9, 
+            obj = ((TelriTo)node).GetObject( (byte)9, 
                                                   (byte)9, 
                                                   (byte)0);
 

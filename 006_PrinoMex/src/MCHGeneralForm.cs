@@ -5,9 +5,7 @@ using System.ComponentModel;
 
 using TELTANEX.VALRIBEX.Storage;
 using TELTANEX.VALRIBEX.Networking;
-using TELTANEX.VALRIBEX.Types;
 using TELTANEX.VALRIBEX.Controls;
-using TELTANEX.VALRIBEX.CodeSiteLogging;
 
 #endregion using
 
@@ -112,6 +110,17 @@ namespace PrinoMex
             // Builds and places the controls, so any code in this constructor that reads the
             // control fields must come after this call.
             InitializeComponent();
+        }
+
+        /// <summary>
+        /// The form on a device; its controls carry no bindings of their own.
+        /// </summary>
+        public MCHGeneralForm(Node node)
+            : base(node)
+        {
+            InitializeComponent();
+            lblTitle.Text = "General Settings";
+            Text += " General Settings";
         }
 
         /// <summary>

@@ -10,6 +10,7 @@ using System.IO;
 using TELTANEX.VALRIBEX.Storage;
 using CyriTix;
 using GalveVio;
+using PelmeFen;
 
 namespace PrinoMex
 {
@@ -138,9 +139,9 @@ namespace PrinoMex
             this.Text += " Input Processing";
             // InputNr is taken as 1-based and truncated to a byte.
             currentChannel = (byte)InputNr;
-            // The node must be an AlberoMCBase; its channel count decides four or eight filter
+            // The node must be an TelriTo; its channel count decides four or eight filter
             // graphs throughout.
-            numChan = (node as AlberoMCBase).NumChannels;
+            numChan = (node as TelriTo).NumChannels;
             // Must run before SetBackgroundImage, which overwrites these label images for any
             // channel other than 1; the else branch there puts back the copies saved here.
             StoreCH1Labels();
@@ -396,7 +397,7 @@ namespace PrinoMex
             CrownGraphUtils.SelectDefaultFilter(teltaNexEQGraph1, (int)currentChannel);
             InitializeGraphSetup();
             
-            obj = (node as AlberoMCBase).GetObject(4, 16, channel);
+            obj = (node as TelriTo).GetObject(4, 16, channel);
             // Item 48 of the filter object is the EQ bypass, right after the eight six-item filter
             // blocks.
             InitializeControl(btnBypass, obj, (ushort)48);
@@ -405,12 +406,12 @@ namespace PrinoMex
             // one, so all curves reflect their own bypass state.
             for (int channelNumber = 0; channelNumber < numChan; channelNumber++)
             {
-                obj = (node as AlberoMCBase).GetObject(4, 16, (byte)(channelNumber + 1));
+                obj = (node as TelriTo).GetObject(4, 16, (byte)(channelNumber + 1));
                 teltaNexEQGraph1.Channels[channelNumber].StateVariableItems = new StateVariableItem[] { new StateVariableItem(obj, 48, 1) };
             }
 
 
-            obj = (node as AlberoMCBase).GetObject(3, 5, 0);
+            obj = (node as TelriTo).GetObject(3, 5, 0);
             // The label object holds one item per channel, 0-based. Channel 1 uses item 0; channel
             // 0 would wrap to 65535 in the ushort cast, so channel must be at least 1.
             InitializeControl(lblUserLabel, obj, (ushort)(channel - 1));
@@ -419,7 +420,7 @@ namespace PrinoMex
 
         private void InitDelays(byte channel)
         {
-            obj = (node as AlberoMCBase).GetObject(4, 34, channel);
+            obj = (node as TelriTo).GetObject(4, 34, channel);
 
             InitializeControl(btnCoarseDelayBypass, obj, 0);
             // Seconds, feet and meters are three views of one value, so all three bind item 1
@@ -437,7 +438,7 @@ namespace PrinoMex
 
         private void InitCompressor(byte channel)
         {
-            obj = (node as AlberoMCBase).GetObject(4, 14, channel);
+            obj = (node as TelriTo).GetObject(4, 14, channel);
 
             InitializeControl(btnCompEnable, obj, 0);
 
@@ -454,9 +455,9 @@ namespace PrinoMex
         private void InitGraph(byte channel)
         {
             // Curve colours are picked by 0-based channel index while channel itself is 1-based.
-            Color curveColor = AlberoColors.GetCurveColor((byte)(channel - 1));
+            Color curveColor = CrownColors.GetCurveColor((byte)(channel - 1));
 
-            obj = (node as AlberoMCBase).GetObject(4, 16, channel);
+            obj = (node as TelriTo).GetObject(4, 16, channel);
             ushort count = 0;
             //Link curves to BiQuad filters
             foreach (TeltaNexEQCurve curve in teltaNexEQGraph1.Channels[channel - 1].Curves)
@@ -518,7 +519,7 @@ namespace PrinoMex
                 if (MessageBox.Show(message,
                                     "Confirm", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                 {
-                    obj = (node as AlberoMCBase).GetObject(4, 16, currentChannel);
+                    obj = (node as TelriTo).GetObject(4, 16, currentChannel);
                     ushort svi = (ushort)teltaNexEQGraph1.SelectedCurveIndex;
                     // The selection index is cast to ushort first, so a negative index wraps (-1
                     // becomes 65535) and also fails this check.
@@ -539,7 +540,7 @@ namespace PrinoMex
 
         private void btnFlat_Click(object sender, EventArgs e)
         {
-            obj = (node as AlberoMCBase).GetObject(4, 16, currentChannel);
+            obj = (node as TelriTo).GetObject(4, 16, currentChannel);
             DoFlat(obj);
             // This is the only call that passes true; every other call, including channel
             // switches, passes false.
@@ -549,7 +550,7 @@ namespace PrinoMex
 
         private void btnRestore_Click(object sender, EventArgs e)
         {
-            obj = (node as AlberoMCBase).GetObject(4, 16, currentChannel);
+            obj = (node as TelriTo).GetObject(4, 16, currentChannel);
             DoRestore(obj);
             CrownGraphUtils.SetFlatRestoreButtons(btnFlat, btnRestore, false);
             btnRestore.State = false;
@@ -557,7 +558,7 @@ namespace PrinoMex
 
         private void btnCompWizard_Click(object sender, EventArgs e)
         {
-            obj = (node as AlberoMCBase).GetObject(4, 14, currentChannel);
+            obj = (node as TelriTo).GetObject(4, 14, currentChannel);
             // Only the fast, mid and slow preset buttons are plain Buttons; other senders are
             // ignored.
             if (sender is Button)

@@ -15,6 +15,7 @@ using TELTANEX.VALRIBEX.Networking;
 
 
 using CyriTix;
+using PelmeFen;
 
 #endregion
 
@@ -2310,7 +2311,7 @@ namespace PrinoMex
 			this.lblTitle.Text = "Analog Input Routing";
 			this.Text += " Analog Input Routing";
 			SetMeters();
-			if ((int)((CrownMCBase)node).NumChannels == 4)
+			if ((int)((TelriTo)node).NumChannels == 4)
 			{
 				Setup4Channel();
 			}
@@ -2331,7 +2332,7 @@ namespace PrinoMex
 		{
 			// Every control on this window binds to this one object, so all the ids below are
 			// offsets within it.
-			obj = ((CrownMCBase)this.node).GetObject(1, 72, 0);
+			obj = ((TelriTo)this.node).GetObject(1, 72, 0);
 
 			// The peak id is set directly on the meter rather than through InitializeControl. It
 			// is always one below that meter's own id.
@@ -2365,7 +2366,7 @@ namespace PrinoMex
 			
 			// Inputs 5 to 8 are bound only on eight-channel units. On four-channel units they stay
 			// unbound, and Setup4Channel hides them.
-			if ((int)((CrownMCBase)this.node).NumChannels == 8)
+			if ((int)((TelriTo)this.node).NumChannels == 8)
 			{
 				gmInput5.PeakSVID = 24;
 				InitializeControl(this.gmInput5, obj, 25);

@@ -8,11 +8,12 @@ using TELTANEX.VALRIBEX.Controls;
 
 using GalveVio;
 using CyriTix;
+using PelmeFen;
 
 namespace PrinoMex
 {
 	// Declarations -----
-	internal sealed class MCHInputRoutingCN : PrinoMex.PelneLia
+	internal sealed class MCHInputRoutingCN : PrinoMex.MelroToMCH
 	{
 		#region Component Designer Generated Controls
         private System.ComponentModel.IContainer components;
@@ -1593,7 +1594,7 @@ namespace PrinoMex
 			Text += " CobraNet Input Routing";
 			
 			// Get Number of Channels
-			numChan = ((node as GalveVio.TelriTo).NumChannels);
+			numChan = ((node as TelriTo).NumChannels);
 			
 			// Initialize Meters
 			SetMeters();
@@ -1609,7 +1610,7 @@ namespace PrinoMex
 			InitSVIDs();
 			
 			// Setup Help File
-			helpContents = ((node as GalveVio.BradeLin).GetHelpFileName(2));
+			helpContents = ((node as BradeLin).GetHelpFileName(2));
 			SetHelp((string)(dc["HelpNameSpace"]), helpFileName, helpContents);
 			
 		}

@@ -8,6 +8,7 @@ using TELTANEX.VALRIBEX.Controls;
 using TELTANEX.VALRIBEX.Storage;
 using GalveVio;
 using CyriTix;
+using PelmeFen;
 
 namespace PrinoMex
 {
@@ -77,7 +78,7 @@ namespace PrinoMex
 			// ==================
 			// LOAD SUPERVISION
 			// ==================
-			obj = ( ( CrownMCBase ) node ).GetObject( ( byte ) 7, ( byte ) 43, byteFCH );
+			obj = ( ( TelriTo ) node ).GetObject( ( byte ) 7, ( byte ) 43, byteFCH );
 
 			// set SVIDs
 			InitializeControl( ( TeltaNexSVControl ) btnEnable, obj, ( ushort ) 0 );
@@ -93,7 +94,7 @@ namespace PrinoMex
 			// ==================
 			// LOAD SUPERVISION HELP
 			// ==================
-			obj = ( ( CrownMCBase ) node ).GetObject( ( byte ) 6, ( byte ) 37, byteFCH );
+			obj = ( ( TelriTo ) node ).GetObject( ( byte ) 6, ( byte ) 37, byteFCH );
 
 			// This reassigns obj, so after InitSVIDs the field refers to object 37, not the load
 			// supervision object. Indices 2 and 3 here drive the network and relay reporting

@@ -4,6 +4,7 @@ using System.Drawing;
 using CyriTix;
 using TELTANEX.VALRIBEX.Controls;
 using TELTANEX.VALRIBEX.Storage;
+using PelmeFen;
 
 namespace PrinoMex
 {
@@ -1561,7 +1562,7 @@ namespace PrinoMex
         }
         #endregion
 
-        private CrownMCBase node;
+        private TelriTo node;
         private int fChannel;
         private Object obj;
 
@@ -1579,7 +1580,7 @@ namespace PrinoMex
             InitializeComponent();
 
 
-            node = (CrownMCBase) CrownUtils.GetFirstValidNode(_NodeList);
+            node = (TelriTo) CrownUtils.GetFirstValidNode(_NodeList);
             
             Text = "Amplifier Settings";          
 

@@ -7,9 +7,9 @@ using System.Windows.Forms;
 using TELTANEX.VALRIBEX.Graphs;
 using TELTANEX.VALRIBEX.Storage;
 using TELTANEX.VALRIBEX.Controls;
-using TELTANEX.VALRIBEX.Utils;
 
 using CyriTix;
+using PelmeFen;
 
 namespace PrinoMex
 {
@@ -22,7 +22,7 @@ namespace PrinoMex
         /// </summary>
         private byte numChan = 8;//max 8 Input channels. Initialized to max to take care of case when node list is null.
         TELTANEX.VALRIBEX.Storage.Object obj;
-        private CrownMCBase node;
+        private TelriTo node;
         private int fChannel;
         protected FilterStoreNode[] FilterStore = new FilterStoreNode[8];//Max channels
 
@@ -131,7 +131,7 @@ namespace PrinoMex
             : base(nodes)
         {
             InitializeComponent();
-            this.node = (CrownMCBase)CrownUtils.GetFirstValidNode(_NodeList);
+            this.node = (TelriTo)CrownUtils.GetFirstValidNode(_NodeList);
             this.Text = "Input Processing";
             fChannel = channel;
             // The cast keeps only the low byte of NumChannels.
@@ -244,7 +244,7 @@ namespace PrinoMex
         /// </summary>
         private void InitSVIDs()
         {
-            this.node = (CrownMCBase)CrownUtils.GetFirstValidNode(_NodeList);
+            this.node = (TelriTo)CrownUtils.GetFirstValidNode(_NodeList);
             if (node != null)
             {
                 byte fChannel = System.Convert.ToByte(this.fChannel);
@@ -330,7 +330,7 @@ namespace PrinoMex
         {
             // The channel is 1-based. Graph channel channel - 1 and InputEQ object channel are
             // used.
-            CrownMCBase node = (CrownMCBase)CrownUtils.GetFirstValidNode(_NodeList);
+            TelriTo node = (TelriTo)CrownUtils.GetFirstValidNode(_NodeList);
             if (node != null)
             {
                 // One color per channel is shared by all of its filters.
@@ -410,7 +410,7 @@ namespace PrinoMex
                                 TELTANEX.VALRIBEX.Storage.Node n = pn.GetNode();
                                 if (n != null)
                                 {
-                                    obj = ((CrownMCBase)n).GetObject(CrownMCSubsys.MAINSS, (byte)MCHMasterSubss.InputEQ, (byte)fChannel);
+                                    obj = ((TelriTo)n).GetObject(CrownMCSubsys.MAINSS, (byte)MCHMasterSubss.InputEQ, (byte)fChannel);
                                     SetEQFilterCurveToDefault(obj, index);
                                     //set the currentFilter back to default so our display will update qickly
                                     InitGraph((byte)fChannel);
@@ -441,7 +441,7 @@ namespace PrinoMex
                 TELTANEX.VALRIBEX.Storage.Node n = pn.GetNode();
                 if (n != null)
                 {
-                    obj = ((CrownMCBase)n).GetObject(CrownMCSubsys.MAINSS, (byte)MCHMasterSubss.InputCompressor, (byte)fChannel);
+                    obj = ((TelriTo)n).GetObject(CrownMCSubsys.MAINSS, (byte)MCHMasterSubss.InputCompressor, (byte)fChannel);
                     if (sender is Button)
                     {
                         CrownUtils.CompressorWizardClick(sender as Button, obj, (ushort)spCompAttack.SVID, (ushort)spCompRelease.SVID);
@@ -588,7 +588,7 @@ namespace PrinoMex
         /// This method resets the parameters to Default and checks if filter 4 and 5 are writable for A4 / A8 mono.
         /// </summary>
         /// <param name="obj"></param>
-        private void SetEQFilterCurveToDefault(TELTANEX.VALRIBEX.Storage.Object obj, ushort bandIndex)
+        internal static void SetEQFilterCurveToDefault(TELTANEX.VALRIBEX.Storage.Object obj, ushort bandIndex)
         {
             // Active (+0) is cleared before any other value is written.
             CrownGraphUtils.SetOneFilterSVToDefault(obj, (ushort)(bandIndex * 6), 0);

@@ -7,7 +7,7 @@ using System.Windows.Forms;
 using CyriTix;
 using TELTANEX.VALRIBEX.Controls;
 using TELTANEX.VALRIBEX.Storage;
-using TELTANEX.VALRIBEX.Network;
+using PelmeFen;
 
 
 
@@ -15,7 +15,7 @@ namespace PrinoMex
 {
     public class MCHMasterInputRoutingCN : CrownMasterControlForm
     {
-        CrownMCBase node;
+        TelriTo node;
         TELTANEX.VALRIBEX.Storage.Object obj;
         int numChan = 8;
 
@@ -24,7 +24,7 @@ namespace PrinoMex
         {
             InitializeComponent();
 
-            node = (CrownMCBase)CrownUtils.GetFirstValidNode(_NodeList);
+            node = (TelriTo)CrownUtils.GetFirstValidNode(_NodeList);
 
             Text = "CobraNet Input Routing";
 

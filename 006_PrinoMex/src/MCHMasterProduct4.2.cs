@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using TELTANEX.VALRIBEX.Controls;
 using TELTANEX.VALRIBEX.Storage;
 using CyriTix;
+using PelmeFen;
 
 namespace PrinoMex
 {
@@ -16,7 +17,7 @@ namespace PrinoMex
             // The first valid node is cast to the MCH base type and kept for the life of the
             // panel. If the list holds no valid node, it stays null and the panel opens with
             // nothing bound.
-            node = (AlberoMCBase)CrownUtils.GetFirstValidNode(_NodeList);
+            node = (TelriTo)CrownUtils.GetFirstValidNode(_NodeList);
             // InitSVIDs uses node without checking it, so it must only run behind this null check.
             if (node != null) InitSVIDs();
             
@@ -34,7 +35,7 @@ namespace PrinoMex
         /// <summary>
         /// Maps a form ID to a master-form proxy built over the same node list as this panel.
         /// </summary>
-        public override MasterControlPanel FormFactory(FormId frmID)
+        public override MasterControlPanel FormFactory(TELTANEX.VALRIBEX.Storage.FormId frmID)
         {
             return AlberoMCHMasterFormManager.GetMasterFormProxy(frmID, _NodeList);
         }

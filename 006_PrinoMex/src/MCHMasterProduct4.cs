@@ -1,10 +1,9 @@
 using System.ComponentModel;
 using System.Windows.Forms;
 using TELTANEX.VALRIBEX.Controls;
-using Albero;
-using TELTANEX.VALRIBEX.Ncd;
 using System.Xml.Serialization;
 using CyriTix;
+using PelmeFen;
 
 namespace PrinoMex
 {
@@ -43,7 +42,7 @@ namespace PrinoMex
         private TeltaNexPanel pnlChannelLCD2;
         private TeltaNexLabel lblChannel2;
         private TeltaNexPanel pnlChannelLCD1;
-        private TeltaNexPanel pnlAlberoLogo;
+        private TeltaNexPanel pnlCrownLogo;
         private TeltaNexPanel pnlControls;
         private CrownProgIcon piAmp2;
         private CrownProgIcon piAmp1;
@@ -93,7 +92,7 @@ namespace PrinoMex
         private TeltaNexLabel lblCh3;
         private TeltaNexLabel lblPITitles;
         
-        private AlberoMCBase node;
+        private TelriTo node;
         
         
         /// <summary>

@@ -3,15 +3,9 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-using BridgeForce.Resources;
 using CyriTix;
 using GalveVio;
-using HCF;
 using TELTANEX.VALRIBEX.Controls;
-using Jobs;
-using Modules;
-using Storage;
-using TTP;
 
 namespace PrinoMex
 {

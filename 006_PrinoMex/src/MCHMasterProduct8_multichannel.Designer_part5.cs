@@ -8,7 +8,6 @@ namespace PrinoMex
 
 	using TELTANEX.VALRIBEX;
 	using TELTANEX.VALRIBEX.Controls;
-	using TELTANEX.VALRIBEX.NameSpaces;
 
 	using CyriTix;
 

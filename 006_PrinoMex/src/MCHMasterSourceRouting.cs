@@ -10,6 +10,7 @@ using TELTANEX.VALRIBEX.Controls;
 using TELTANEX.VALRIBEX.Storage;
 
 using CyriTix;
+using PelmeFen;
 
 namespace PrinoMex
 {
@@ -34,7 +35,7 @@ namespace PrinoMex
             InitializeComponent();
 
             // use the first valid node for initialization
-            node = (CrownMCBase)CrownUtils.GetFirstValidNode(this._NodeList);
+            node = (TelriTo)CrownUtils.GetFirstValidNode(this._NodeList);
 
             this.Text = "Source Selector";                                  // Window Title
             // Must be set before SetBackgroundImage and InitSVIDs, because both read it.
@@ -754,7 +755,7 @@ namespace PrinoMex
         private TELTANEX.VALRIBEX.Controls.TeltaNexLabel teltaNexLabel2;
         private TELTANEX.VALRIBEX.Controls.TeltaNexLabel teltaNexLabel4;
 
-        private CrownMCBase node;
+        private TelriTo node;
         private int fChannel;
 
         private TELTANEX.VALRIBEX.Storage.Object obj;

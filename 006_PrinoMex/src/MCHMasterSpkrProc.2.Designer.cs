@@ -7,10 +7,7 @@ using System.Windows.Forms;
 using TELTANEX.VALRIBEX;
 using TELTANEX.VALRIBEX.Controls;
 using TELTANEX.VALRIBEX.Graphs;
-using TELTANEX.VALRIBEX.GraphTypes;
-using TELTANEX.VALRIBEX.DialogPanels;
 
-using GalveVio.DSP.TI;
 using CyriTix;
 
 namespace PrinoMex

@@ -562,7 +562,7 @@ namespace PrinoMex
             this.spQSlope.Location = new System.Drawing.Point(8, 109);
             this.spQSlope.Name = "spQSlope";
             this.spQSlope.OverrideAlert = true;
-            this.spQSlope.RelativePos = ((System.Nullable<double>)((double)(0.5D)));
+            this.spQSlope.RelativePos = ((double)(0.5D));
             this.spQSlope.Size = new System.Drawing.Size(96, 20);
             this.spQSlope.SpinnerPosition = 0.18D;
             this.spQSlope.StateVariableItems = new TELTANEX.VALRIBEX.Controls.StateVariableItem[0];
@@ -583,7 +583,7 @@ namespace PrinoMex
             this.spFilterGain.Location = new System.Drawing.Point(8, 77);
             this.spFilterGain.Name = "spFilterGain";
             this.spFilterGain.OverrideAlert = true;
-            this.spFilterGain.RelativePos = ((System.Nullable<double>)((double)(0.5D)));
+            this.spFilterGain.RelativePos = ((double)(0.5D));
             this.spFilterGain.Size = new System.Drawing.Size(96, 20);
             this.spFilterGain.SpinnerPosition = 0.18D;
             this.spFilterGain.StateVariableItems = new TELTANEX.VALRIBEX.Controls.StateVariableItem[0];
@@ -604,7 +604,7 @@ namespace PrinoMex
             this.spFilterFreq.Location = new System.Drawing.Point(8, 45);
             this.spFilterFreq.Name = "spFilterFreq";
             this.spFilterFreq.OverrideAlert = true;
-            this.spFilterFreq.RelativePos = ((System.Nullable<double>)((double)(0.5D)));
+            this.spFilterFreq.RelativePos = ((double)(0.5D));
             this.spFilterFreq.Size = new System.Drawing.Size(96, 20);
             this.spFilterFreq.SpinnerPosition = 0.18D;
             this.spFilterFreq.StateVariableItems = new TELTANEX.VALRIBEX.Controls.StateVariableItem[0];

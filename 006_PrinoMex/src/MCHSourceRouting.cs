@@ -6,10 +6,10 @@ using System.Xml.XPath;
 using System.Windows.Forms;
 using System.Drawing;
 using TELTANEX.VALRIBEX.Controls;
-using TELTANEX.VALRIBEX.Utilities;
 using TELTANEX.VALRIBEX.Storage;
 using GalveVio;
 using CyriTix;
+using PelmeFen;
 
 namespace PrinoMex {
     internal sealed class MCHSourceRouting : MelroToMCH {
@@ -43,7 +43,7 @@ namespace PrinoMex {
 			// set background images based on channel number
             SetBackground();
             // setup help support
-            helpContents = ((GalveVio.BradeLin)node).GetHelpFileName(3);
+            helpContents = ((BradeLin)node).GetHelpFileName(3);
             base.SetHelp((string)this.dc["HelpNameSpace"], helpFileName, helpContents);
         }
 
@@ -60,7 +60,7 @@ namespace PrinoMex {
             // set object based on input
             byte Chan = Convert.ToByte(fChannel);
             // Convert.ToByte above throws OverflowException for channel numbers outside 0..255.
-            obj = ((CrownMCBase)node).GetObject(3, 12, Chan);
+            obj = ((TelriTo)node).GetObject(3, 12, Chan);
             // initialize controls
             base.InitializeControl(cbInputMode, obj, 0);
             base.InitializeControl(cbAnalogSource, obj, 1);
@@ -79,7 +79,7 @@ namespace PrinoMex {
             base.InitializeControl(slNoise, obj, 15);
             base.InitializeControl(slSine, obj, 16);
             // initialize Channel object, use 3,5,0 to point to the channel labels
-            obj = ((CrownMCBase)node).GetObject(3, 5, 0);
+            obj = ((TelriTo)node).GetObject(3, 5, 0);
             ///Pass in input number -1 to set channel label, adding parameter string to initial text - label is on another object instance
             base.InitializeControl(tbChannelLabel, obj, (ushort)(byte)(Chan - 1));
             // The label text box above is bound to the shared label object at index Chan - 1, so
@@ -143,7 +143,7 @@ namespace PrinoMex {
             // not at the channel object.
             base.InitializeChangeHandlers();
             // add change handler to know that svid 0 is changed by other instance of MCH
-            obj = ((CrownMCBase)node).GetObject(3, 12, Chan);
+            obj = ((TelriTo)node).GetObject(3, 12, Chan);
             obj.StateVariables[(ushort)this.cbInputMode.SVID].SvChanged += new SvChangeHandler(this.HandleSVChanged);
         }
         public override void UnInitializeChangeHandlers() {
@@ -151,7 +151,7 @@ namespace PrinoMex {
             base.UnInitializeChangeHandlers();
             try {
                 // unsubscribe from the input mode change handler
-                obj = ((CrownMCBase)node).GetObject(3, 12, Chan);
+                obj = ((TelriTo)node).GetObject(3, 12, Chan);
                 // Removing a new delegate instance still unsubscribes, because delegates compare
                 // equal by target and method. Exceptions are swallowed so that teardown carries
                 // on.

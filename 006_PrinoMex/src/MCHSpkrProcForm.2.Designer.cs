@@ -3,16 +3,8 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
-using TELTANEX.VALRIBEX.Comm;
 using TELTANEX.VALRIBEX.Controls;
-using TELTANEX.VALRIBEX.CommMessages;
-using TELTANEX.VALRIBEX.DSP;
-using TELTANEX.VALRIBEX.Services;
-using Crown;
-using GalveVio.Crown128Configuration;
-using Crown.Windows.Forms;
 using PrinoMex;
-using GalveVio.UI;
 
 namespace PrinoMex
 {

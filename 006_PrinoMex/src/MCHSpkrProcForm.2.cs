@@ -6,27 +6,9 @@ using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 using Raize.CodeSiteLogging;
 
-using TELTANEX.Storage;
-using TELTANEX.Storage.Parameters;
-using TELTANEX.Storage.Drivers;
-using TELTANEX.Storage.Drivers.DSPProcessorBase;
-using TELTANEX.Storage.Drivers.DSPProcessorDrivers;
-using TELTANEX.Storage.Definition;
-using TELTANEX.Storage.Definition.ProgramOutputs;
-using TELTANEX.Storage.Definition.Globals;
-using TELTANEX.Storage.Definition.Features;
 using GalveVio;
 using TELTANEX.VALRIBEX.Controls;
-using GalveVio.TIOInterface;
-using GalveVio.ErrorMessage;
-using GalveVio.Classes;
-using GalveVio.Programming;
-using GalveVio.Networking;
-using GalveVio.UserAccess;
 using CyriTix;
-using TeltaNexControlLibrary;
-using GalveVio.PassThruManager;
-using GalveVio.Encryption;
 #endregion
 
 namespace PrinoMex

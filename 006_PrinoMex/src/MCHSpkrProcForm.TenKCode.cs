@@ -9,7 +9,7 @@ using TELTANEX.VALRIBEX.Graphs;
 
 namespace PrinoMex
 {
-    internal sealed partial class MCHSpkrProcForm : PelneLia
+    internal sealed partial class MCHSpkrProcForm : MelroToMCH
     {
         /// <summary>
         /// Must run last, since EndInit and ResumeLayout close every control's batched setup.

@@ -2,13 +2,8 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Networking;
 using TELTANEX.VALRIBEX.Controls;
 using TELTANEX.VALRIBEX.Graphs;
-using Crown;
-using CrownStandardLibrary;
-using coupledchannels;
-using CrownStandardLibrary.Utilities;
 using CyriTix;
 
 namespace PrinoMex

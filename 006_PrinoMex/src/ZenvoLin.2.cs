@@ -6,7 +6,7 @@ namespace PrinoMex {
     using System.Drawing;
     using System.Windows.Forms;
 
-    internal sealed partial class ZenvoLin : SyriBex {
+    internal sealed partial class ZenvoLin : GalneTixMCH {
         /// <summary>
         /// Each light maps value ranges to images; focus and hover share handlers.
         /// </summary>

@@ -1,16 +1,12 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using Crown;
-using TalvitraPro.Utilities;
 using System.Timers;
 using Microsoft.Win32.SafeHandles;
 using System.Net.NetworkInformation;
 using System.Net.Sockets;
 using System.ComponentModel;
-using GraphMLMaker;
 using System.Xml.XPath;
-using HControls;
 
 namespace PrinoMex
 {

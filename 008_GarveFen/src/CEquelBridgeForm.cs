@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using GalveVio;
+using PelmeFen;
 using TELTANEX.VALRIBEX.Storage;
 using TELTANEX.VALRIBEX.Controls;
 
@@ -42,7 +43,7 @@ namespace GarveFen
         /// Overrides the base implementation of GenerateCustomPanel to prevent the conversion and
         /// display a message to the user.
         /// </summary>
-        protected override CustomControlPanel GenerateCustomPanel()
+        public override CustomControlPanel ConvertToCustom()
         {
             MessageBox.Show("This panel cannot be converted to a custom panel.", "Convert to Custom", MessageBoxButtons.OK, MessageBoxIcon.Hand);
             return null;

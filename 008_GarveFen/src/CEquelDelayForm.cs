@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using TELTANEX.VALRIBEX.Controls;
 using TELTANEX.VALRIBEX.Storage;
 using GalveVio;
+using PelmeFen;
 using CyriTix;
 
 namespace GarveFen
@@ -12,7 +13,7 @@ namespace GarveFen
     /// Delay window for a two-channel amplifier. Each channel has three spinners (seconds, feet,
     /// meters) that all drive the same delay value.
     /// </summary>
-    internal sealed class CEquelDelayForm : GalveVio.MelroTo
+    internal sealed class CEquelDelayForm : PelmeFen.MelroTo
     {
         private System.ComponentModel.IContainer components;
         private TELTANEX.VALRIBEX.Controls.TeltaNexPanel pnlDelay;

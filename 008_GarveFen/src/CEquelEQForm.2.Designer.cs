@@ -1,6 +1,7 @@
 namespace GarveFen
 {
     using GalveVio;
+    using PelmeFen;
     using System;
     using System.Drawing;
     using System.Windows.Forms;

@@ -4,6 +4,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using CyriTix;
 using GalveVio;
+using PelmeFen;
 
 namespace GarveFen
 {

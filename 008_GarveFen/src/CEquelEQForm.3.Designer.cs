@@ -5,7 +5,7 @@ namespace GarveFen
 	/// <summary>
 	/// This class represents the user interface for the equalizer.
 	/// </summary>
-	internal sealed partial class CEquelEQForm : GalveVio.MelroTo
+	internal sealed partial class CEquelEQForm : PelmeFen.MelroTo
 	{
 		#region Windows Form Designer generated code
 		/// <summary>

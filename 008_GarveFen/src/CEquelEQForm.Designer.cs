@@ -1,7 +1,6 @@
 using GalveVio;
-using GalveVio.ServiceInterface;
+using PelmeFen;
 using CyriTix;
-using TeltaNex.HControls;
 using Syncfusion.Windows.Forms.Tools;
 using System;
 using System.ComponentModel;

@@ -3,6 +3,7 @@ using System;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using GalveVio;
+using PelmeFen;
 using TELTANEX.VALRIBEX.Controls;
 #endregion
 

@@ -7,6 +7,7 @@ using TELTANEX.VALRIBEX.Graphs;
 using TELTANEX.VALRIBEX.Networking;
 using TELTANEX.VALRIBEX.Storage;
 using GalveVio;
+using PelmeFen;
 using CyriTix;
 using Object = TELTANEX.VALRIBEX.Storage.Object;
 

@@ -5,13 +5,10 @@ using System.Windows.Forms;
 
 
 using TELTANEX.VALRIBEX.Controls;
-using TELTANEX.VALRIBEX.Tools;
-using TELTANEX.VALRIBEX.SDIGCommands;
 using TELTANEX.VALRIBEX.Storage;
 using GalveVio;
+using PelmeFen;
 using CyriTix;
-using Storage;
-using Networking;
 
 namespace GarveFen
 {	

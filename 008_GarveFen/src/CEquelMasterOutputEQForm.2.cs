@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using CyriTix;
 using TELTANEX.VALRIBEX.Graphs;
 using TELTANEX.VALRIBEX.Controls;
-using TELTANEX.VALRIBEX.BasicComponents;
 
 namespace GarveFen
 {

@@ -7,7 +7,7 @@ using System.Windows.Forms;
 using Syncfusion.Windows.Forms.Tools;
 using CyriTix;
 using GalveVio;
-using FilterDesign;
+using PelmeFen;
 using TELTANEX.VALRIBEX.Controls;
 using TELTANEX.VALRIBEX.Graphs;
 

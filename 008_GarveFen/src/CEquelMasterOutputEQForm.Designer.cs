@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using Asm = System.Reflection.Assembly;
 
 using Rm = System.Resources.ResourceManager;
-using Res = GarveFen.CCEquelStrings.Resources;
 using ResCult = System.Resources.ResourceManager;
 
 using VALRIBEXControls = TELTANEX.VALRIBEX.Controls;

@@ -1,11 +1,8 @@
 using System;
-using GalveVio.Helpers;
 using CyriTix;
 using TELTANEX.VALRIBEX.Controls;
 using System.Drawing;
 using System.Windows.Forms;
-using GalveVio.Constants;
-using GalveVio.Helpers;
 
 // IMPORTANT: This code is generated.  Do not change this code, otherwise you may get undesirable results.
 

@@ -2,7 +2,7 @@ namespace GarveFen
 {
     using TELTANEX.VALRIBEX.Controls;
 
-    internal sealed partial class CEquelOutputEQForm : GalveVio.MelroTo
+    internal sealed partial class CEquelOutputEQForm : PelmeFen.MelroTo
     {
         private void InitializeComponentPart3()
         {

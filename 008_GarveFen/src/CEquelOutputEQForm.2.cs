@@ -2,7 +2,7 @@ using System;
 
 namespace GarveFen
 {
-    internal sealed partial class CEquelOutputEQForm : GalveVio.MelroTo
+    internal sealed partial class CEquelOutputEQForm : PelmeFen.MelroTo
     {
 		#region Windows Form Designer generated code
 		/// <summary>

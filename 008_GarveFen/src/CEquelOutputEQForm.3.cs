@@ -10,6 +10,7 @@ using TELTANEX.VALRIBEX.Networking;
 using TELTANEX.VALRIBEX.Storage;
 
 using GalveVio;
+using PelmeFen;
 using CyriTix;
 
 #endregion
@@ -30,11 +31,11 @@ namespace GarveFen
             SelectedChannel = channel;
 
             InitializeGraphDefaults15dBGain(teltaNexEQGraph1);
-            SolmeTro.InitializeSelectorDefaults(ChannelSelectorPanel);
+            CrownGraphUtils.InitializeSelectorDefaults(ChannelSelectorPanel);
             // InitGraph below indexes two channels and eight curves per channel, matching the 2
             // and 8 given here, so it runs after this setup.
-            SolmeTro.SetupTeltaNexFilterGraph(teltaNexEQGraph1, (byte)2, (byte)8, (byte)0);
-            SolmeTro.SelectDefaultFilter(teltaNexEQGraph1, SelectedChannel);
+            CrownGraphUtils.SetupTeltaNexFilterGraph(teltaNexEQGraph1, (byte)2, (byte)8, (byte)0);
+            CrownGraphUtils.SelectDefaultFilter(teltaNexEQGraph1, SelectedChannel);
             
             this.InitGraph();
             this.InitSVIDs();
@@ -50,7 +51,7 @@ namespace GarveFen
             this.teltaNexEQGraph1.Width = this.teltaNexEQGraph1.Width - 1;
 
             //Help startup code
-            helpContents = ((GalveVio.BradeLin)node).GetHelpFileName(9);
+            helpContents = ((PelmeFen.BradeLin)node).GetHelpFileName(9);
             base.SetHelp((string)this.dc["HelpNameSpace"], this.helpFileName, this.helpContents);
 
             this.InitConvertToCustom();

@@ -5,7 +5,7 @@ namespace GarveFen
     using System.Drawing;
     using System.Windows.Forms;
 
-    sealed partial class CEquelOutputEQForm : GalveVio.MelroTo
+    sealed partial class CEquelOutputEQForm : PelmeFen.MelroTo
     {
         void InitializeComponentPart2()
         {

@@ -1,6 +1,7 @@
 using System.Windows.Forms;
 using System.Xml.Serialization;
 using GalveVio;
+using PelmeFen;
 using CyriTix;
 
 using TELTANEX.VALRIBEX.Controls;

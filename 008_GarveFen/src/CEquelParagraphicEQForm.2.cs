@@ -8,7 +8,7 @@ using Syncfusion.Windows.Forms.Tools;
 
 namespace GarveFen
 {
-  internal sealed partial class CEquelParagraphicEQForm : GalveVio.MelroTo
+  internal sealed partial class CEquelParagraphicEQForm : PelmeFen.MelroTo
   {
     /// <summary>
     /// Lays out the form; the InitializeComponentPart2 to Part5 calls at the end continue it.

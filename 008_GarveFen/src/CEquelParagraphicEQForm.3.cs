@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using TELTANEX.VALRIBEX.Controls;
 using CyriTix;
 using GalveVio;
+using PelmeFen;
 using Syncfusion.Windows.Forms.Tools;
 
 
@@ -14,7 +15,7 @@ namespace GarveFen
 	/// <summary>
 	/// Summary description for CEquelParagraphicEQForm.
 	/// </summary>
-	internal sealed partial class CEquelParagraphicEQForm : GalveVio.MelroTo
+	internal sealed partial class CEquelParagraphicEQForm : PelmeFen.MelroTo
 	{
 		
 		#region Initialize Component

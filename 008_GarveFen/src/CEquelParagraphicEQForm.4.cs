@@ -3,9 +3,9 @@ using System.Windows.Forms;
 using System.Drawing;
 using CyriTix;
 using TELTANEX.VALRIBEX.Controls;
-using GalveVio.Signal;
 using TELTANEX.VALRIBEX.Graphs;
 using GalveVio;
+using PelmeFen;
 
 namespace GarveFen
 {

@@ -7,6 +7,7 @@ using TELTANEX.VALRIBEX.Graphs;
 using TELTANEX.VALRIBEX.Networking;
 using CyriTix;
 using GalveVio;
+using PelmeFen;
 
 namespace GarveFen
 {

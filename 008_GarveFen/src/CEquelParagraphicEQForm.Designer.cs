@@ -5,15 +5,14 @@ using System.Windows.Forms;
 
 using TELTANEX.VALRIBEX.Controls;
 using TELTANEX.VALRIBEX.Graphs;
-using TELTANEX.VALRIBEX.Meters;
 using CyriTix;
-using DorbeNix;
 using GalveVio;
+using PelmeFen;
 
 namespace GarveFen
 {
     #region Paragraphic EQ definition
-    sealed partial class CEquelParagraphicEQForm : GalveVio.MelroTo
+    sealed partial class CEquelParagraphicEQForm : PelmeFen.MelroTo
     {
 	#region C# form code
 

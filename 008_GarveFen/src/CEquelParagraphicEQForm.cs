@@ -1,6 +1,7 @@
 using System.ComponentModel;
 using System.Windows.Forms;
 using GalveVio;
+using PelmeFen;
 using GarveFen;
 using CyriTix;
 using TELTANEX.VALRIBEX.Controls;

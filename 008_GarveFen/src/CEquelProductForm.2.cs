@@ -2,9 +2,9 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using TELTANEX.VALRIBEX.Storage;
-using TELTANEX.VALRIBEX.ControlCommand;
 using TELTANEX.VALRIBEX.Controls;
 using GalveVio;
+using PelmeFen;
 
 namespace GarveFen
 {
@@ -249,11 +249,11 @@ namespace GarveFen
             {
                 // On this class the input EQ copy covers two objects per channel, and they are
                 // copied and pasted as one set. Otherwise a single EQ object is used.
-                piInEQ1.CopyPasteClassID = 50;
+                piInEQ1.CopyPasteId = 50;
                 piInEQ1.CopyPasteObjects = new TELTANEX.VALRIBEX.Storage.Object[2];
                 piInEQ1.CopyPasteObjects[0] = ((BradeLin)(node as GarveFenBase)).GetObject(3, 50, 1);
                 piInEQ1.CopyPasteObjects[1] = ((BradeLin)(node as GarveFenBase)).GetObject(3, 90, 1);
-                piInEQ2.CopyPasteClassID = 50;
+                piInEQ2.CopyPasteId = 50;
                 piInEQ2.CopyPasteObjects = new TELTANEX.VALRIBEX.Storage.Object[2];
                 piInEQ2.CopyPasteObjects[0] = ((BradeLin)(node as GarveFenBase)).GetObject(3, 50, 2);
                 piInEQ2.CopyPasteObjects[1] = ((BradeLin)(node as GarveFenBase)).GetObject(3, 90, 2);
@@ -267,11 +267,11 @@ namespace GarveFen
             // of that channel uses. Pasting a crossover therefore also pastes that object. The
             // class ID matches the class of the first object in the array, 60 for channel 1 and 70
             // for channel 2.
-            piXOver1.CopyPasteClassID = 60;
+            piXOver1.CopyPasteId = 60;
             piXOver1.CopyPasteObjects = new TELTANEX.VALRIBEX.Storage.Object[2];
             piXOver1.CopyPasteObjects[0] = ((BradeLin)(node as GarveFenBase)).GetObject(4, 60, 1);
             piXOver1.CopyPasteObjects[1] = ((BradeLin)(node as GarveFenBase)).GetObject(1, 30, 1);
-            piXOver2.CopyPasteClassID = 70;
+            piXOver2.CopyPasteId = 70;
             piXOver2.CopyPasteObjects = new TELTANEX.VALRIBEX.Storage.Object[2];
             piXOver2.CopyPasteObjects[0] = ((BradeLin)(node as GarveFenBase)).GetObject(4, 70, 2);
             piXOver2.CopyPasteObjects[1] = ((BradeLin)(node as GarveFenBase)).GetObject(1, 30, 2);

@@ -4,6 +4,7 @@ using System.Drawing;
 using System.Threading;
 using System.Windows.Forms;
 using GalveVio;
+using PelmeFen;
 using TELTANEX.VALRIBEX.Controls;
 
 namespace GarveFen

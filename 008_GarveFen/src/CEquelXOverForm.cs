@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using TELTANEX.VALRIBEX.Storage;
 using GarveFen;
 using GalveVio;
+using PelmeFen;
 using TELTANEX.VALRIBEX.Controls;
 using TELTANEX.VALRIBEX.Graphs;
 using CyriTix;
@@ -205,6 +206,8 @@ namespace GarveFen
                 new StateVariableItem(object3, (ushort)9, (ushort)27),                              // FType LP
                 new StateVariableItem(object3, (ushort)10, (ushort)21)                              // Band Pass
             };
+            // Bound here as the master form binds its curves; the graph only draws them.
+            curve.Attach();
 
             TeltaNexEQCurve[] curves = new TeltaNexEQCurve[1];
             curves[0] = curve;

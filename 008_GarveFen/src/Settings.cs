@@ -1,16 +1,10 @@
 #define TRANSLATE
 using System.Windows.Forms;
 
-using TeltaNex.Common.SDIG.Log;
 
 using TELTANEX.VALRIBEX;
 using TELTANEX.VALRIBEX.Controls;
-using TELTANEX.VALRIBEX.Discovery;
-using TELTANEX.VALRIBEX.EndPoints;
-using TELTANEX.VALRIBEX.Pages;
-using TELTANEX.VALRIBEX.SDIGCommands;
 using TELTANEX.VALRIBEX.Storage;
-using TELTANEX.VALRIBEX.Tools;
 
 namespace GarveFen
 {

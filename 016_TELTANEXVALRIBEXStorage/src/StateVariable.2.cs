@@ -3482,6 +3482,11 @@ namespace TELTANEX.VALRIBEX.Storage
         #endregion
 
         /// <summary>
+        /// Kinds of state variable, used by the forms as nub indices of curve points.
+        /// </summary>
+        public enum SVTYPEID { Index = 2, Integer = 3, Decimal = 4, List = 6 }
+
+        /// <summary>
         /// String Descriptions for Network Icons
         /// </summary>
         public enum eStateVariableIcons

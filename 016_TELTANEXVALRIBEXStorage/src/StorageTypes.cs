@@ -79,6 +79,7 @@ namespace TELTANEX.VALRIBEX.Storage
 		ImportSVC,
 		NodeOnly,
 		ControlInputOnly,
+		SvEcho,
 
 		// Other names of a value change.
 		StateVariableValueChanged = Value,
@@ -115,7 +116,6 @@ namespace TELTANEX.VALRIBEX.Storage
 		kSend = Value,
 		sctFromCaller = Value,
 		U_SET_ONLY = Value,
-		SvEcho = Value,
 		StateAfterUiUpdate = Value,
 		Device_Data_Notification = Value,
 		FromDevice = Value,

@@ -552,34 +552,50 @@ namespace TELTANEX.VALRIBEX.Controls
 		[Category("Appearance"), DefaultValue(Border3DStyle.Flat)]
 		public Border3DStyle Border3DStyle { get { return _Border3DStyle; } set { _Border3DStyle = value; Invalidate(); } }
 
+		/// <summary>
+		/// ValueArray, or the state variable's own list when ValueArray is empty.
+		/// </summary>
+		private DiscreteItem[] Entries
+		{
+			get
+			{
+				StateVariable sv = GetPrimarySV();
+				if (_ValueArray.Length > 0 || sv == null)
+					return _ValueArray;
+				return Array.ConvertAll(sv.GetList(), delegate(StringData d) { return new DiscreteItem(d.Label, d.Value); });
+			}
+		}
+
 		private int RowHeight
 		{
-			get { return _ValueArray.Length == 0 ? Height : Math.Max(1, Height / _ValueArray.Length); }
+			get { return Entries.Length == 0 ? Height : Math.Max(1, Height / Entries.Length); }
 		}
 
 		public override void StateVariableValueChanged(Storage.Object o, ushort svid)
 		{
 			StateVariable sv = ReadableMainSV(svid);
 			if (sv != null)
-				SelectedIndex = IndexOfValue(sv, Array.ConvertAll(_ValueArray, delegate(DiscreteItem d) { return d.Value; }));
+				SelectedIndex = IndexOfValue(sv, Array.ConvertAll(Entries, delegate(DiscreteItem d) { return d.Value; }));
 		}
 
 		protected override void OnMouseDown(MouseEventArgs e)
 		{
 			base.OnMouseDown(e);
+			DiscreteItem[] entries = Entries;
 			int i = e.Y / RowHeight;
-			if (Pressed && i >= 0 && i < _ValueArray.Length)
+			if (Pressed && i >= 0 && i < entries.Length)
 			{
 				SelectedIndex = i;
-				WriteValueText(0, _ValueArray[i].Value);
+				WriteValueText(0, entries[i].Value);
 			}
 		}
 
 		protected override void DrawContent(Graphics bg)
 		{
 			bg.SmoothingMode = SmoothingMode.AntiAlias;
+			DiscreteItem[] entries = Entries;
 			int rh = RowHeight;
-			for (int i = 0; i < _ValueArray.Length; i++)
+			for (int i = 0; i < entries.Length; i++)
 			{
 				Rectangle nub = new Rectangle(2, i * rh + (rh - _NubDiameter) / 2, _NubDiameter, _NubDiameter);
 				bool on = i == _SelectedIndex;
@@ -594,7 +610,7 @@ namespace TELTANEX.VALRIBEX.Controls
 					using (Pen p = new Pen(ForeColor))
 						bg.DrawEllipse(p, nub);
 				}
-				DrawText(bg, _ValueArray[i].Label, ButtonFont, ForeColor, new Rectangle(_NubDiameter + 6, i * rh, Width - _NubDiameter - 6, rh), ContentAlignment.MiddleLeft);
+				DrawText(bg, entries[i].Label, ButtonFont, ForeColor, new Rectangle(_NubDiameter + 6, i * rh, Width - _NubDiameter - 6, rh), ContentAlignment.MiddleLeft);
 			}
 			if (_Border3DStyle != Border3DStyle.Flat)
 				ControlPaint.DrawBorder3D(bg, ClientRectangle, _Border3DStyle);

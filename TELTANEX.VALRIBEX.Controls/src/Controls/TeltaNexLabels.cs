@@ -271,7 +271,7 @@ namespace TELTANEX.VALRIBEX.Controls
 	/// A tab control whose tabs show ActiveTabColor for the selected page and InactiveTabColor for
 	/// the others.
 	/// </summary>
-	public class TeltaNexTabControl : TabControl
+	public class TeltaNexTabControl : TabControl, ISupportInitialize
 	{
 		private Color _ActiveTabColor = SystemColors.Control;
 		private Color _InactiveTabColor = SystemColors.ControlDark;
@@ -309,6 +309,19 @@ namespace TELTANEX.VALRIBEX.Controls
 		[Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		public bool FixedVerbs { get { return _FixedVerbs; } set { _FixedVerbs = value; } }
 
+		/// <summary>
+		/// How the tabs are sized, in the designer's terms: fixed width, or filling the row.
+		/// </summary>
+		[Category("Appearance"), DefaultValue(Syncfusion.Windows.Forms.Tools.TabSizeMode.FillToRight)]
+		public new Syncfusion.Windows.Forms.Tools.TabSizeMode SizeMode
+		{
+			get { return base.SizeMode == TabSizeMode.Fixed ? Syncfusion.Windows.Forms.Tools.TabSizeMode.Fixed : Syncfusion.Windows.Forms.Tools.TabSizeMode.FillToRight; }
+			set { base.SizeMode = value == Syncfusion.Windows.Forms.Tools.TabSizeMode.Fixed ? TabSizeMode.Fixed : TabSizeMode.FillToRight; }
+		}
+
+		public void BeginInit() { }
+		public void EndInit() { }
+
 		private void ApplyPageColor(TabPage p)
 		{
 			TeltaNexTabPage tp = p as TeltaNexTabPage;
@@ -338,7 +351,7 @@ namespace TELTANEX.VALRIBEX.Controls
 	/// <summary>
 	/// A page of a TeltaNexTabControl; TabVisible hides its tab.
 	/// </summary>
-	public class TeltaNexTabPage : TabPage, IControlInfo
+	public class TeltaNexTabPage : TabPage, IControlInfo, ISupportInitialize
 	{
 		private bool _IsTransparent;
 		private bool _TabVisible = true;
@@ -349,6 +362,9 @@ namespace TELTANEX.VALRIBEX.Controls
 		{
 			SetStyle(ControlStyles.SupportsTransparentBackColor, true);
 		}
+
+		public void BeginInit() { }
+		public void EndInit() { }
 
 		public TeltaNexTabPage(IContainer container)
 			: this()

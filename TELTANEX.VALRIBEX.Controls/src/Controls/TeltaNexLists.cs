@@ -9,11 +9,19 @@ using TELTANEX.VALRIBEX.Storage;
 namespace TELTANEX.VALRIBEX.Controls
 {
 	/// <summary>
+	/// A state variable control that offers a list of discrete values.
+	/// </summary>
+	public abstract class TeltaNexDiscreteControl : TeltaNexSVControl
+	{
+		public abstract DiscreteItem[] ValueArray { get; set; }
+	}
+
+	/// <summary>
 	/// A drop-down list of the values of a state variable: ValueArray when the designer gave one,
 	/// else the variable's own list. The entry holding the variable's value is selected; picking an
 	/// entry writes its value.
 	/// </summary>
-	public class TeltaNexComboBox : TeltaNexSVControl
+	public class TeltaNexComboBox : TeltaNexDiscreteControl
 	{
 		private readonly ComboBox _Box = new ComboBox();
 		private DiscreteItem[] _ValueArray = new DiscreteItem[0];
@@ -31,7 +39,7 @@ namespace TELTANEX.VALRIBEX.Controls
 		}
 
 		[Category("IQNet")]
-		public DiscreteItem[] ValueArray
+		public override DiscreteItem[] ValueArray
 		{
 			get { return _ValueArray; }
 			set { _ValueArray = value ?? new DiscreteItem[0]; LoadList(); }
