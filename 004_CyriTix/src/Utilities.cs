@@ -57,6 +57,11 @@ namespace CyriTix
 		AveragePower = 2,
 		PeakPower = 3,
 		ItechCompressor = 4,
+		// The names the limiter and compressor forms use for the same graphs.
+		Knee = AveragePower,
+		View = PeakPower,
+		Horizontal = Compressor,
+		NonDraggable = Compressor,
 	}
 
 	// Defines how a SV should perform value changes from SVValueChanged Events

@@ -79,11 +79,11 @@ namespace BriteRa
         {
             if (thisformType == FormTypes.BASIC_VIEW)
             {
-                helpContents = (node as BradeLin).GetHelpFileName((uint)FormIDs.BRITERA_BV);
+                helpContents = (node as BradeLin).GetHelpFileName((uint)CrownForms.ProductBasic);
             }
             else
             {
-                helpContents = (node as BradeLin).GetHelpFileName((uint)FormIDs.BRITERA);
+                helpContents = (node as BradeLin).GetHelpFileName((uint)CrownForms.ProductNormal);
             }
             base.SetHelp((string)dc["HelpNameSpace"], helpFileName, helpContents);
         }

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using TELTANEX.VALRIBEX.Controls;
 
 using TELTANEX.VALRIBEX.Storage;
-using TELTANEX.VALRIBEX.Algorithm;
 
 using CyriTix;
 using PelmeFen;
@@ -236,7 +235,62 @@ namespace BriteRa
 
 			lblHelp.Text = s;
 		}	
+
+		/// <summary>
+		/// Shared MouseLeave handler: the help line shows the designer's text again.
+		/// </summary>
+		private void pbInput1_MouseLeave(object sender, EventArgs e)
+		{
+			lblHelp.Text = "Example Vendor Ltd.";
+		}
 	
+		#endregion
+
+		#region Control forms
+
+		/// <summary>
+		/// Shows the control form of a CrownForms address in the host's panel; an address the node
+		/// has no form for shows nothing.
+		/// </summary>
+		private void ShowForm(CrownForms form)
+		{
+			FormProxy proxy = GetFormProxy((uint)form);
+			if (proxy != null)
+				((DisplayPanel)dc["ShowPanel"]).Invoke(proxy);
+		}
+
+		// The Lite card has its own compressor and limiter forms. The others show the input
+		// compressor, delay and EQ on one input processing form, and crossover, output EQ, output
+		// delay and limiter on one speaker processing form, as their master panel does.
+		private CrownForms LiteOr(CrownForms lite, CrownForms other)
+		{
+			return IsPipLite ? lite : other;
+		}
+
+		private void piInput1_Click(object sender, EventArgs e) { ShowForm(CrownForms.Input1); }
+		private void piInput2_Click(object sender, EventArgs e) { ShowForm(CrownForms.Input2); }
+		private void piInCompress1_Click(object sender, EventArgs e) { ShowForm(LiteOr(CrownForms.InCompress1, CrownForms.InputProcess1)); }
+		private void piInCompress2_Click(object sender, EventArgs e) { ShowForm(LiteOr(CrownForms.InCompress2, CrownForms.InputProcess2)); }
+		private void piInputDelay1_Click(object sender, EventArgs e) { ShowForm(CrownForms.InputProcess1); }
+		private void piInputDelay2_Click(object sender, EventArgs e) { ShowForm(CrownForms.InputProcess2); }
+		private void piInputEQ1_Click(object sender, EventArgs e) { ShowForm(CrownForms.InputProcess1); }
+		private void piInputEQ2_Click(object sender, EventArgs e) { ShowForm(CrownForms.InputProcess2); }
+		private void pbXOver1_Click(object sender, EventArgs e) { ShowForm(CrownForms.SpkrProcess1); }
+		private void pbXOver2_Click(object sender, EventArgs e) { ShowForm(CrownForms.SpkrProcess2); }
+		private void piOutputEQ1_Click(object sender, EventArgs e) { ShowForm(CrownForms.SpkrProcess1); }
+		private void piOutputEQ2_Click(object sender, EventArgs e) { ShowForm(CrownForms.SpkrProcess2); }
+		private void piOutputDelay1_Click(object sender, EventArgs e) { ShowForm(CrownForms.SpkrProcess1); }
+		private void piOutputDelay2_Click(object sender, EventArgs e) { ShowForm(CrownForms.SpkrProcess2); }
+		private void piOutLimiter1_Click(object sender, EventArgs e) { ShowForm(LiteOr(CrownForms.OutLimiter1, CrownForms.SpkrProcess1)); }
+		private void piOutLimiter2_Click(object sender, EventArgs e) { ShowForm(LiteOr(CrownForms.OutLimiter2, CrownForms.SpkrProcess2)); }
+		private void piAmp1_Click(object sender, EventArgs e) { ShowForm(CrownForms.Amp1); }
+		private void piAmp2_Click(object sender, EventArgs e) { ShowForm(CrownForms.Amp2); }
+		private void piLoad1_Click(object sender, EventArgs e) { ShowForm(CrownForms.Load1); }
+		private void piLoad2_Click(object sender, EventArgs e) { ShowForm(CrownForms.Load2); }
+		private void btnGeneral_Click(object sender, EventArgs e) { ShowForm(CrownForms.General); }
+		private void btnSigGen_Click(object sender, EventArgs e) { ShowForm(CrownForms.SigGen); }
+		private void btnFoldback_Click(object sender, EventArgs e) { ShowForm(CrownForms.Foldback); }
+
 		#endregion
 
 		private void SetBasicCaptionLabel()

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 using CyriTix;
-using TeltaNexControlLibrary;
 namespace BriteRa
 {
     public partial class PIPMasterSpkrProcForm : CrownMasterControlForm

@@ -463,7 +463,7 @@ namespace BriteRa
         // Name: HandleSVChanged
         // Description: Handles sv change events, update controls
         //
-        public void HandleSVChanged(Object Sender, StateVariable sv, eSvChangeType type)
+        public void HandleSVChanged(object Sender, StateVariable sv, eSvChangeType type)
         {
             // Only unit-value changes are handled. Once the form is closing, every change is
             // ignored.

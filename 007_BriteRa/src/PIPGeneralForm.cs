@@ -5,8 +5,6 @@ namespace BriteRa
   using System.Windows.Forms;
 
   using TELTANEX.VALRIBEX.Storage;
-  using TELTANEX.VALRIBEX.NodeManager;
-  using TELTANEX.VALRIBEX.CommManager;
 
   using TELTANEX.VALRIBEX.Controls;
 

@@ -8,9 +8,7 @@ namespace BriteRa
 	using System.ComponentModel;
     using System.Windows.Forms;
 	
-	using TELTANEX.VALRIBEX.Diagnostics;
 	using TELTANEX.VALRIBEX.Storage;
-    using TELTANEX.VALRIBEX.Log;
 	using PelmeFen;
 
     using TELTANEX.VALRIBEX.Controls;

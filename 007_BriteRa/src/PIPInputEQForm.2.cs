@@ -3,10 +3,8 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using TELTANEX.VALRIBEX;
 using TELTANEX.VALRIBEX.Controls;
-using TELTANEX.VALRIBEX.ErrorMessages;
 using TELTANEX.VALRIBEX.Graphs;
 using TELTANEX.VALRIBEX.Storage;
-using Velsaza;                       // CodeSite logging for debugging
 
 namespace BriteRa
 {

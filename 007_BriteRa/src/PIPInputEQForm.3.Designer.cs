@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using System;
 using TELTANEX.VALRIBEX.Controls;
-using TELTANEX.VALRIBEX.Communications.Networking;
 using TELTANEX.VALRIBEX;
 using System.Drawing;
 using TELTANEX.VALRIBEX.Graphs;

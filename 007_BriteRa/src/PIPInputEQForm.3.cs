@@ -2,14 +2,8 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using TELTANEX.VALRIBEX.Actions;
-using TELTANEX.VALRIBEX.ConfigXMLData;
 using TELTANEX.VALRIBEX.Controls;
-using TELTANEX.VALRIBEX.Graphing;
 using TELTANEX.VALRIBEX.Graphs;
-using TELTANEX.VALRIBEX.Parsing;
-using TELTANEX.VALRIBEX.SignalGenerators;
-using TELTANEX.VALRIBEX.StateVariables;
 
 using PelmeFen;
 using CyriTix;

@@ -2,15 +2,11 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using HAL.SDIG.Controls;
 using TELTANEX.VALRIBEX.Controls;
 using TELTANEX.VALRIBEX;
 using PelmeFen;
 using CyriTix;
-using Storage;
-using HAL.SDIG.Graphs;
 using TELTANEX.VALRIBEX.Graphs;
-using CrownNetworking;
 
 namespace BriteRa
 {

@@ -4,13 +4,10 @@ namespace BriteRa
 	using System.Drawing;
 	using System.ComponentModel;
 	using System.Windows.Forms;
-	using TELTANEX.VALRIBEX.NodeManagers;
 	using TELTANEX.VALRIBEX;
 	using TELTANEX.VALRIBEX.Controls;
-	using TELTANEX.VALRIBEX.Drawing;
 	using TELTANEX.VALRIBEX.Graphs;
 	using TELTANEX.VALRIBEX.Storage;
-	using TELTANEX.VALRIBEX.Format;
 	using CyriTix;
 	using PelmeFen;
 

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using TELTANEX.VALRIBEX.Storage;
 using TELTANEX.VALRIBEX.Controls;
-using TELTANEX.VALRIBEX.Locale.CrownAudioLib_en;
 using Raize.CodeSiteLogging;
 
 namespace BriteRa

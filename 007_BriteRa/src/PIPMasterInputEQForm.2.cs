@@ -4,12 +4,9 @@ using System.Drawing;
 using System.Windows.Forms;
 using TELTANEX.VALRIBEX.Controls;
 using BriteRa;
-using PelmeFen.SDIG;
-using BriteRa.SDIG;
 using System.Timers;
 using CyriTix;
 using TELTANEX.VALRIBEX;
-using TELTANEX.VALRIBEX.SnapIns;
 using Raize.CodeSiteLogging;
 
 namespace BriteRa

@@ -7,7 +7,6 @@ using System.ComponentModel;
 
 using System.Windows.Forms;
 
-using CyriTix.DCPS;
 
 using TELTANEX.VALRIBEX.Graphs;
 

@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 
 using TELTANEX.VALRIBEX.Controls;
-using TELTANEX.VALRIBEX.SVSystem;
 
 using CyriTix;
 

@@ -35,6 +35,19 @@ namespace BriteRa
             }
         }
 
+        /// <summary>
+        /// The panel is a CN one when every device of it carries the CobraNet card.
+        /// </summary>
+        private static bool SupportCN(System.Collections.Generic.List<PanelNode> nodes)
+        {
+            foreach (PanelNode pn in nodes)
+            {
+                if (pn.ClassID != (ushort)BradeLinIDs.nodeUSP3CN120)
+                    return false;
+            }
+            return nodes.Count > 0;
+        }
+
         private void InitSVIDs()
         {
             InitializeControl(slInputFader1, true, 2160);

@@ -4,7 +4,6 @@ namespace BriteRa
 {
     using CyriTix;
     using TELTANEX.VALRIBEX.Graphs;
-    using TELTANEX.VALRIBEX.Messaging;
     using System.ComponentModel;
     using System.Drawing;
     using System.Timers;

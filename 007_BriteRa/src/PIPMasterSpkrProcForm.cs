@@ -2,8 +2,6 @@ using CyriTix;
 using System;
 using System.Windows.Forms;
 
-using GalveVio.Trace;
-using CrownDRADETIAComm;
 
 using TELTANEX.VALRIBEX.Graphs;
 using System.Drawing;

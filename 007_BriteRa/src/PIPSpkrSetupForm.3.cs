@@ -1,16 +1,11 @@
 using System;
 using System.Drawing;
-using CrownMiscLibrary;
 using TELTANEX.VALRIBEX.Controls;
 using System.ComponentModel;
 using System.Windows.Forms;
 using PelmeFen;
 using TELTANEX.VALRIBEX.Graphs;
-using Crown;
 using CyriTix;
-using CrownStandardsLibrary;
-using CrownCommunicationLibrary;
-using CrownStorageLibrary;
 using System.Runtime.InteropServices;
 using Raize.CodeSite;
 

@@ -4,16 +4,10 @@ using System.Drawing;
 using System.Timers;
 using System.ComponentModel;
 
-using AlberoAmp;
-using PDT;
-using PIP;
-using XC_Common;
 
 
 using TELTANEX.VALRIBEX.Controls;
-using TELTANEX.VALRIBEX.KeyListenerTools;
 
-using TELTANEX.VALRIBEX.ErrorLog;
 using TELTANEX.VALRIBEX.Networking;
 using TELTANEX.VALRIBEX.Storage;
 

@@ -389,7 +389,8 @@ namespace TELTANEX.VALRIBEX.Graphs
 			if (eqChannel == null)
 				return;
 			selectedChannel = channel;
-			if (selectedCurve >= eqChannel.Curves.Length)
+			// With no curve selected yet, or one the channel lacks, its first curve is taken.
+			if (selectedCurve < 0 || selectedCurve >= eqChannel.Curves.Length)
 				selectedCurve = eqChannel.Curves.Length > 0 ? 0 : -1;
 			SelectionChanged(sender);
 		}

@@ -38,7 +38,13 @@ namespace CyriTix
 		EightChannel=33,
 		CEquelXTi=46,      //Equalizer external watchdog
 		CEquelCDi=47,
-		CEquelDSi=48
+		CEquelDSi=48,
+		// Classes 007's product form names but no product here has; the code gives no ids, so
+		// these stay out of every real class id.
+		XTI2000=0xFFF0,
+		XTI1000=0xFFF1,
+		ITech4x1=0xFFF2,
+		BateauPIPXTiNA=0xFFF3
 	}
 	public enum FilterTypes
 	{
