@@ -1,5 +1,5 @@
 using System;
-using System.Data.OleDb;
+using Mono.Data.Sqlite;
 using System.IO;
 using System.Text;
 using System.Windows.Forms;
@@ -55,10 +55,10 @@ namespace TELTANEX.VALRIBEX.Networking
 	}
 
 	/// <summary>
-	/// The event log database: an Access (Jet) file, EventLog\EventLog.mdb under the application
-	/// folder, made from the template EmptyDatabase.mdb beside the program; archives go to
-	/// EventLog\Archive. Its table holds, in this column order, DateTime, Node, Type, Category,
-	/// Priority, EventName, EventDetail and the AutoNumber Sequence.
+	/// The event log database: an SQLite file (Mono has no Jet OleDb), EventLog\EventLog.mdb under
+	/// the application folder, made from the template EmptyDatabase.mdb beside the program;
+	/// archives go to EventLog\Archive. Its table holds, in this column order, DateTime, Node,
+	/// Type, Category, Priority, EventName, EventDetail and the AutoNumber Sequence.
 	/// </summary>
 	public class EventLogDatabase
 	{
@@ -76,12 +76,12 @@ namespace TELTANEX.VALRIBEX.Networking
 		/// </summary>
 		protected static readonly string _insertEvent =
 			"INSERT INTO {0} (DateTime, Node, Type, Category, Priority, EventName, EventDetail) " +
-			"VALUES (#{1}#, {2}, '{3}', '{4}', '{5}', '{6}', '{7}')";
+			"VALUES ('{1}', {2}, '{3}', '{4}', '{5}', '{6}', '{7}')";
 
 		private static readonly object _errorFileLock = new object();
 
 		private LogPrefs _preferences = new LogPrefs();
-		protected OleDbConnection DBConnection;
+		protected SqliteConnection DBConnection;
 
 		public LogPrefs Preferences
 		{
@@ -97,17 +97,19 @@ namespace TELTANEX.VALRIBEX.Networking
 
 		protected static string ConnectionString(string fileName)
 		{
-			return "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + fileName + ";User ID=Admin;Password=";
+			// A missing file is an error, as it was for Jet: only the writer makes the log, from the
+			// template.
+			return "Data Source=" + fileName + ";Version=3;FailIfMissing=True";
 		}
 
 		/// <summary>
 		/// Opens the connection to the log database; it is also kept in DBConnection.
 		/// </summary>
-		protected OleDbConnection ConnectDB()
+		protected SqliteConnection ConnectDB()
 		{
 			try
 			{
-				DBConnection = new OleDbConnection(ConnectionString(databasePathName));
+				DBConnection = new SqliteConnection(ConnectionString(databasePathName));
 				DBConnection.Open();
 			}
 			catch (Exception e)
@@ -124,7 +126,7 @@ namespace TELTANEX.VALRIBEX.Networking
 			DisconnectDB(DBConnection);
 		}
 
-		protected void DisconnectDB(OleDbConnection connection)
+		protected void DisconnectDB(SqliteConnection connection)
 		{
 			if (connection == null)
 				return;

@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using System.Data.OleDb;
+using Mono.Data.Sqlite;
 using System.Data;
 using System.Threading;
 using System.Collections;
@@ -187,7 +187,7 @@ namespace TELTANEX.VALRIBEX.Networking
                     logPriority priority = (logPriority)Enum.Parse(typeof(logPriority), (string)nextrow.ItemArray[4]);
                     logType type = (logType)Enum.Parse(typeof(logType), (string)nextrow.ItemArray[2]);
                     logCategory category = (logCategory)Enum.Parse(typeof(logCategory), (string)nextrow.ItemArray[3]);
-                    int recID = (Int32)nextrow.ItemArray[7];
+                    int recID = Convert.ToInt32(nextrow.ItemArray[7]);
 
                     NotifyUserOfError(priority, type, category, (uint)recID);
                 }
@@ -210,24 +210,20 @@ namespace TELTANEX.VALRIBEX.Networking
             if (EventLogDS == null)
                 EventLogDS = new DataSet();
 
-            OleDbDataAdapter m_OledbDataAdapter = new OleDbDataAdapter();
-            OleDbConnection con_OleDB = null;
+            SqliteDataAdapter m_OledbDataAdapter = new SqliteDataAdapter();
+            SqliteConnection con_OleDB = null;
             string dbName = FileName;
 
-            // The share deny modes open the file exclusively, which is why the shared mutex is
-            // held for the whole read.
-            string sConnectionString = "Provider=Microsoft.Jet.OLEDB.4.0;" +
-                    "Data Source=" + dbName +
-                    ";Mode=Share Deny Read|Share Deny Write;" +
-                    "User ID=Admin;Password=";
+            // The shared mutex is held for the whole read, as for every access to the log file.
+            string sConnectionString = ConnectionString(dbName);
             logMutex.WaitOne();
             try
             {
                 //Creating Connection
-                con_OleDB = new OleDbConnection(sConnectionString);
+                con_OleDB = new SqliteConnection(sConnectionString);
                 //Opening a connection
                 con_OleDB.Open();
-                m_OledbDataAdapter.SelectCommand = new OleDbCommand("select * from " + EVENT_TABLE_NAME, con_OleDB);
+                m_OledbDataAdapter.SelectCommand = new SqliteCommand("select * from " + EVENT_TABLE_NAME, con_OleDB);
 
                 try
                 {
@@ -241,7 +237,7 @@ namespace TELTANEX.VALRIBEX.Networking
                     success = TeltaNexLogError.badOperation;
                     LogMessageToErrorFile(DateTime.Now + ": Exception '" + e.GetType().ToString() + "'\n" + exceptionDump);
                 }
-                catch (OleDbException e)
+                catch (SqliteException e)
                 {
                     EventLogDS = null;
                     String exceptionDump = null;
@@ -250,7 +246,7 @@ namespace TELTANEX.VALRIBEX.Networking
                     LogMessageToErrorFile(DateTime.Now + ": Exception '" + e.GetType().ToString() + "'\n" + exceptionDump);
                 }
             }
-            catch (OleDbException e)
+            catch (SqliteException e)
             {
                 EventLogDS = null;
                 string exceptionDump = null;
@@ -284,18 +280,18 @@ namespace TELTANEX.VALRIBEX.Networking
         public TeltaNexLogError GetDataFromSequenceNumber(int sequenceNumber, ref DataSet EventLogDS)
         {
             TeltaNexLogError returnTeltaNexError = TeltaNexLogError.Success;
-			OleDbDataAdapter sqlda = null;
-            OleDbConnection con_OleDB = null;
+			SqliteDataAdapter sqlda = null;
+            SqliteConnection con_OleDB = null;
 
             logMutex.WaitOne();
             try
             {
                 // Always replaces the caller's dataset, so data passed in is discarded.
                 EventLogDS = new DataSet();
-                sqlda = new OleDbDataAdapter();
+                sqlda = new SqliteDataAdapter();
                 con_OleDB = ConnectDB();
 
-                sqlda.SelectCommand = new OleDbCommand("select * from " + EVENT_TABLE_NAME + " where Sequence > " + sequenceNumber.ToString(), con_OleDB);
+                sqlda.SelectCommand = new SqliteCommand("select * from " + EVENT_TABLE_NAME + " where Sequence > " + sequenceNumber.ToString(), con_OleDB);
                 try
                 {
                     sqlda.Fill(EventLogDS, "Events");
@@ -307,7 +303,7 @@ namespace TELTANEX.VALRIBEX.Networking
                     LogMessageToErrorFile(DateTime.Now + ": Exception '" + e.GetType().ToString() + "'\n" + exceptionDump);
                     returnTeltaNexError = TeltaNexLogError.badOperation;
                 }
-                catch (OleDbException e)
+                catch (SqliteException e)
                 {
                     string exceptionDump = null;
                     dumpException(ref exceptionDump, e);

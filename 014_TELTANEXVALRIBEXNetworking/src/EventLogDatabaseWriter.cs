@@ -1,7 +1,7 @@
 using System;
 using System.IO;
 using System.Collections.Generic;
-using System.Data.OleDb;
+using Mono.Data.Sqlite;
 using System.Text;
 using System.Threading;
 using System.Windows.Forms;
@@ -260,16 +260,16 @@ namespace TELTANEX.VALRIBEX.Networking
         {
             uint entryCount = 0;
             String queryString = "";
-            OleDbCommand dbcmd = null;
+            SqliteCommand dbcmd = null;
             _logMutex.WaitOne();
             try
             {
                 queryString = "SELECT count(*) from " + EVENT_TABLE_NAME;
-                dbcmd = new OleDbCommand(queryString);
+                dbcmd = new SqliteCommand(queryString);
                 dbcmd.Connection = ConnectDB();
                 entryCount = Convert.ToUInt32(dbcmd.ExecuteScalar());
                 DisconnectDB(dbcmd.Connection);
-            } catch (OleDbException e)
+            } catch (SqliteException e)
             {
                 string exceptionDump = null;
                 dumpException(ref exceptionDump, e);
@@ -398,7 +398,7 @@ namespace TELTANEX.VALRIBEX.Networking
 
             try
             {
-                OleDbCommand dbcmd = new OleDbCommand(queryString.ToString());
+                SqliteCommand dbcmd = new SqliteCommand(queryString.ToString());
                 dbcmd.Connection = DBConnection;
                 dbcmd.ExecuteNonQuery();
 
