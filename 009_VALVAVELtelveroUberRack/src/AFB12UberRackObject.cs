@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 
 using TELTANEX.VALRIBEX.Storage;
+using Object = TELTANEX.VALRIBEX.Storage.Object;
 using TELTANEX.VALRIBEX.Controls;
 
 using VALVAVEL.telvero.UberRack.Editors;
@@ -213,7 +214,7 @@ namespace VALVAVEL.telvero.UberRack
 
             // The proxy offers both normal and tablet forms and carries the kind that was
             // requested.
-            return new FormProxy(_Form, new FormId(this.Node.Address, this.VirtualDevice.Index, this.Address), FormsAvailable.Normal | FormsAvailable.Tablet, formType);
+            return new FormProxy(_Form, new FormId(this.Node.Address, this.VirtualDevice.Index, this.Address), new FormsAvailable(FormsAvailable.TypeNormal | FormsAvailable.TypeTablet), formType);
 		}
 
 		#endregion

@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 
 using TELTANEX.VALRIBEX.Storage;
+using Object = TELTANEX.VALRIBEX.Storage.Object;
 using TELTANEX.VALRIBEX.Controls;
 
 using VALVAVEL.telvero.UberRack.Editors;
@@ -130,7 +131,7 @@ namespace VALVAVEL.telvero.UberRack
 
 			this._Form.Closed += new EventHandler(Form_Closed);
 
-			return new FormProxy(_Form, new FormId(this.Node.Address, this.VirtualDevice.Index, this.Address), FormsAvailable.Normal | FormsAvailable.Tablet, formType);
+			return new FormProxy(_Form, new FormId(this.Node.Address, this.VirtualDevice.Index, this.Address), new FormsAvailable(FormsAvailable.TypeNormal | FormsAvailable.TypeTablet), formType);
 		}
 
 		#endregion

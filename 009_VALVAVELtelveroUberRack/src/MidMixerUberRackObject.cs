@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 
 using TELTANEX.VALRIBEX.Storage;
+using Object = TELTANEX.VALRIBEX.Storage.Object;
 using VALVAVEL.telvero.UberRack.Editors;
 
 namespace VALVAVEL.telvero.UberRack
@@ -142,7 +143,7 @@ namespace VALVAVEL.telvero.UberRack
 			}
 
 
-			return new FormProxy(_Form, new FormId(this.Node.Address, this.VirtualDevice.Index, this.Address), FormsAvailable.Normal, FormTypes.Normal);
+			return new FormProxy(_Form, new FormId(this.Node.Address, this.VirtualDevice.Index, this.Address), new FormsAvailable(FormsAvailable.TypeNormal), FormTypes.Normal);
 		}
 	}
 }

@@ -1,8 +1,8 @@
 using System;
 using System.Net.Sockets;
 
-using TELTANEX.VALRIBEX.NET;
 using TELTANEX.VALRIBEX.Storage;
+using Object = TELTANEX.VALRIBEX.Storage.Object;
 using TELTANEX.VALRIBEX.Controls;
 
 using VALVAVEL.telvero.UberRack.Editors;

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 
 using TELTANEX.VALRIBEX.Controls;
 using TELTANEX.VALRIBEX.Storage;
-using TELTANEX.VALRIBEX.Storage.ObjectInterfaces;
 
 using VALVAVEL.telvero.UberRack.Editors;
 

@@ -5,10 +5,7 @@ using System.IO;
 using System.Windows.Forms;
 using System.Diagnostics;
 using TELTANEX.VALRIBEX.Controls;
-using HExe;
 
-using telveroCommon;
-using AccessControl;
 
 namespace VALVAVEL.telvero.UberRack {
     public partial class ProductForm : TeltaNexProductForm {

@@ -9,8 +9,6 @@ namespace VALVAVEL.telvero.UberRack
 
     using TELTANEX.VALRIBEX.Storage;
     using TELTANEX.VALRIBEX.AccessControl;
-    using TELTANEX.VALRIBEX.Ccm;
-    using TELTANEX.VALRIBEX.Vendor;
     using TELTANEX.VALRIBEX.Controls;
     using VALVAVEL.telvero.UberRack.Wizards;
 
@@ -730,7 +728,7 @@ namespace VALVAVEL.telvero.UberRack
                 {
                     // Variables whose two lowest flag bits are both zero count here. If any of
                     // them is unreadable, the module cannot be copied.
-                    if (((sv.Flags & 3) == 0) && (!sv.IsReadable))
+                    if ((((int)sv.Flags & 3) == 0) && (!sv.IsReadable))
                         copyToolStripMenuItem.Enabled = false;
                 }
 
@@ -742,7 +740,7 @@ namespace VALVAVEL.telvero.UberRack
                     {
                         // If any such variable is unwriteable, paste is blocked, except for Locate
                         // variables.
-                        if (((sv.Flags & 3) == 0) &&
+                        if ((((int)sv.Flags & 3) == 0) &&
                             sv.ControlCompatibility != eControlCompatibility.Locate &&
                             !sv.IsWriteable)
                             pasteToolStripMenuItem.Enabled = false;

@@ -6,9 +6,7 @@ using System.Drawing;
 using System.ComponentModel;
 using TELTANEX.VALRIBEX.Storage;
 using TELTANEX.VALRIBEX.Controls;
-using TELTANEX.VALRIBEX.NetComm;
 using VALVAVEL.telvero.UberRack;
-using TeltaNex.SDIG.DynDll;
 using TELTANEX.VALRIBEX.AccessControl;
 
 namespace VALVAVEL.telvero.UberRack
@@ -264,7 +262,7 @@ namespace VALVAVEL.telvero.UberRack
 			// results are used without a null check, so a missing object throws here.
 			UberRackObject meterObj = ((UberRackVirtualDevice)_Node.VirtualDevices[(byte)2]).FindObject(5, 0);
 			UberRackObject muteObj = ((UberRackVirtualDevice)_Node.VirtualDevices[(byte)2]).FindObject(7, 0);
-			UberRackObject globalsObj = ((UberRackVirtualDevice)_Node.VirtualDevices[(byte)2]).FindObject((ushort)3, 0);
+			UberRackObject globalsObj = ((UberRackVirtualDevice)_Node.VirtualDevices[(byte)2]).FindObject((byte)3, 0);
 			// All twelve meter state variables, 0 through 11, share MeterChanged. Each += adds
 			// another handler, so running initializeNode again on the same node registers every
 			// subscription twice.
@@ -342,7 +340,7 @@ namespace VALVAVEL.telvero.UberRack
 
 			// Object 1 of virtual device 1 is only used for the RTA icon further down.
 			v = (UberRackVirtualDevice) _Node.VirtualDevices[(byte)1];
-			obj = v.FindObject((ushort)1, 0);
+			obj = v.FindObject((byte)1, 0);
 
 			v = (UberRackVirtualDevice)_Node.VirtualDevices[(byte)2];
 			UberRackObject meterObj = v.FindObject(5, 0);

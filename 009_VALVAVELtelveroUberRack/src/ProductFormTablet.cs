@@ -3,9 +3,6 @@ namespace VALVAVEL.telvero.UberRack
     using System.ComponentModel;
     using System.Drawing;
     using System.Windows.Forms;
-    using TELTANEX.VALRIBEX.Communication;
-    using TELTANEX.VALRIBEX.Configuration;
-    using LTCommStatus = TELTANEX.VALRIBEX.Communication.LTCommStatus;
 
     /// <summary>
     /// Product form laid out at tablet size.

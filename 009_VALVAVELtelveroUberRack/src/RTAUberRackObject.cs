@@ -3,6 +3,7 @@ using System;
 using VALVAVEL.telvero.UberRack.Editors;
 using TELTANEX.VALRIBEX.Controls;
 using TELTANEX.VALRIBEX.Storage;
+using Object = TELTANEX.VALRIBEX.Storage.Object;
 
 namespace VALVAVEL.telvero.UberRack
 {

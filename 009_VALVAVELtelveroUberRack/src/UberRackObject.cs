@@ -231,6 +231,15 @@ namespace VALVAVEL.telvero.UberRack
 		public virtual void RevertToACDefaults()
 		{
 		}
+
+		/// <summary>
+		/// The state variable lists of the access-control groups.
+		/// </summary>
+		[Browsable(false)]
+		protected ACDefaults ACDefaults
+		{
+			get { return ACDefaults.Lists; }
+		}
 		public virtual Byte GetDefaultAccessRights(UInt16 svid)
 		{
 			return 0;
@@ -272,7 +281,7 @@ namespace VALVAVEL.telvero.UberRack
 		{
 			// Only SVs with the list flag count as sensor subscriptions. Attaches and detaches of
 			// other SVs are ignored.
-			if ((sv.Flags & (UInt16)eSvFlags.SvfList) == 0)
+			if (((UInt16)sv.Flags & (UInt16)eSvFlags.SvfList) == 0)
 				return;
 			// The counter changes even when the node is offline or Messaging is null, so
 			// ResetSubscriptions can later send the subscription that could not be sent here.
@@ -284,7 +293,7 @@ namespace VALVAVEL.telvero.UberRack
 		}
 		public virtual void SvDetached(object Sender, StateVariable sv, Int32 count)
 		{
-			if ((sv.Flags & (UInt16)eSvFlags.SvfList) == 0)
+			if (((UInt16)sv.Flags & (UInt16)eSvFlags.SvfList) == 0)
 				return;
 			--_AttachedSensorCount;
 			// Only the return to 0 unsubscribes, so every SvAttached for a list SV needs a
@@ -861,6 +870,16 @@ namespace VALVAVEL.telvero.UberRack
 		{
 			return (Int32)_ClassIdIndexTable[(UberRackTables.eObjTypes)classID];
 		}
+		/// <summary>
+		/// The virtual device the module is in.
+		/// </summary>
+		[Browsable(false)]
+		public new TELTANEX.VALRIBEX.Storage.Object Parent
+		{
+			get { return base.Parent as TELTANEX.VALRIBEX.Storage.Object; }
+			set { base.Parent = value; }
+		}
+
 		[Browsable(false)]
 		public Int32 Index
 		{

@@ -5,9 +5,9 @@ using TELTANEX.VALRIBEX.Storage;
 using TELTANEX.VALRIBEX.Controls;
 using VALVAVEL.telvero.UberRack;
 using VALVAVEL.telvero.UberRack.Editors;
-using VALVAVEL.telvero.AccessControl;
 using TELTANEX.VALRIBEX.Networking;
 using Object = TELTANEX.VALRIBEX.Storage.Object;
+using eObjTypes = VALVAVEL.telvero.UberRack.UberRackTables.eObjTypes;
 
 namespace VALVAVEL.telvero.UberRack
 {

@@ -611,6 +611,15 @@ namespace VALVAVEL.telvero.UberRack
             return base.UnitConvert(dVal, from, to);
 		}
 
+		/// <summary>
+		/// The rack's value type of this variable.
+		/// </summary>
+		[Browsable(false)]
+		public new eSvValueTypes DataType
+		{
+			get { return (eSvValueTypes)_DataType; }
+		}
+
 		[Browsable(false)]
 		public virtual object StoreLightValue
 		{

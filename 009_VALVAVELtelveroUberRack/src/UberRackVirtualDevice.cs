@@ -319,7 +319,7 @@ namespace VALVAVEL.telvero.UberRack
 				
 				for (ushort i = 0; i < newObj.StateVariables.Count; i++)
 				{
-					switch (newObj.StateVariables[i].DataType)
+					switch ((eSvValueTypes)newObj.StateVariables[i].DataType)
 					{
 						case eSvValueTypes.Char:
 							newObj.StateVariables[i].Value = (sbyte)newVals[valsIndex++];

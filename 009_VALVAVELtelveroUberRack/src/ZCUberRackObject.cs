@@ -1,7 +1,6 @@
 using System;
 using System.Net.Sockets;
 
-using TELTANEX.VALRIBEX.NET;
 using TELTANEX.VALRIBEX.Storage;
 using TELTANEX.VALRIBEX.Controls;
 

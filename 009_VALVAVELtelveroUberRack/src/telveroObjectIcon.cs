@@ -183,7 +183,7 @@ namespace VALVAVEL.telvero.UberRack
 					Enabled = false;
 					foreach (StateVariable sv in _Object.StateVariables.Collection)
 					{
-						if (sv.IsReadable && ((sv.Flags & (ushort)StateVariable.eSvFlags.HIDDEN) == 0))
+						if (sv.IsReadable && (((ushort)sv.Flags & (ushort)StateVariable.eSvFlags.HIDDEN) == 0))
 						{
 							Enabled = true;
 							break;

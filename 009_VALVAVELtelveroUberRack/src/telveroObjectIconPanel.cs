@@ -366,7 +366,7 @@ namespace VALVAVEL.telvero.UberRack
 
             UberRackObject ob = ((telveroObjectIcon)sender).Object;
             // The editor opens in the global ControlDisplayMode, not this panel's FormType.
-            UberRackForm[] forms = _Node.FormFactory(new FormId(ob.Node.Address, ob.VirtualDevice.Index, ob.Address), (FormTypes)DeskTopCollection.Instance["ControlDisplayMode"]);
+            FormProxy forms = _Node.FormFactory(new FormId(ob.Node.Address, ob.VirtualDevice.Index, ob.Address), (FormTypes)DeskTopCollection.Instance["ControlDisplayMode"]);
 
             DisplayPanel tabletControlPanel = (DisplayPanel)DeskTopCollection.Instance["ShowPanel"];
             tabletControlPanel.Invoke(forms);

@@ -7,6 +7,7 @@ using Xml = System.Xml;
 using TELTANEX.VALRIBEX;
 using TELTANEX.VALRIBEX.Controls;
 using TELTANEX.VALRIBEX.Storage;
+using Storage = TELTANEX.VALRIBEX.Storage;
 
 namespace VALVAVEL.telvero.UberRack
 {

@@ -7,7 +7,6 @@ using System.Windows.Forms;
 
 using TELTANEX.VALRIBEX.Storage;
 using TELTANEX.VALRIBEX.Controls;
-using TELTANEX.VALRIBEX.Graphing;
 
 namespace VALVAVEL.telvero.UberRack
 {

@@ -210,7 +210,18 @@ namespace TELTANEX.VALRIBEX.Components
 		/// </summary>
 		public void ReplaceForm(TeltaNexFormBase newForm)
 		{
-			if (_Form != null && _Form != newForm)
+			ReplaceForm(newForm, true);
+		}
+
+		/// <summary>
+		/// As above; with closeCurrent false (the current form is already disposed, as a window
+		/// set reloads) the current form is only let go, and its remembered state stays.
+		/// </summary>
+		public void ReplaceForm(TeltaNexFormBase newForm, bool closeCurrent)
+		{
+			if (!closeCurrent && _Form != null && _Form != newForm)
+				Detach();
+			else if (_Form != null && _Form != newForm)
 			{
 				SaveState();
 				Detach();

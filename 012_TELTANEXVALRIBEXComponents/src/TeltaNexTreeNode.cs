@@ -4,11 +4,13 @@ namespace TELTANEX.VALRIBEX.Components
 {
 	/// <summary>
 	/// A node of the System Explorer tree: it keeps the device, object or state variable it
-	/// shows (Ref), and the device of a state variable (Ref2).
+	/// shows (Ref), the device of a state variable (Ref2), and the name column width its text
+	/// was built with (NameStrlen), so the text can be rebuilt aligned.
 	/// </summary>
 	public class TeltaNexTreeNode : UltraTreeNode
 	{
 		public object Ref;
 		public object Ref2;
+		public int NameStrlen;
 	}
 }

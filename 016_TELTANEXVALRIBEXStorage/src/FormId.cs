@@ -46,36 +46,34 @@ namespace TELTANEX.VALRIBEX.Storage
 		InitalFloating,
 		GoingDocked,
 		GoingFloat,
-		NormalShowDockable,
-		NormalShowFloating,
 		ChangeToNormal,
 		ChangeToSimple,
 		ChangeToTablet,
 		ReDisplay,
-		ReOpenNormal,
-		ReOpenFormsOnly,
-		ReOpenHomescreen,
-		ReOpenTabletMode,
-		ReOpenTabletModeFloating,
-		ReOpenTabletModeFloatingSwitchTabletMode
+
+		// The names the main window's HostForm picks, for the same steps.
+		NormalShowDockable = InitalDocked,
+		NormalShowFloating = InitalFloating,
+		ReOpenNormal = ReDisplay,
+		ReOpenFormsOnly = ChangeToSimple,
+		ReOpenHomescreen = ChangeToNormal,
+		ReOpenTabletMode = ChangeToTablet,
+		// A floating form in tablet mode, or one switched from floating back to docked, docks.
+		ReOpenTabletModeFloating = GoingDocked,
+		// A docked form switched to floating.
+		ReOpenTabletModeFloatingSwitchTabletMode = GoingFloat
 	}
 
 	/// <summary>
 	/// Names a form by the network address of what it edits: node, virtual device and object.
-	/// Written as "node.vd.obj".
+	/// Written as "node.vd.obj". It is that address, so the host can read it as an IQNetAddress.
 	/// </summary>
 	[Serializable]
-	public class FormId
+	public class FormId : IQNetAddress
 	{
-		public ushort node;
-		public byte vd;
-		public uint obj;
-
 		public FormId(ushort node, byte vd, uint obj)
+			: base(node, vd, obj)
 		{
-			this.node = node;
-			this.vd = vd;
-			this.obj = obj;
 		}
 
 		/// <summary>
@@ -91,11 +89,6 @@ namespace TELTANEX.VALRIBEX.Storage
 			node = Convert.ToUInt16(parts[0]);
 			vd = Convert.ToByte(parts[1]);
 			obj = Convert.ToUInt32(parts[2]);
-		}
-
-		public uint Obj
-		{
-			get { return obj; }
 		}
 
 		/// <summary>
@@ -120,11 +113,6 @@ namespace TELTANEX.VALRIBEX.Storage
 		public override int GetHashCode()
 		{
 			return ToString().GetHashCode();
-		}
-
-		public static implicit operator IQNetAddress(FormId f)
-		{
-			return new IQNetAddress(f.node, f.vd, f.obj);
 		}
 	}
 }

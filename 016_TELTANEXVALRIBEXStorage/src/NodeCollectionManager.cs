@@ -266,6 +266,11 @@ namespace TELTANEX.VALRIBEX.Storage
 		public Node CreateProduct(string name, string productName, ushort address, bool online, XmlTextReader r, bool freshIdentity, string path)
 		{
 			Type t = ResolveProductType(productName);
+			// Offline there is no messaging yet, and device parts subscribe to it as they are
+			// built: the router and messaging are made without starting them, and the network
+			// reuses them when it starts.
+			if (_DiscoveryManager.Messaging == null && _SyncObject != null)
+				_DiscoveryManager.CreateJustMessagingAndRouter(_SyncObject);
 			IQMessaging messaging = _DiscoveryManager.Messaging;
 			Node node;
 			try

@@ -46,7 +46,13 @@ namespace TELTANEX.VALRIBEX.Storage
 			Router = 23,
 			Meters = 24,
 			RTA = 25,
-			Output = 26
+			Output = 26,
+			// The names the processor modules use for the same icons.
+			IIAFB12 = AFS, IDC_OBJECTS_AGC512 = AGC, AutoWarmth = Autowarmth, DeEss = Deesser,
+			spIconDelay = Delay, VALVAVEL_eObjIconOutputDelay = Delay, MidMixer = Mixer, ObjectInMix = Mixer,
+			MidRouter = Router, ObjectInRoute = Router, IDC_OBJECTS_NOTCH = Notch, spIconPEQ = PEQ,
+			IDC_OBJECTS_PEQ9_FLAT = PEQ, VALVAVEL_eObjIconOutput8 = Output, VALVAVEL_eObjIconRTA = RTA,
+			SubH = SubharmonicSynth, EqCorrection = GEQ, VALVAVEL_eObjIconCrossover = XOver
 		};
 
 		#region "Constant"

@@ -3487,6 +3487,13 @@ namespace TELTANEX.VALRIBEX.Storage
         public enum SVTYPEID { Index = 2, Integer = 3, Decimal = 4, List = 6 }
 
         /// <summary>
+        /// Flag bits of a state variable the application keeps for itself: HIDDEN ones are not shown
+        /// in the object views.
+        /// </summary>
+        [Flags]
+        public enum eSvFlags : ushort { HIDDEN = 0x4000 }
+
+        /// <summary>
         /// String Descriptions for Network Icons
         /// </summary>
         public enum eStateVariableIcons

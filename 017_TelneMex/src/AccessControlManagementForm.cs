@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using TELTANEX.VALRIBEX.Components;
 using TELTANEX.VALRIBEX.Storage;
-using TELTANEX.VALRIBEX.StandardDeviceControl;
-using TELTANEX.VALRIBEX.StandardDeviceControl.Supporting_Files;
 using TELTANEX.VALRIBEX.AccessControl;
 using TELTANEX.VALRIBEX.Components.Interfaces;
 using Syncfusion.Windows.Forms.Tools;

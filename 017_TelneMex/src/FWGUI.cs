@@ -596,17 +596,17 @@ namespace TelneMex
 							FirmwareUpdateGUIReleaseNoteForm relNote = new FirmwareUpdateGUIReleaseNoteForm();
 							switch (bundle.releaseNotesType)
 							{
-								case BundleInfo.ReleaseNoteType.RTF:
+								case BundleInfo.ReleaseNoteType.rtf:
 									relNote.richTextBox1.Rtf = bundle.releaseNotes;
 									relNote.Show();
 									break;
 
-								case BundleInfo.ReleaseNoteType.TEXT:
+								case BundleInfo.ReleaseNoteType.text:
 									relNote.richTextBox1.Text = bundle.releaseNotes;
 									relNote.Show();
 									break;
 
-								case BundleInfo.ReleaseNoteType.RELEASENOTE:
+								case BundleInfo.ReleaseNoteType.file:
 									foreach (string fileName in bundle.fileNames)
 									{
 										int index1 = fileName.IndexOf('$');
@@ -1179,7 +1179,7 @@ namespace TelneMex
 				// create a specific command.
 				if (line[0] == 'e' || line[0] == 'E')
 				{
-					addme.Cmd = eCmd.CmdErase;
+					addme.Cmd = eCmd.ERASE;
 
 					string temp = "";
 					for(int i=1;i<=8;i++)
@@ -1190,7 +1190,7 @@ namespace TelneMex
 				}
 				else if (line[0] == 'r' || line[0] == 'R')
 				{
-					addme.Cmd = eCmd.CmdRemap;
+					addme.Cmd = eCmd.RELOCATE;
 					string temp = "";
 					int i = 1;
 					while (i < line.Length)
@@ -1214,7 +1214,7 @@ namespace TelneMex
 				{
 					if (line[1] == '2')	// SEND COMMAND
 					{
-						addme.Cmd = eCmd.CmdSend;
+						addme.Cmd = eCmd.S2;
 
 						string CountData = "";
 						CountData += line[2];
@@ -1267,7 +1267,7 @@ namespace TelneMex
 						if (sendingData.Length == 0)
 						{
 							memCommand = new HQFlashCommand();
-							memCommand.Cmd = eCmd.CmdMemory;
+							memCommand.Cmd = eCmd.S3;
 							memCommand.Address = address;
 						}
 
@@ -1321,7 +1321,7 @@ namespace TelneMex
 							for (int i = 0; i <= maxRecords; i++)
 							{
 								FlashCommand fc = (FlashCommand)bundle.lanraVelCommands[i.ToString()];
-								if (fc != null && fc.command == FlashCommand.FlashCommands.SEND)
+								if (fc != null && fc.command == FlashCommand.FlashCommands.FlashWrite)
 								{
 									// find the file inside the fileNames structure
 									foreach (string key in bundle.fileNames)

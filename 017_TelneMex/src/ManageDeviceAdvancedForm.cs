@@ -80,7 +80,7 @@ namespace TelneMex
 
 			foreach(Node n in _iApp.NodeManager.RootNodeCollection.AllNodes)				
 			{
-				if ( ( n.CurrentDeviceState & eDeviceState.STATE_INACTIVE ) == 0 )
+				if ( ( n.CurrentDeviceState & Node.enDeviceState.NoPingResponse ) == 0 )
 					if ((n.NodeManager.DeviceRoleOverride == AccessControlInfo.USER_ROLE_INDEX_RM) || (n.NodeManager.DeviceRoleOverride == AccessControlInfo.USER_ROLE_INDEX_SA))
 						SystemExplorer_Add(n);
 			}
@@ -97,9 +97,9 @@ namespace TelneMex
 			seNodes.Tree.Nodes.Clear();
 			ArrayList ALLNodes = null;
 
-			if(seNodes.Preferences.SortNodes==(int)eSortOrder.Name)
+			if(seNodes.Preferences.SortNodes==SortedPreferences.SORT_NAME)
 				ALLNodes = _iApp.NodeManager.NodesNameOrderedCollection;
-			else if(seNodes.Preferences.SortNodes==(int)eSortOrder.Address)
+			else if(seNodes.Preferences.SortNodes==SortedPreferences.SORT_ADDRESS)
 				ALLNodes = _iApp.NodeManager.NodesAddressOrderedCollection;
 
 
@@ -108,7 +108,7 @@ namespace TelneMex
 				if ( o is Node )
 				{
 					Node n = (Node) o;
-					if ( ( n.CurrentDeviceState & eDeviceState.STATE_INACTIVE ) == 0 )
+					if ( ( n.CurrentDeviceState & Node.enDeviceState.NoPingResponse ) == 0 )
 						if ((n.NodeManager.DeviceRoleOverride == AccessControlInfo.USER_ROLE_INDEX_RM) || (n.NodeManager.DeviceRoleOverride == AccessControlInfo.USER_ROLE_INDEX_SA))
 						{
 							if(_NodeToManage == null)
@@ -504,11 +504,11 @@ namespace TelneMex
 			Cursor.Current = Cursors.WaitCursor;
 			try
 			{
-				if(seNodes.Preferences.SortVirtualDevices == (int)eSortOrder.Name)
+				if(seNodes.Preferences.SortVirtualDevices == SortedPreferences.SORT_NAME)
 					eEnum = n.VirtualDevices.NameOrderedCollection;
-				else if(seNodes.Preferences.SortVirtualDevices == (int)eSortOrder.Index)
+				else if(seNodes.Preferences.SortVirtualDevices == SortedPreferences.SORT_ID)
 					eEnum = n.VirtualDevices.IndexOrderedCollection;
-				else if(seNodes.Preferences.SortVirtualDevices == (int)eSortOrder.Insert)
+				else if(seNodes.Preferences.SortVirtualDevices == SortedPreferences.SORT_INSERTION_ORDER)
 					eEnum = n.VirtualDevices.InsertOrderedCollection;
 
 				foreach ( VirtualDevice vd in eEnum )
@@ -541,11 +541,11 @@ namespace TelneMex
 			{
 				IEnumerable eEnum = null;
 
-				if(seNodes.Preferences.SortStateVariables == (int)eSortOrder.Name)
+				if(seNodes.Preferences.SortStateVariables == SortedPreferences.SORT_NAME)
 					eEnum = obj.StateVariables.NameOrderedCollection;
-				else if(seNodes.Preferences.SortStateVariables == (int)eSortOrder.Id)
+				else if(seNodes.Preferences.SortStateVariables == SortedPreferences.SORT_ID)
 					eEnum = obj.StateVariables.IDOrderedCollection;
-				else if(seNodes.Preferences.SortStateVariables == (int)eSortOrder.Insert)
+				else if(seNodes.Preferences.SortStateVariables == SortedPreferences.SORT_INSERTION_ORDER)
 					eEnum = obj.StateVariables.InsertOrderedCollection;
 
 				// Get the max string length for indentation purposes
@@ -581,17 +581,17 @@ namespace TelneMex
 			{
 				IEnumerable eEnum = null;
 				
-				if(seNodes.Preferences.SortObjects == (int)eSortOrder.Name)
+				if(seNodes.Preferences.SortObjects == SortedPreferences.SORT_NAME)
 					eEnum = obj.Objects.NameOrderedCollection;
-				else if(seNodes.Preferences.SortObjects == (int)eSortOrder.Address)
+				else if(seNodes.Preferences.SortObjects == SortedPreferences.SORT_ADDRESS)
 					eEnum = obj.Objects.AddressOrderedCollection;
-				else if(seNodes.Preferences.SortObjects == (int)eSortOrder.Insert)
+				else if(seNodes.Preferences.SortObjects == SortedPreferences.SORT_INSERTION_ORDER)
 					eEnum = obj.Objects.InsertOrderedCollection;
-				else if(seNodes.Preferences.SortObjects == (int)eSortOrder.Byte0)
+				else if(seNodes.Preferences.SortObjects == SortedPreferences.SORT_BYTE0)
 					eEnum = obj.Objects.Byte0OrderedCollection;
-				else if(seNodes.Preferences.SortObjects == (int)eSortOrder.Byte1)
+				else if(seNodes.Preferences.SortObjects == SortedPreferences.SORT_BYTE1)
 					eEnum = obj.Objects.Byte1OrderedCollection;
-				else if(seNodes.Preferences.SortObjects == (int)eSortOrder.Byte2)
+				else if(seNodes.Preferences.SortObjects == SortedPreferences.SORT_BYTE2)
 					eEnum = obj.Objects.Byte2OrderedCollection;
 
 				foreach ( Storage.Object o in eEnum )

@@ -66,7 +66,7 @@ namespace TelneMex
 				// Only devices that are not busy, answer ping and have a role override of 255 or
 				// rtUser are listed. SetButtonsFromDevice applies the same ping and override test,
 				// so a listed address can be found again.
-				if (false == n.Busy && 0 == (n.CurrentDeviceState & SACommonTypesInfo.DeviceStateEnum.NoPingResponse))
+				if (false == n.Busy && 0 == (n.CurrentDeviceState & Node.enDeviceState.NoPingResponse))
 				{
 					if ((255 == (int)n.NodeManager.DeviceRoleOverride) ||
 						(AccessControlInfo.RoleIndex.rtUser == n.NodeManager.DeviceRoleOverride))
@@ -353,7 +353,7 @@ namespace TelneMex
 
 			foreach (Node n in _iApp.NodeManager.RootNodeCollection.AllNodes) 
 			{
-				if (0 == (n.CurrentDeviceState & SACommonTypesInfo.DeviceStateEnum.NoPingResponse))
+				if (0 == (n.CurrentDeviceState & Node.enDeviceState.NoPingResponse))
 				{
 					if ((255 == (int)n.NodeManager.DeviceRoleOverride) ||
 						(AccessControlInfo.RoleIndex.rtUser == n.NodeManager.DeviceRoleOverride))

@@ -103,9 +103,9 @@ namespace TelneMex {
             this.gbEthernet = new System.Windows.Forms.Panel();
             this.label7 = new System.Windows.Forms.Label();
             this.cbUseDHCP = new System.Windows.Forms.CheckBox();
-            this.ipaDefaultGateway = new TeltaNexComponentLibrary.TeltaNexIPAddress();
+            this.ipaDefaultGateway = new RenvaTra.TeltaNexIPAddress();
             this.ipaSubnetMask = new RenvaTra.SubnetMask();
-            this.ipaIpAddress = new TeltaNexComponentLibrary.TeltaNexIPAddress();
+            this.ipaIpAddress = new RenvaTra.TeltaNexIPAddress();
             this.label6 = new System.Windows.Forms.Label();
             this.label5 = new System.Windows.Forms.Label();
             this.label4 = new System.Windows.Forms.Label();
@@ -169,7 +169,7 @@ namespace TelneMex {
             this.ipaDefaultGateway.Name = "ipaDefaultGateway";
             this.ipaDefaultGateway.Size = new System.Drawing.Size(124, 20);
             this.ipaDefaultGateway.TabIndex = 10;
-            this.ipaDefaultGateway.AddressChanged += new TeltaNexComponentLibrary.TeltaNexIPAddress.AddressChangedHandler(this.ipaDefaultGateway_AddressChanged);
+            this.ipaDefaultGateway.AddressChanged += new RenvaTra.TeltaNexIPAddress.AddressChangedHandler(this.ipaDefaultGateway_AddressChanged);
             // 
             // ipaSubnetMask
             // 
@@ -178,7 +178,7 @@ namespace TelneMex {
             this.ipaSubnetMask.Name = "ipaSubnetMask";
             this.ipaSubnetMask.Size = new System.Drawing.Size(124, 20);
             this.ipaSubnetMask.TabIndex = 9;
-            this.ipaSubnetMask.AddressChanged += new TeltaNexComponentLibrary.TeltaNexIPAddress.AddressChangedHandler(this.ipaSubnetMask_AddressChanged);
+            this.ipaSubnetMask.AddressChanged += new RenvaTra.TeltaNexIPAddress.AddressChangedHandler(this.ipaSubnetMask_AddressChanged);
             // 
             // ipaIpAddress
             // 
@@ -187,7 +187,7 @@ namespace TelneMex {
             this.ipaIpAddress.Name = "ipaIpAddress";
             this.ipaIpAddress.Size = new System.Drawing.Size(124, 20);
             this.ipaIpAddress.TabIndex = 8;
-            this.ipaIpAddress.AddressChanged += new TeltaNexComponentLibrary.TeltaNexIPAddress.AddressChangedHandler(this.ipaIpAddress_AddressChanged);
+            this.ipaIpAddress.AddressChanged += new RenvaTra.TeltaNexIPAddress.AddressChangedHandler(this.ipaIpAddress_AddressChanged);
             // 
             // label6
             // 

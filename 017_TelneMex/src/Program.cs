@@ -39,7 +39,7 @@ namespace TelneMex
 		static void Main(string[] args)
 		{
             string currentProcess = Process.GetCurrentProcess().ProcessName;
-            Process[] instances = Process.GetProcessesByName(currentProcess);
+            Process[] instances = GetInstances(currentProcess);
 
             bool openAnyway = false;
 
@@ -62,7 +62,7 @@ namespace TelneMex
                     Process thisProc = Process.GetCurrentProcess();
 
                     //get the processes again in case the user closed one
-                    instances = Process.GetProcessesByName(currentProcess);
+                    instances = GetInstances(currentProcess);
 
                     // Recounts by name because the earlier list may be stale; fewer than two now
                     // means only this process remains and there is no window to switch to.
@@ -145,6 +145,33 @@ namespace TelneMex
             }
 		}
 	
+        /// <summary>
+        /// The running copies of this program, this one included. Mono names the other processes
+        /// after the runtime ("mono-sgen"), not after their program, so a runtime process also
+        /// counts when its command line (in /proc, where there is one) names this program's file.
+        /// </summary>
+        static Process[] GetInstances(string processName)
+        {
+            string exe = System.IO.Path.GetFileName(Application.ExecutablePath);
+            return Array.FindAll(Process.GetProcesses(), delegate(Process p)
+            {
+                try
+                {
+                    if (p.ProcessName == processName)
+                        return true;
+                    if (!p.ProcessName.StartsWith("mono"))
+                        return false;
+                    string commandLine = "/proc/" + p.Id + "/cmdline";
+                    return System.IO.File.Exists(commandLine) && Array.Exists(System.IO.File.ReadAllText(commandLine).Split('\0'),
+                        delegate(string arg) { return System.IO.Path.GetFileName(arg) == exe; });
+                }
+                catch (Exception)
+                {
+                    return false;
+                }
+            });
+        }
+
         public static string GetAppName()
         {
             return "System Architect";

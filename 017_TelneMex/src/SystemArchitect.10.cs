@@ -13,18 +13,14 @@ using Infragistics.Win.UltraWinTabbedMdi;
 using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win.UltraWinTree;
 using Microsoft.Win32;
-using QSys.SignalLibrary;
 using TELTANEX.VALRIBEX.AccessControl;
 using TELTANEX.VALRIBEX.Components;
 using TELTANEX.VALRIBEX.Components.Interfaces;
 using TELTANEX.VALRIBEX.Controls;
 using TELTANEX.VALRIBEX.FirmwareUpdate;
-using TELTANEX.VALRIBEX.HIDClient;
 using TELTANEX.VALRIBEX.Networking;
-using TELTANEX.VALRIBEX.Networking.Discovery;
 using TELTANEX.VALRIBEX.SATestEngine;
 using TELTANEX.VALRIBEX.Storage;
-using SysArc.Lib;
 
 namespace TelneMex
 {
@@ -56,7 +52,7 @@ namespace TelneMex
                 // to remote nodes are skipped.
                 if (state.FormId.node != 0) // only local panels
                     continue;
-                if (state.FormId.vd == (int)IqNetConstants.VirtualDeviceTypes.VD_VIPER_MASTER)
+                if (state.FormId.vd == Preferences.VD_MasterPanelDevice)
                 {
                     // Viper master panels keep the panel index in the low 24 bits of Obj. For
                     // example, Obj 0x01000005 gives index 5.
@@ -65,7 +61,7 @@ namespace TelneMex
                         panels.Add((MasterControlPanel)state.Form);
                     }
                 }
-                else if (state.FormId.vd == (int)IqNetConstants.VirtualDeviceTypes.VD_QSYS_CORE_CTRL &&
+                else if (state.FormId.vd == Preferences.VD_MasterPanelControl &&
                          panelIndex == ((state.FormId.obj & 0xff0000) >> 16))
                 {
                     panels.Add((MasterControlPanel)state.Form);
@@ -890,7 +886,7 @@ namespace TelneMex
         {
             var uAct = new TELTANEX.VALRIBEX.Components.UndoService.UndoAction();
             uAct.callback = Undo;
-            uAct.id = (uint)TELTANEX.VALRIBEX.Components.UndoService.PanelUndoType.Create;
+            uAct.id = (ushort)TELTANEX.VALRIBEX.Components.UndoService.PanelUndoType.Create;
             uAct.data = form.ToStringData();
             _UndoService.AddUndoAction(uAct);
         }
@@ -899,7 +895,7 @@ namespace TelneMex
         {
             var uAct = new TELTANEX.VALRIBEX.Components.UndoService.UndoAction();
             uAct.callback = Undo;
-            uAct.id = (uint)TELTANEX.VALRIBEX.Components.UndoService.PanelUndoType.Remove;
+            uAct.id = (ushort)TELTANEX.VALRIBEX.Components.UndoService.PanelUndoType.Remove;
             uAct.data = form.ToStringData();
             _UndoService.AddUndoAction(uAct);
         }
@@ -908,7 +904,7 @@ namespace TelneMex
         {
             var uAct = new TELTANEX.VALRIBEX.Components.UndoService.UndoAction();
             uAct.callback = Undo;
-            uAct.id = (uint)TELTANEX.VALRIBEX.Components.UndoService.PanelUndoType.Import;
+            uAct.id = (ushort)TELTANEX.VALRIBEX.Components.UndoService.PanelUndoType.Import;
             // Import undo keeps the panels from before the import in data and the current Panels
             // in misc, so both states can be rebuilt.
             uAct.data = customPanels.CreatePanelsData(oldPanels);

@@ -9,7 +9,6 @@ using System.Xml;
 
 using TELTANEX.VALRIBEX.Components;
 using TELTANEX.VALRIBEX.Components.CustomPanels;
-using TELTANEX.VALRIBEX.Components.Dialogs;
 using TELTANEX.VALRIBEX.Components.Interfaces;
 using TELTANEX.VALRIBEX.Controls;
 using TELTANEX.VALRIBEX.Networking;

@@ -23,33 +23,20 @@ using Syncfusion.Windows.Forms.Grid;
 using Syncfusion.Collections;
 using Syncfusion.Grouping;
 
-using GlacialComponents.Controls.Printing;
 
-using TELTANEX.VALRIBEX.Helix;
 using TELTANEX.VALRIBEX.Networking;
-using TELTANEX.VALRIBEX.DevComms;
 using TELTANEX.VALRIBEX.Components;
 using TELTANEX.VALRIBEX.Controls;
 using TELTANEX.VALRIBEX.Storage;
-using TELTANEX.VALRIBEX.Storage.Infragistics;
-using TELTANEX.VALRIBEX.SystemConfig;
 using TELTANEX.VALRIBEX.AccessControl;
-using TELTANEX.VALRIBEX.Helix.Protocol;
 
-using TELTANEX.VALRIBEX.Wizard;
-using TELTANEX.VALRIBEX.AdvancedWizard;
-using TELTANEX.VALRIBEX.Lib.Firmware;
-using TELTANEX.VALRIBEX.HidClient;
 
 using TELTANEX.VALRIBEX.Components.Interfaces;
 using TELTANEX.VALRIBEX.Components.CustomPanels;
 using TELTANEX.VALRIBEX.Components.Services;
-using TELTANEX.VALRIBEX.Components.Printing;
 
 using TELTANEX.VALRIBEX.SATestEngine;
-using TELTANEX.VALRIBEX.ComponentLibrary;
 
-using TELTANEX.VALRIBEX.AccessControl.TeltaNexFunctionSecurity;
 
 namespace TelneMex
 {
@@ -425,7 +412,7 @@ namespace TelneMex
                         CustomControlPanel panelForm = (CustomControlPanel)activeForm;
                         // A panel open in the designer gets only Rename; the preset items and
                         // Float are left off.
-                        if (panelForm.Site is DesignSite)
+                        if (panelForm.Site is DesignerSite)
                         {
                             if (!e.ContextMenu.MenuItems.Contains(renameMenuItem)) e.ContextMenu.MenuItems.Add(renameMenuItem);
                             return;
@@ -434,14 +421,14 @@ namespace TelneMex
                         {
                             // The separator goes in only when the store item is added, so opening
                             // the menu again does not pile up separators.
-                            e.ContextMenu.MenuItems.Add(new IGControls.IGMenuItem("-"));
+                            e.ContextMenu.MenuItems.Add(new IGMenuItem("-"));
                             e.ContextMenu.MenuItems.Add(storePanelPresetItem);
                         }
                         if (!e.ContextMenu.MenuItems.Contains(deletePanelPresetItem)) e.ContextMenu.MenuItems.Add(deletePanelPresetItem);
                         if (!e.ContextMenu.MenuItems.Contains(recallPanelPresetItem))
                         {
                             e.ContextMenu.MenuItems.Add(recallPanelPresetItem);
-                            e.ContextMenu.MenuItems.Add(new IGControls.IGMenuItem("-"));
+                            e.ContextMenu.MenuItems.Add(new IGMenuItem("-"));
                         }
 
                         // The recall submenu is built again each time, showing only presets whose
@@ -452,7 +439,7 @@ namespace TelneMex
                         {
                             if (preset.PanelName == panelForm.PanelName)
                             {
-                                IGControls.IGMenuItem item = new IGControls.IGMenuItem(preset.ToString(), new System.EventHandler(RecallPanelPreset));
+                                IGMenuItem item = new IGMenuItem(preset.ToString(), new System.EventHandler(RecallPanelPreset));
                                 recallPanelPresetItem.MenuItems.Add(item);
                             }
                         }

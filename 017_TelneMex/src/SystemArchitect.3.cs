@@ -12,7 +12,6 @@ using System.Xml.Serialization;
 using System.Xml.XPath;
 using System.Security.Cryptography;
 using TELTANEX.VALRIBEX.Components;
-using TELTANEX.VALRIBEX.Components.Windows.Forms;
 using TELTANEX.VALRIBEX.Components.Interfaces;
 using TELTANEX.VALRIBEX.Networking;
 using TELTANEX.VALRIBEX.Components.CustomPanels;
@@ -21,14 +20,11 @@ using TELTANEX.VALRIBEX.SATestEngine;
 using TELTANEX.VALRIBEX.Storage;
 using System.ComponentModel.Design.Serialization;
 using System.ComponentModel.Design;
-using TELTANEX.VALRIBEX.Components.Wizards;
-using TELTANEX.VALRIBEX.Components.Dialogs;
 using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win.UltraWinTree;
 using Infragistics.Win.UltraWinStatusBar;
 using TELTANEX.VALRIBEX.AccessControl;
 using Infragistics.Win;
-using TELTANEX.VALRIBEX.SATestEngine.Dialogs;
 
 
 

@@ -15,23 +15,10 @@ using TELTANEX.VALRIBEX.Components;
 using TELTANEX.VALRIBEX.Components.Interfaces;
 using TELTANEX.VALRIBEX.Components.CustomPanels;
 using TELTANEX.VALRIBEX.Communications;
-using TELTANEX.VALRIBEX.Configuration;
 using TELTANEX.VALRIBEX.Controls;
-using TELTANEX.VALRIBEX.DeviceCommunication;
-using TELTANEX.VALRIBEX.LanraVelNetwork;
 using TELTANEX.VALRIBEX.Graphs;
-using TELTANEX.VALRIBEX.LanraVelExplorer;
 using TELTANEX.VALRIBEX.SATestEngine;
 using TELTANEX.VALRIBEX.Storage;
-using TELTANEX.VALRIBEX.SystemExplorer;
-using TELTANEX.VALRIBEX.SAPolicy;
-using TELTANEX.VALRIBEX.SADocumentation;
-using TELTANEX.VALRIBEX.Controls.Commands;
-using TelneMex.Forms;
-using TelneMex.License;
-using TelneMex.Sadoc;
-using TelneMex.Sadoc.Tasks;
-using TelneMex.Translation;
 
 namespace TelneMex
 {
@@ -224,7 +211,7 @@ namespace TelneMex
         ISelectionService selSvc = (ISelectionService)container.GetService(typeof(ISelectionService));
         // Tab pages, selector buttons and EQ curves in the selection block cut and copy; selector
         // buttons and EQ curves also block paste and delete, while tab pages still allow them.
-        foreach (Object comp in selSvc.GetSelectedComponents())
+        foreach (object comp in selSvc.GetSelectedComponents())
         {
           if (comp is TeltaNexTabPage)
           {

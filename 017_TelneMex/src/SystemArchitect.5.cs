@@ -21,9 +21,6 @@ using TELTANEX.VALRIBEX.Components.Interfaces;
 using TELTANEX.VALRIBEX.Components.Services;
 using TELTANEX.VALRIBEX.Components.CustomPanels;
 using TELTANEX.VALRIBEX.Communications;
-using TELTANEX.VALRIBEX.Setup;
-using TELTANEX.VALRIBEX.Firmware;
-using TELTANEX.VALRIBEX.ComponentLibrary.Controls;
 using TELTANEX.VALRIBEX.Controls;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinToolbars;
@@ -34,7 +31,6 @@ using Infragistics.Win.UltraWinTabbedMdi;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinStatusBar;
 using Syncfusion.Windows.Forms.Tools.XPMenus;
-using Alloy;
 using TELTANEX.VALRIBEX.SATestEngine;
 using Microsoft.VisualBasic;
 
@@ -677,7 +673,7 @@ namespace TelneMex
             UpdatePopulateMenuItems();
         }
 
-        private void ClickCustomMonitorWizard(Object sender, EventArgs e)
+        private void ClickCustomMonitorWizard(object sender, EventArgs e)
         {
             CustomMonitorWizard wizard = new CustomMonitorWizard(
                 _nodeManager.RootNodeCollection.AllNodes, (ISupportCustomPanels)this, false);

@@ -7,7 +7,6 @@ namespace TelneMex
 	using System.Windows.Forms;
 	using System.Drawing.Printing;
 	using TELTANEX.VALRIBEX.AccessControl;
-	using TELTANEX.VALRIBEX.Components.Printing;
 	using System.Xml;
 	using System.Xml.Serialization;
 	using System.IO;
@@ -17,10 +16,8 @@ namespace TelneMex
 	using TELTANEX.VALRIBEX.Components.CustomPanels;
 	using System.Security.Principal;
 	using System.Text;
-	using TELTANEX.VALRIBEX.HIDClient;
 	using TELTANEX.VALRIBEX.Networking;
 	using TELTANEX.VALRIBEX.Components.Interfaces;
-	using TELTANEX.VALRIBEX.Components.Interfaces.Panels;
 	using System.Collections.Generic;
 	using System.Diagnostics.CodeAnalysis;
     using TELTANEX.VALRIBEX.SATestEngine;

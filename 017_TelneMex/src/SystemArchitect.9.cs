@@ -15,21 +15,10 @@ using Infragistics.Win.UltraWinTabbedMdi;
 using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win.UltraWinDock;
 using System.Security.Permissions;
-using People = TELTANEX.VALRIBEX.Storage.People;
-using AccessControl;
-using AccessControlItem = AccessControl.AccessControlItem;
-using AccessGroup = AccessControl.AccessGroup;
-using AccessGroupCollection = AccessControl.AccessGroupCollection;
-using IController = AccessControl.IController;
 using Image = System.Drawing.Image;
-using MasterControlPanelManager = TELTANEX.VALRIBEX.Components.MasterControl.MasterControlPanelManager;
 using Panel = System.Windows.Forms.Panel;
 using ProductInfo = TELTANEX.VALRIBEX.Storage.ProductInfo;
-using User = TELTANEX.VALRIBEX.Storage.People.User;
-using Userlist = TELTANEX.VALRIBEX.Storage.People.Userlist;
-using TeltaNexControlLibrary;
 using HIDClient;
-using FirmwareUpdate;
 
 namespace TelneMex
 {
@@ -935,6 +924,9 @@ namespace TelneMex
         /// <returns>bool if the control was loaded properly.</returns>
         public bool AddControl(string name, Type t, Type groupAttr, Image img, int toolboxOrder)
         {
+            // Automatic: after the controls that give an order, in the order they are found.
+            if (toolboxOrder == Int32.MaxValue)
+                toolboxOrder = Int32.MaxValue / 2 + _automaticToolboxOrder++;
             try
             {
                 // Any exception from the toolbox is logged and turned into a false return value,

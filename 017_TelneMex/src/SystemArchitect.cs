@@ -11,12 +11,10 @@ using System.Windows.Forms;
 using TELTANEX.VALRIBEX.Components;
 using TELTANEX.VALRIBEX.Components.CustomPanels;
 using TELTANEX.VALRIBEX.Components.Interfaces;
-using Parameters = TELTANEX.VALRIBEX.Storage.Parameters;
 using TELTANEX.VALRIBEX.Controls;
 using TELTANEX.VALRIBEX.Networking;
 using TELTANEX.VALRIBEX.Storage;
 using TELTANEX.VALRIBEX.SATestEngine;
-using TELTANEX.VALRIBEX.Firmware;
 
 // Infragistics
 using Infragistics.Win.UltraWinTabbedMdi;

@@ -2,8 +2,6 @@ using System;
 
 using TELTANEX.VALRIBEX.Storage;
 using TELTANEX.VALRIBEX.Controls;
-using VALVAVEL.telvero.UberRack.Remote;
-using Factory = VALVAVEL.telvero.UberRack.Remote.TelveroStructNubFactory;
 
 namespace VALVAVEL.telvero.UberRack.Editors
 {

@@ -1,15 +1,9 @@
 using System;
 using System.Windows.Forms;
 
-using VALVAVEL.telvero.BlackHole;
-using VALVAVEL.telvero.BlackHole.Editors;
-using VALVAVEL.telvero.BlackHole.Exceptions;
-using VALVAVEL.telvero.MovingElements;
-using VALVAVEL.telvero.Objects;
 using VALVAVEL.telvero.UberRack;
 using VALVAVEL.telvero.UberRack.Editors;
 
-using TELTANEX.VALRIBEX.DataModel;
 using TELTANEX.VALRIBEX.Storage;
 
 using System.Drawing;
@@ -17,12 +11,11 @@ using System.Drawing;
 using TELTANEX;
 using TELTANEX.VALRIBEX;
 using TELTANEX.VALRIBEX.Controls;
-using TELTANEX.VALRIBEX.Collections;
 using TELTANEX.VALRIBEX.Storage;
 
 namespace VALVAVEL.telvero.UberRack.Editors
 {
-	public partial class AFSTablet : VALVAVEL.telvero.Objects.telveroControlForm
+	public partial class AFSTablet : telveroControlForm
 	{
 		private const ushort ClearFiltersModeSvID = 1;
 		private const ushort ClearFiltersTriggerSvID = 2;

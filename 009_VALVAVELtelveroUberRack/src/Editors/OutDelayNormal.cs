@@ -3,12 +3,8 @@ using System.Collections;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using TELTANEX.VALRIBEX.DBAE;
 using TELTANEX.VALRIBEX.Storage;
-using TELTANEX.VALRIBEX.Storage.DBTables.AccessControl;
 using TELTANEX.VALRIBEX.Controls;
-using TELTANEX.VALRIBEX.Controls.Navigation;
-using TELTANEX.VALRIBEX.Controls.Metering;
 using TELTANEX.VALRIBEX.GraphicsControls;
 
 namespace VALVAVEL.telvero.UberRack.Editors

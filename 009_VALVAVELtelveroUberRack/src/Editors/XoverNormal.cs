@@ -8,7 +8,6 @@ using System.Drawing;
 
 
 using TELTANEX.VALRIBEX.Storage;
-using TELTANEX.VALRIBEX.Communications;
 using TELTANEX.VALRIBEX.Controls;
 
 

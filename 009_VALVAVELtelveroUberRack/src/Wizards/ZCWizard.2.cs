@@ -16,7 +16,7 @@ namespace VALVAVEL.telvero.UberRack.Wizards
 		/// </summary>
 		/// <param name="comboBox"></param>
 		/// <param name="obj"></param>
-		private void SetAddrTypeIndex(VALVAVEL.telvero.telveroComboBox comboBox, UberRackObject obj)
+		private void SetAddrTypeIndex(telveroComboBox comboBox, UberRackObject obj)
 		{
 			ushort	i = 0;
 			// Only the address-1 dropdown swaps items 3 and 4 between the scene and source

@@ -2,17 +2,11 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using VALVAVEL.telvero;
-using HProrammer;
 using TELTANEX.VALRIBEX;
-using TeltaNexControl;
 using TELTANEX.VALRIBEX.Storage;
 using TELTANEX.VALRIBEX.Networking;
 using VALVAVEL.telvero.UberRack;
-using VALVAVEL.telvero.Direct;
-using VALVAVEL.telvero.UberRack.Admin;
 using System.Data.SqlClient;
-using VALVAVEL.telvero.AccessControl;
-using VALVAVEL.telvero.Direct.Database;
 
 
 namespace VALVAVEL.telvero.UberRack.Wizards

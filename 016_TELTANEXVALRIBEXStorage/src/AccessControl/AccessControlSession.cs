@@ -72,7 +72,7 @@ namespace TELTANEX.VALRIBEX.AccessControl
 			return i >= 0 && i < _GuiFunctions.Length && _GuiFunctions[i];
 		}
 
-		internal void SetGuiFunctions(bool[] rights)
+		public void SetGuiFunctions(bool[] rights)
 		{
 			if (rights == null)
 				return;
