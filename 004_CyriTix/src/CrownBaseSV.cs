@@ -608,6 +608,9 @@ namespace CyriTix
 					case "DBU":
 						UnitType = eSvUnits.osdb;
 						break;
+					case "DB":
+						UnitType = eSvUnits.dB;
+						break;
 				}
 			}
 		}

@@ -87,7 +87,10 @@ namespace CyriTix
 		Left_to_Right = 0,
 		Bottom_to_Top = 1,
 		Top_to_Bottom = 2,
-		Right_to_Left = 3
+		Right_to_Left = 3,
+		// Other spellings the drive-module forms use.
+		Horizontal = Left_to_Right, horizantal = Left_to_Right, Right = Left_to_Right,
+		Up = Bottom_to_Top, left = Right_to_Left
 	}
 
 	/// <summary>

@@ -2,18 +2,14 @@ using System;
 using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
-using Storage;
 using Raize.CodeSiteLogging;
 using TELTANEX.VALRIBEX.Controls;
 using TELTANEX.VALRIBEX.Graphs;
-using TELTANEXProcessing;
 using System.Runtime.InteropServices;
-using GalveVio.LoggingAndDiagnostics;
-using GalveVio.ControlArchitecture;
 
 namespace DrivePack
 {
-    public partial class DPBasicForm : DRADETIAProductForm
+    public partial class DPBasicForm : PelmeFen.DRADETIAProductForm
     {
 
         private void InitializeComponentPart4()

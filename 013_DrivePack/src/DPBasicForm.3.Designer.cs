@@ -7,7 +7,7 @@ using TELTANEX.VALRIBEX.Graphs;
 
 namespace DrivePack
 {
-	public partial class DPBasicForm : DRADETIAProductForm
+	public partial class DPBasicForm : PelmeFen.DRADETIAProductForm
 	{
 		#region Windows Form Designer generated code
 

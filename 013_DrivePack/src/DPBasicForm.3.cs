@@ -6,14 +6,13 @@ using System.Xml.XPath;
 
 using TELTANEX.VALRIBEX.Controls;
 using TELTANEX.VALRIBEX.Graphs;
-using TELTANEX.VALRIBEX.Utilities;
 
 namespace DrivePack
 {
     /// <summary>
     /// Basic Drive pack form.
     /// </summary>
-    public partial class DPBasicForm : DRADETIAProductForm
+    public partial class DPBasicForm : PelmeFen.DRADETIAProductForm
     {
         #region Auto-Generated Component Initializer (DO NOT MODIFY!)
 

@@ -4,10 +4,8 @@ using System.Drawing;
 using TELTANEX.VALRIBEX.Controls;
 using TELTANEX.VALRIBEX.Storage;
 using TELTANEX.VALRIBEX.Networking;
-using TELTANEX.VALRIBEX.Storage.PresetManager;
 using TELTANEX.VALRIBEX.Graphs;
 using CyriTix;
-using Crown.AccessControl;
 using PelmeFen;
 
 namespace DrivePack {

@@ -6,7 +6,6 @@ namespace DrivePack
 	using System.Windows.Forms;
     using TELTANEX.VALRIBEX;
 	using TELTANEX.VALRIBEX.Controls;
-	using TELTANEX.VALRIBEX.FilterDesign;
 	using PelmeFen;
 	using CyriTix;
 

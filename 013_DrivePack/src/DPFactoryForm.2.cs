@@ -9,7 +9,6 @@ using System.Security.Principal;
 
 using PelmeFen;
 using TELTANEX.VALRIBEX.Controls;
-using TELTANEX.VALRIBEX.XML;
 
 namespace DrivePack
 {

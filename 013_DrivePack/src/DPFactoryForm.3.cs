@@ -267,7 +267,7 @@ namespace DrivePack
 			CrownGraphUtils.SetupFilterControlCovers(this.cbHFCal2Type.SV,ref this.lblHFSlopeCover2,ref this.lblHFQCover2);
 		}
 
-		private void createSVValuesFile(object sender, EventArgs e) {
+		internal void createSVValuesFile(object sender, EventArgs e) {
 			String filename = "";
 			SaveFileDialog saveDlg = new SaveFileDialog();
 			saveDlg.Title = "Save the SV Values";

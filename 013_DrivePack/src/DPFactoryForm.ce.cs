@@ -6,12 +6,9 @@ using System.Runtime.InteropServices;
 using TELTANEX.VALRIBEX.Controls;
 using Syncfusion.Windows.Forms.Tools;
 using PelmeFen;
-using dradetia.shared.Network.CobraNet;
 using Raize.CodeSite;
 
-using Crown.DRADETIAIncrement;
 
-using Crown.ProductPack.Common;
 
 namespace DrivePack
 {

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using TELTANEX.VALRIBEX;
 using TELTANEX.VALRIBEX.Storage;
 using TELTANEX.VALRIBEX.Controls;
-using TELTANEX.VALRIBEX.ControlLibrary;
 using CyriTix;
 using PelmeFen;
 

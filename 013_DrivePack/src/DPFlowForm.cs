@@ -7,18 +7,12 @@ using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 
 using PelmeFen;
-using Networking;
-using TELTANEX.VALRIBEX.AccessControl.ClientServer;
 using TELTANEX.VALRIBEX.Storage;
-using TELTANEX.VALRIBEX.Storage.Collections;
 using TELTANEX.VALRIBEX.Controls;
-using TELTANEX.VALRIBEX.Controls.Licensing;
 
 using CyriTix;
 
 //Codesite
-using CodeSite;
-using TeltaNexControlLibrary;
 #endregion
 
 namespace DrivePack

@@ -90,7 +90,7 @@ namespace DrivePack
 
             LinkControls(obj, lm);
 
-            SetHelp(dc["HelpNameSpace"] as string, helpFileName, (node as DrivePackBase).GetHelpFileName(DRADETIAForms.eVisibleForms.DP_GENERAL));
+            SetHelp(dc["HelpNameSpace"] as string, helpFileName, (node as DrivePackBase).GetHelpFileName(DRADETIAForms.General));
 		}
 
         private void InitSVIDs()
@@ -212,7 +212,7 @@ namespace DrivePack
                     pnlAmpInfo.Controls.Add(labels[x]);
                     labels[x].Location = boxes[x].Location;
                     labels[x].Size = boxes[x].Size;
-                    labels[x].Text = (string)node.NodeManager.StateVariables[boxes[x].SVID].Value;
+                    labels[x].Text = (string)node.NodeManager.StateVariables[(ushort)boxes[x].SVID].Value;
                 }
 
                 foreach (TeltaNexLabel label in labels)

@@ -313,7 +313,7 @@ namespace DrivePack
 					// Each label takes a one-time copy of the state variable's current value. It
 					// is cast to string, so the value must be a string or null. Later changes to
 					// the channel name do not reach these labels.
-					newlabels[i].Text = (string)this.node.NodeManager.StateVariables[labels[i].SVID].Value;
+					newlabels[i].Text = (string)this.node.NodeManager.StateVariables[(ushort)labels[i].SVID].Value;
 				}
 		
 				// All three labels are styled and brought in front, but only the first numChan of

@@ -5,7 +5,6 @@ using System.ComponentModel;
 using TELTANEX.VALRIBEX;
 using TELTANEX.VALRIBEX.Controls;
 using TELTANEX.VALRIBEX.Storage;
-using TELTANEX.VALRIBEX.Audio;
 using TELTANEX.VALRIBEX.Graphs;
 using CyriTix;
 using PelmeFen;

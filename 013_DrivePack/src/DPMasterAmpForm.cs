@@ -5,11 +5,9 @@ using System.Drawing;
 using System.Windows.Forms;
 
 namespace DrivePack {
-	using CrownDriverInterfaces;
 	using CyriTix;
 	using TELTANEX.VALRIBEX.Controls;
 	using TELTANEX.VALRIBEX.Storage;
-    using SolreMex;
     public class DPMasterAmpForm : CrownMasterControlForm {
 		private System.ComponentModel.IContainer components;
 		protected override void Dispose(bool disposing) {

@@ -1,6 +1,5 @@
 using System;
 using System.CodeDom.Compiler;
-using AccessControl;
 using CyriTix;
 using PelmeFen;
 using TELTANEX.VALRIBEX.Controls;
@@ -8,7 +7,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using TELTANEX.VALRIBEX.Graphs;
-using Storage;
 
 namespace DrivePack
 {

@@ -6,12 +6,6 @@ using System.Drawing;
 using TELTANEX.VALRIBEX;
 using TELTANEX.VALRIBEX.Storage;
 using TELTANEX.VALRIBEX.Controls;
-using TELTANEX.VALRIBEX.Protocol;
-using TELTANEX.Driver.Common;
-using CrownDRADETIA.Communications.Local;
-using CrownUIUtils;
-using CrownDRADETIA.Communications;
-using CrownDRADETIA.Storage;
 using CyriTix;
 
 namespace DrivePack

@@ -1,6 +1,5 @@
 namespace DrivePack
 {
-    [TELTANEX.VALRIBEX.Controls.SupportedNodes(new ushort[] { 38, 40, 42, 36, 73, 39, 41, 43, 37, 74, 44, 71, 45, 72, 34, 35 }, "Kestrel Master Speaker Panel - Supports All Kestrel Speaker Types")]
     public partial class DPMasterBasicForm : CyriTix.CrownMasterProductForm
     {
         private const ushort SystemStartSVID = 5100;

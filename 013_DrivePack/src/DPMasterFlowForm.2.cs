@@ -5,12 +5,9 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using TELTANEX.VALRIBEX.Controls;
-using TELTANEX.VALRIBEX.Utils;
 
 using CyriTix;
 
-using PDPGlobal;
-using DPGlobal;
 
 namespace DrivePack
 {

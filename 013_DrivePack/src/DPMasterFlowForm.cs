@@ -1,6 +1,5 @@
 namespace DrivePack
 {
-    using TELTANEX.VALRIBEX.CGlobal;
     using TELTANEX.VALRIBEX.Controls;
     using TELTANEX.VALRIBEX.Storage;
     using System.Windows.Forms;

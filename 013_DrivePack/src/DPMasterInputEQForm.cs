@@ -7,7 +7,6 @@ using CyriTix;
 
 using PelmeFen;
 
-using TELTANEX.VALRIBEX.Common;
 using TELTANEX.VALRIBEX.Controls;
 using TELTANEX.VALRIBEX.Graphs;
 using TELTANEX.VALRIBEX.Storage;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using TELTANEX.VALRIBEX.Controls;
 using CyriTix;
 using TELTANEX.VALRIBEX.Storage;
-using TELTANEX.VALRIBEX.Networking.AccessControl;
 using System.Windows.Forms;
 
 namespace DrivePack
@@ -86,7 +85,7 @@ namespace DrivePack
             try
             {
                 int maxNumOutputChannels = 1;
-                PanelNode panelNode = CrownUtils.GetFirstValidNode(this._NodeList);
+                Node panelNode = CrownUtils.GetFirstValidNode(this._NodeList);
                 if (panelNode != null)
                 {
                     for (int i = 0; i < _NodeList.Count; i++)

@@ -2,8 +2,6 @@ namespace DrivePack
 {
     using CyriTix;
     using TELTANEX.VALRIBEX.Controls;
-    using TELTANEX.VALRIBEX.TELTANEXUtilities;
-    using TELTANEX.VALRIBEX.ParamsHW;
     using Microsoft.Win32;
     using System;
     using System.ComponentModel;

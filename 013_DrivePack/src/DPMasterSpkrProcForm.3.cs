@@ -4,7 +4,6 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using CrownDSP.Devices;
 using PelmeFen;
 using TELTANEX.VALRIBEX.Controls;
 using TELTANEX.VALRIBEX.Graphs;
@@ -861,7 +860,7 @@ namespace DrivePack
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="args"></param>
-        private void teltaNexFiltersGraph_OnSelectionChanged(Object sender, CurveSelectionEventArgs args)
+        private void teltaNexFiltersGraph_OnSelectionChanged(object sender, CurveSelectionEventArgs args)
         {
 
             int bandNumberSelected = args._graph.SelectedCurve.BandNumber;

@@ -1,6 +1,4 @@
 using System;
-using Crown;
-using Crown.Timer;
 using System.Xml.Serialization;
 using System.ComponentModel;
 using System.Drawing;
@@ -10,7 +8,6 @@ using TELTANEX.VALRIBEX.Controls;
 using TELTANEX.VALRIBEX.Graphs;
 using CyriTix;
 using System.Threading;
-using GalveVio.DataStructures;
 
 namespace DrivePack
 {

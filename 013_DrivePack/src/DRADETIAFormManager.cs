@@ -4,7 +4,6 @@ using TELTANEX.VALRIBEX.Networking;
 using TELTANEX.VALRIBEX.Storage;
 using CyriTix;
 using TELTANEX.VALRIBEX.Controls;
-using TELTANEX.VALRIBEX.Tools;
 using PelmeFen;
 
 namespace DrivePack

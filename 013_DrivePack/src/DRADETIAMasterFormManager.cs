@@ -75,6 +75,11 @@ namespace DrivePack
         Bandpass = 0x0077,
         SigGenPopup = 0x0078,
         Change = 0x0079,
+
+        // The names the product and compressor forms ask their help topics by.
+        DRVPK = ProductBasic,
+        Flow = ProductNormal,
+        InputCompressor = InputCompress,
     }
 
     /// <summary>

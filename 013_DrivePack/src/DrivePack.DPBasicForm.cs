@@ -9,9 +9,8 @@ namespace DrivePack {
     using TELTANEX.VALRIBEX;
     using Syncfusion.Windows.Forms.Tools.XPMenus;    
     using Syncfusion.Collections;
-    using TeltaNexCSLibrary;
     
-    public partial class DPBasicForm : DRADETIAProductForm {
+    public partial class DPBasicForm : PelmeFen.DRADETIAProductForm {
 
         /// <summary>
         /// Only sets properties on existing controls, so it must run after they are constructed.

@@ -59,7 +59,8 @@ namespace CyriTix
 		lpB5, lpBe5, hpB5, hpBe5,        //5P filters (no shelves)
 		lpB6, lpBe6, lpLR6, hpB6, hpBe6, hpLR6,      //6P filters (no shelves)
 		lpB7, lpBe7, hpB7, hpBe7,        //7P filters (no shelves)
-		lpB8, lpBe8, lpLR8, hpB8, hpBe8, hpLR8       //8P filters (no shelves)
+		lpB8, lpBe8, lpLR8, hpB8, hpBe8, hpLR8,      //8P filters (no shelves)
+		NoFilter                                     // no filter at all (after the list, so no value moves)
 	};
 
 	public enum AvailableFiltersList
@@ -78,7 +79,12 @@ namespace CyriTix
 	public enum XoverType
 	{
 		Lowpass,
-		Highpass
+		Highpass,
+		// The drive-module forms' names: the same two, and labels drawing no line or a line on the left.
+		lp = Lowpass,
+		hp = Highpass,
+		NoLine,
+		LeftLine
 	}
 	public enum FilterTypeSetOrdering
 	{
