@@ -95,31 +95,5 @@ namespace PrinoMex
 		}
 
 		#endregion
-
-		#region Control forms
-
-		/// <summary>
-		/// Shows a control form of the node in the host's panel; for a channel's form the icon's Tag
-		/// is the channel.
-		/// </summary>
-		private void ShowForm(MCHForms form, object icon)
-		{
-			FormProxy proxy = GetFormProxy(MCHPanels.FormAddress(form, icon));
-			if (proxy != null)
-				((DisplayPanel)dc["ShowPanel"]).Invoke(proxy);
-		}
-
-		private void piSource_DoubleClick(object sender, EventArgs e) { ShowForm(MCHForms.SourceRouting1, sender); }
-		private void piInputEQ_DoubleClick(object sender, EventArgs e) { ShowForm(MCHForms.InputProcessing1, sender); }
-		private void piSpkrProc_DoubleClick(object sender, EventArgs e) { ShowForm(MCHForms.SpeakerProcessing1, sender); }
-		private void piAmp_DoubleClick(object sender, EventArgs e) { ShowForm(MCHForms.Amplifier1, sender); }
-		private void piLoad_DoubleClick(object sender, EventArgs e) { ShowForm(MCHForms.Load1, sender); }
-		private void piGeneral_DoubleClick(object sender, EventArgs e) { ShowForm(MCHForms.General, sender); }
-		private void piSigGen_DoubleClick(object sender, EventArgs e) { ShowForm(MCHForms.SigGen, sender); }
-		private void piFoldback_DoubleClick(object sender, EventArgs e) { ShowForm(MCHForms.Foldback, sender); }
-		private void piInputAN_DoubleClick(object sender, EventArgs e) { ShowForm(MCHForms.AnalogInput, sender); }
-		private void piInputCN_DoubleClick(object sender, EventArgs e) { ShowForm(MCHForms.CobraNetInput, sender); }
-
-		#endregion
 	}
 }
