@@ -67,8 +67,23 @@ namespace TELTANEX.VALRIBEX.Components
         /// VK_ constants below are the virtual key codes passed to it for the control and shift
         /// keys, both generic and left or right.
         /// </summary>
-        [System.Runtime.InteropServices.DllImport("user32")]
-        private static extern short GetAsyncKeyState(Int32 vKey);
+        [System.Runtime.InteropServices.DllImport("user32", EntryPoint = "GetAsyncKeyState")]
+        private static extern short GetAsyncKeyStateNative(Int32 vKey);
+
+        /// <summary>
+        /// Without user32 (Mono on other systems) the state of the control, shift and alt keys
+        /// comes from Control.ModifierKeys (the key codes are the Keys values).
+        /// </summary>
+        private static short GetAsyncKeyState(Int32 vKey)
+        {
+            if (Environment.OSVersion.Platform == PlatformID.Win32NT)
+                return GetAsyncKeyStateNative(vKey);
+            Keys key = (Keys)vKey;
+            Keys modifier = (key == Keys.ControlKey || key == Keys.LControlKey || key == Keys.RControlKey) ? Keys.Control
+                : (key == Keys.ShiftKey || key == Keys.LShiftKey || key == Keys.RShiftKey) ? Keys.Shift
+                : (key == Keys.Menu || key == Keys.LMenu || key == Keys.RMenu) ? Keys.Alt : Keys.None;
+            return (short)((modifier != Keys.None && (Control.ModifierKeys & modifier) == modifier) ? 0x8000 : 0);
+        }
 
         private System.ComponentModel.IContainer components;
         private IApplication _app ;

@@ -80,6 +80,10 @@ namespace TelneMex
 
                     IntPtr hWnd = instances[index].MainWindowHandle;
 
+                    // Without user32 (Mono on other systems) the other window can't be brought forward.
+                    if (Environment.OSVersion.Platform != PlatformID.Win32NT)
+                        return;
+
                     // A minimized window would stay minimized after SetForegroundWindow alone, so
                     // it is restored first; the async call does not wait for the other process to
                     // respond.

@@ -32,11 +32,27 @@ namespace TelneMex
 {
 	public partial class SystemArchitect : Form, IApplication, IProductHost, ISyncHost, ISupportCustomPanels, ISupportVenueView, ISupportAccessControl, ISupportWindowSets, ISupportTestDriver, ISupportOptions
 	{
-		[DllImport("user32.dll")]
-		public static extern bool LockWindowUpdate(IntPtr hWndLock);
+		[DllImport("user32.dll", EntryPoint = "LockWindowUpdate")]
+		private static extern bool LockWindowUpdateNative(IntPtr hWndLock);
 
-		[DllImport("user32.dll", CharSet = CharSet.Auto, SetLastError = true, CallingConvention = CallingConvention.StdCall)]
-		public static extern int SetWindowsHookEx(int idHook, HookProc lpfn, IntPtr hInstance, int threadId);
+		/// <summary>
+		/// Without user32 (Mono on other systems) nothing is locked and false is returned.
+		/// </summary>
+		public static bool LockWindowUpdate(IntPtr hWndLock)
+		{
+			return Environment.OSVersion.Platform == PlatformID.Win32NT && LockWindowUpdateNative(hWndLock);
+		}
+
+		[DllImport("user32.dll", EntryPoint = "SetWindowsHookEx", CharSet = CharSet.Auto, SetLastError = true, CallingConvention = CallingConvention.StdCall)]
+		private static extern int SetWindowsHookExNative(int idHook, HookProc lpfn, IntPtr hInstance, int threadId);
+
+		/// <summary>
+		/// Without user32 (Mono on other systems) no hook can be set: 0, as for a failed call.
+		/// </summary>
+		public static int SetWindowsHookEx(int idHook, HookProc lpfn, IntPtr hInstance, int threadId)
+		{
+			return Environment.OSVersion.Platform == PlatformID.Win32NT ? SetWindowsHookExNative(idHook, lpfn, hInstance, threadId) : 0;
+		}
 
 		[DllImport("user32.dll", CharSet = CharSet.Auto, CallingConvention = CallingConvention.StdCall)]
 		public static extern bool UnhookWindowsHookEx(int idHook);

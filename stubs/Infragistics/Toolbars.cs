@@ -170,11 +170,22 @@ namespace Infragistics.Win.UltraWinToolbars
 		{
 			if (Control == null)
 				return new ToolStripLabel();
-			ToolStripControlHost host = new ToolStripControlHost(Control);
-			host.AutoSize = false;
 			int width = InstanceProps.Width > 0 ? InstanceProps.Width : SharedProps.Width;
-			host.Size = new Size(width > 0 ? width : Control.Width, Control.PreferredSize.Height);
+			ToolStripControlHost host = new SizedHost(Control, width > 0 ? width : Control.Width);
+			host.AutoSize = false;
+			host.Size = new Size(host.Width, Control.PreferredSize.Height);
 			return host;
+		}
+
+		/// <summary>A host that keeps the tool's width; Mono's host would take the control's preferred width.</summary>
+		class SizedHost : ToolStripControlHost
+		{
+			readonly int width;
+			public SizedHost(Control control, int width) : base(control) { this.width = width; Width = width; }
+			public override Size GetPreferredSize(Size constrainingSize)
+			{
+				return new Size(width, base.GetPreferredSize(constrainingSize).Height);
+			}
 		}
 	}
 
