@@ -58,6 +58,7 @@ namespace PrinoMex
             for (byte i = 0; i < 4; i++)
             {
                 svObj = node.GetObject(5, 40, (byte)(i + 1));
+                slInputFaders[i].SVID = 0;  // its SVIDList: the output's attenuator
                 InitializeControl(slInputFaders[i], svObj);
 
                 svObj = node.GetObject(5, 40, (byte)(i + 1));

@@ -192,7 +192,7 @@ namespace PrinoMex
 		}
 
 		/// <summary>
-		/// Each channel's mute is bound on every device; its fader keeps the designer's binding.
+		/// Each channel's fader (the output's attenuator) and mute are bound on every device.
 		/// </summary>
 		private void InitSVIDs()
 		{
@@ -201,6 +201,7 @@ namespace PrinoMex
 			for (byte ch = 1; ch <= 8; ch++)
 			{
 				TELTANEX.VALRIBEX.Storage.Object output = node.GetObject(5, 40, ch);
+				faders[ch - 1].SVID = 0;  // its SVIDList: the output's attenuator
 				InitializeControl(faders[ch - 1], output);
 				InitializeControl(mutes[ch - 1], output, TeltaNexOnvalStyle.ControlSimple);
 			}

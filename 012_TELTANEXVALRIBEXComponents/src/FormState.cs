@@ -45,6 +45,7 @@ namespace TELTANEX.VALRIBEX.Components
 			_FormType = formType;
 			if (_Form != null)
 			{
+				_Form.FormId = formId;
 				IsFloating = _Form.IsFloating;
 				IsRecyclePoint = _Form.IsRecyclePoint;
 			}

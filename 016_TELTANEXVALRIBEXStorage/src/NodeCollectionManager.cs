@@ -126,12 +126,14 @@ namespace TELTANEX.VALRIBEX.Storage
 		{
 			_SyncObject = app as ISynchronizeInvoke;
 			_DiscoveryManager = new DiscoveryManager(networkPrefs ?? new NetworkPreferences());
-			_DiscoveryManager.NodeOnline += DiscoveryManager_NodeOnline;
-			_DiscoveryManager.NodeOffline += DiscoveryManager_NodeOffline;
-			_DiscoveryManager.NameChanged += DiscoveryManager_NameChanged;
-			_DiscoveryManager.AddressChanged += DiscoveryManager_AddressChanged;
-			_DiscoveryManager.AdminPasswordChanged += DiscoveryManager_AdminPasswordChanged;
-			_DiscoveryManager.DeviceStateChanged += DiscoveryManager_DeviceStateChanged;
+			// Discovery reports from the network threads; the venue and its forms change on the
+			// window's thread.
+			_DiscoveryManager.NodeOnline += on => OnWindowThread(delegate { DiscoveryManager_NodeOnline(on); });
+			_DiscoveryManager.NodeOffline += on => OnWindowThread(delegate { DiscoveryManager_NodeOffline(on); });
+			_DiscoveryManager.NameChanged += (address, name) => OnWindowThread(delegate { DiscoveryManager_NameChanged(address, name); });
+			_DiscoveryManager.AddressChanged += (oldAddress, newAddress) => OnWindowThread(delegate { DiscoveryManager_AddressChanged(oldAddress, newAddress); });
+			_DiscoveryManager.AdminPasswordChanged += (address, password) => OnWindowThread(delegate { DiscoveryManager_AdminPasswordChanged(address, password); });
+			_DiscoveryManager.DeviceStateChanged += (address, state) => OnWindowThread(delegate { DiscoveryManager_DeviceStateChanged(address, state); });
 			_SyncRequest = new SyncItemCollection(this);
 			new NodeCollectionMgrProxy().SetNodeManager(this);
 			AccessControlManager.Instance.NodeCollectionMgr = this;
@@ -1103,7 +1105,9 @@ namespace TELTANEX.VALRIBEX.Storage
 				return;
 			if (FindProductType(on.ClassName) == null)
 				return;
-			Node node = CreateProduct(on.Name, on.ClassName, on.NodeAddress, true, null, false, "\\");
+			// Made as an offline node (its virtual devices from its own tables), then AddNode marks
+			// it online and the sync reads the device's values into it.
+			Node node = CreateProduct(on.Name, on.ClassName, on.NodeAddress, false, null, false, "\\");
 			AddNode(node, "\\", true);
 			PlaceNode(node, Point.Empty, false, Rectangle.Empty);
 			_SyncRequest.Add(node.Address, SyncRequestType.AutoSync);
@@ -1121,6 +1125,14 @@ namespace TELTANEX.VALRIBEX.Storage
 			{
 				n.Dispose();
 			}
+		}
+
+		private void OnWindowThread(System.Windows.Forms.MethodInvoker action)
+		{
+			if (_SyncObject != null && _SyncObject.InvokeRequired)
+				_SyncObject.BeginInvoke(action, null);
+			else
+				action();
 		}
 
 		private void DiscoveryManager_NodeOnline(OnlineNode on)

@@ -206,6 +206,10 @@ public class MultichannelTests
 			Raise(Field<Control>(master, "btnMute3"), "OnClick");
 			Assert.Equal(1, SV(a, 5, 40, 3, TeltaNexOnvalStyle.ControlSimple).UnitValue);
 			Assert.Equal(1, SV(b, 5, 40, 3, TeltaNexOnvalStyle.ControlSimple).UnitValue);
+			// and its fader moves the channel's attenuator on both
+			Field<TeltaNexMVSliderV>(master, "slInputFader3").BumpByUser(1);
+			Assert.NotEqual(0, SV(a, 5, 40, 3, 0).UnitValue);
+			Assert.Equal(SV(a, 5, 40, 3, 0).UnitValue, SV(b, 5, 40, 3, 0).UnitValue);
 
 			// the load icon of channel 2 launches the load sub-panel over both devices
 			Shown.Clear();
