@@ -220,6 +220,8 @@ namespace VALVAVEL.telvero.UberRack
 			_SyncBlinkTimer.Interval = 1000;
 			_SyncBlinkTimer.Tick += new EventHandler(_SyncBlinkTimer_Tick);
 			_Node  = node;
+			// The base form's Node, which the Zone Controller Wizard item reads.
+			Node = node;
 
 			// Device files need read, execute and write rights. Preset files and both wizards need
 			// only read. Utilities and role management need admin rights at this node's address.

@@ -297,6 +297,14 @@ namespace DrivePack
             }
         }
 
+        /// <summary>
+        /// A sub-panel this panel launched, reopened by its FormId from a window set.
+        /// </summary>
+        public override MasterControlPanel FormFactory(FormId frmID)
+        {
+            return DRADETIAMasterFormManager.GetMasterFormProxy(frmID, _NodeList, false, false);
+        }
+
         private void piXOver1_DoubleClick(object sender, System.EventArgs e)
         {
             if (CrownUtils.GetFirstValidNode(_NodeList) != null)

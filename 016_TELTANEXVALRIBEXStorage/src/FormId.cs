@@ -13,7 +13,6 @@ namespace TELTANEX.VALRIBEX.Storage
 		Normal = 1,
 		Tablet = 2,
 		Simple = 4,
-		FormMaximized = 8,
 		Desktop = 16,
 		HomeScreen = 17,
 		FormsOnly = 18,
@@ -26,6 +25,7 @@ namespace TELTANEX.VALRIBEX.Storage
 		Primary = 25,
 
 		// Other names used by the callers.
+		FormMaximized = Tablet,
 		TypeNormal = Normal,
 		FormNormal = Normal,
 		MasterPanel = Normal,

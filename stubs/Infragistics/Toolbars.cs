@@ -116,7 +116,7 @@ namespace Infragistics.Win.UltraWinToolbars
 			if (Item == null)
 				return;
 			Item.Text = CaptionResolved;
-			Item.ToolTipText = CaptionResolved;
+			Item.ToolTipText = Item is ToolStripControlHost ? null : CaptionResolved;  // a hosted control (the main menu) shows no tip
 			Item.Enabled = shared.Enabled;
 			Image image = Appearance.ResolveImage(InstanceProps.AppearancesSmall.Appearance,
 				Manager == null ? null : Manager.ImageListSmall);

@@ -138,6 +138,9 @@ public class ControlTests
 		Raise(mute, "OnClick", EventArgs.Empty);
 		Assert.True(mute.State);
 		Assert.Equal(1, Value(node, TestDesk.Mute));
+
+		// The variable going away (a device file loaded) reaches the bound control without an error.
+		Assert.Null(Record.Exception(() => node.NodeManager.StateVariables[TestDesk.Mute].Dispose()));
 	}
 
 	[Fact]

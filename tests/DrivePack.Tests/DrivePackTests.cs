@@ -391,6 +391,24 @@ public class DrivePackTests
 		}
 	}
 
+	[Fact]
+	public void BasicMasterPanelReopensTheSubPanelsItLaunchedByTheirFormId()
+	{
+		DrivePackBase a = NewModule(34), b = NewModule(34);
+		DPMasterBasicForm panel = new DPMasterBasicForm(Panel(a, b));
+		try
+		{
+			// The id LaunchForm gives the compressor sub-panel of the panel at index 3.
+			MasterControlPanel sub = panel.FormFactory(new FormId(0, 2, (3 << 16) | (uint)DRADETIAForms.InputCompress));
+			Assert.IsType<DPMasterCompressorForm>(sub);
+			sub.Dispose();
+		}
+		finally
+		{
+			panel.Dispose();
+		}
+	}
+
 	[Theory]
 	[InlineData(DRADETIAForms.InputDelay, "DPMasterDelayForm", "btnDelayBypass", (ushort)3204)]
 	[InlineData(DRADETIAForms.InputCompress, "DPMasterCompressorForm", "btnEnable", (ushort)3100)]

@@ -26,14 +26,14 @@ public class MainFormTests
 	/// Empty connection lists, the network off and an address of the program's own, and no saved
 	/// layout.
 	/// </summary>
-	private static void WritePreferences()
+	private static void WritePreferences(params string[] proxies)
 	{
 		foreach (string f in new[] { "Preferences.xml", "LastToolbarsLayout.xml", "LastDockingLayout.xml" })
 			File.Delete(InFolder(f));
 		Preferences prefs = new Preferences();
 		prefs.ComPortInfo = new System.Collections.ArrayList();
 		prefs.EthernetInfo = new System.Collections.ArrayList();
-		prefs.ProxyInfo = new System.Collections.ArrayList();
+		prefs.ProxyInfo = new System.Collections.ArrayList(proxies);
 		prefs.USB20VendorID = new System.Collections.ArrayList();
 		prefs.USB20ProductID = new System.Collections.ArrayList();
 		prefs.USB20VersionNumber = new System.Collections.ArrayList();
@@ -140,5 +140,28 @@ public class MainFormTests
 
 		List<string> registered = Run("load-products", bin).Where(l => l.Key == "product").Select(l => l.Value).ToList();
 		Assert.Equal(declared.OrderBy(p => p), registered.OrderBy(p => p));
+	}
+
+	[Fact]
+	public void ADeviceOnTheNetworkGoesOnlineInTheVenue()
+	{
+		string bin = Path.GetFullPath(Path.Combine(Folder, "..", "..", "..", "bin"));
+		WritePreferences("127.0.0.2:3874");
+		ProcessStartInfo start = new ProcessStartInfo("mono", "\"" + Path.Combine(bin, "StandInDevice.exe") + "\" -port 3874 -device 21 200 \"Hub A\"");
+		start.UseShellExecute = false;
+		start.RedirectStandardInput = true;
+		using (Process device = Process.Start(start))
+		{
+			try
+			{
+				List<KeyValuePair<string, string>> window = Run("online", bin);
+				// The hub with its node manager and eight receiver slots, online, shown in the venue by the window's thread.
+				Assert.Equal(new[] { "21|Hub4000Q|Hub A|True|9|True" }, window.Where(l => l.Key == "online").Select(l => l.Value));
+			}
+			finally
+			{
+				device.Kill();
+			}
+		}
 	}
 }

@@ -34,6 +34,8 @@ public static class Scenario
 				SaveVenue(form, commandLine[0]);
 			else if (args[0] == "load-products")
 				LoadProducts(form, commandLine[0]);
+			else if (args[0] == "online")
+				GoOnline(form, commandLine[0]);
 			else if (args[0] == "resize")
 			{
 				form.WindowState = FormWindowState.Normal;
@@ -64,6 +66,24 @@ public static class Scenario
 			if (state.Form is CustomControlPanel && state.Form.Visible)
 				Console.WriteLine("panel=" + ((CustomControlPanel)state.Form).PanelName);
 		}
+	}
+
+	/// <summary>
+	/// With the device parts loaded, the status bar's network button is pressed and the window
+	/// runs until a device the network reports is in the venue; prints it and its venue picture.
+	/// </summary>
+	private static void GoOnline(SystemArchitect form, string folder)
+	{
+		form.LoadProducts(new[] { folder });
+		typeof(SystemArchitect).GetMethod("ToggleNetworkActive", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+			.Invoke(form, new object[] { null, EventArgs.Empty });
+		VenueView view = form.MdiChildren.OfType<VenueView>().First();
+		for (DateTime end = DateTime.Now.AddSeconds(30); DateTime.Now < end && !view.Controls.OfType<VenueNode>().Any(); System.Threading.Thread.Sleep(20))
+			Application.DoEvents();
+		foreach (VenueNode shown in view.Controls.OfType<VenueNode>())
+			Console.WriteLine("online=" + shown.Node.Address + "|" + shown.Node.GetType().Name + "|" + shown.Node.Name + "|" + shown.Node.Online + "|" + shown.Node.VirtualDevices.Count + "|" + !shown.InvokeRequired);
+		// Saved, so that closing does not ask about the changed venue.
+		form.SaveXml(System.IO.Path.Combine(Application.StartupPath, "Online.venue"));
 	}
 
 	/// <summary>

@@ -301,6 +301,27 @@ public class UberRackTests : IDisposable
 	public void TheZoneControllerWizardAddsAControllerAndItsInputLevelLink()
 	{
 		UberRackNode node = NewNode(128);
+		// the product form's Tools menu opens the wizard; Cancel leaves the utilities as they were
+		ProductForm form = Open<ProductForm>(node.FormFactory(new FormId(node.Address, 0, 0), FormTypes.Normal));
+		bool shown = false;
+		Timer timer = new Timer();
+		timer.Interval = 100;
+		timer.Tick += delegate
+		{
+			ZCWizard open = Application.OpenForms.OfType<ZCWizard>().FirstOrDefault();
+			if (open == null)
+				return;
+			timer.Stop();
+			shown = true;
+			Call(open, "zcWiz_Cancel", null, EventArgs.Empty);
+		};
+		timer.Start();
+		Call(form, "ZCMenu_Click", null, EventArgs.Empty);
+		timer.Dispose();
+		Assert.True(shown);
+		Assert.Null(((UberRackVirtualDevice)node.VirtualDevices[2]).FindObject(8, 0));
+		form.Close();
+
 		ZCWizard wizard = new ZCWizard(node);
 		_forms.Add(wizard);
 		wizard.Show();

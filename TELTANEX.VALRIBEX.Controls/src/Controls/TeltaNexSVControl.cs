@@ -468,7 +468,8 @@ namespace TELTANEX.VALRIBEX.Controls
 			switch (type)
 			{
 				case eSvChangeType.Disposed:
-					sv.SvChanged -= new SvChangeHandler(OnSvChanged);
+					// The handler stays: the notice is sent while the state variable walks its
+					// handlers, and it drops them all itself right after.
 					_Subscribed.Remove(sv);
 					_Bound.RemoveAll(delegate(KeyValuePair<int, StateVariable> b) { return b.Value == sv; });
 					AssessControlAttachMode();
