@@ -160,7 +160,8 @@ public class MainFormTests
 			}
 			finally
 			{
-				device.Kill();
+				if (!device.HasExited)
+					device.Kill();
 			}
 		}
 	}
