@@ -12,6 +12,23 @@ using Raize.CodeSiteLogging;
 namespace CyriTix
 {
     /// <summary>
+    /// Takes a control's hidden properties out of the designer's list. Mono's ControlDesigner reads
+    /// Locked and Dock from that list for its selection rules and throws when they are gone, so
+    /// those two stay in it, kept from the property grid.
+    /// </summary>
+    internal static class HiddenProperties
+    {
+        public static void Hide(IDictionary properties, string name)
+        {
+            PropertyDescriptor pd = properties[name] as PropertyDescriptor;
+            if (pd != null && (name == "Locked" || name == "Dock"))
+                properties[name] = TypeDescriptor.CreateProperty(pd.ComponentType, pd, BrowsableAttribute.No);
+            else
+                properties.Remove(name);
+        }
+    }
+
+    /// <summary>
     /// Provide a designer for the control
     /// </summary>
     public class CrownColorLabelDesigner : TeltaNexBaseDesigner
@@ -98,7 +115,7 @@ namespace CyriTix
                 {
                     // Removing a name that is not in the dictionary leaves it unchanged, so a
                     // hidden name with no matching property does no harm.
-                    properties.Remove(p);
+                    HiddenProperties.Hide(properties, p);
                 }
             }
         }
@@ -182,7 +199,7 @@ namespace CyriTix
                 foreach (string p in c.HiddenProperties)
                 {
                     // A name that is absent from the dictionary is ignored.
-                    properties.Remove(p);
+                    HiddenProperties.Hide(properties, p);
                 }
             }
         }
@@ -264,7 +281,7 @@ namespace CyriTix
                 foreach (string p in c.HiddenProperties)
                 {
                     // A name that is absent from the dictionary is ignored.
-                    properties.Remove(p);
+                    HiddenProperties.Hide(properties, p);
                 }
             }
         }
@@ -346,7 +363,7 @@ namespace CyriTix
                 foreach (string p in c.HiddenProperties)
                 {
                     // A name that is absent from the dictionary is ignored.
-                    properties.Remove(p);
+                    HiddenProperties.Hide(properties, p);
                 }
             }
         }
@@ -428,7 +445,7 @@ namespace CyriTix
                 foreach (string p in c.HiddenProperties)
                 {
                     // A name that is absent from the dictionary is ignored.
-                    properties.Remove(p);
+                    HiddenProperties.Hide(properties, p);
                 }
             }
         }
@@ -444,7 +461,7 @@ namespace CyriTix
         {
             base.PostFilterProperties(properties);
             foreach (string p in ((CrownArrowLabel)Control).HiddenProperties)
-                properties.Remove(p);
+                HiddenProperties.Hide(properties, p);
         }
     }
 }

@@ -62,6 +62,7 @@ namespace TelneMex
 						ControlPanelForm form=new ControlPanelForm(panel, false);
 						form.MdiParent=this;
 						form.InitializeDesigner(grpBarToolbox,this, propertyEditor);
+						form.AlignmentService.AlignmentToolbar=AlignmentBar;
 						grpBarToolbox.designForm=form;
 						customPanels.AddCustomControlPanel(form.CustomForm);
 						form.FireFormReadded();
@@ -79,6 +80,7 @@ namespace TelneMex
 						ControlPanelForm form=new ControlPanelForm(panel1, false);
 						form.MdiParent=this;
 						form.InitializeDesigner((System.Drawing.Design.IToolboxService)grpBarToolbox,this, propertyEditor);
+						form.AlignmentService.AlignmentToolbar=AlignmentBar;
 						grpBarToolbox.designForm=form;
 						customPanels.AddCustomControlPanel(form.CustomForm);
 						form.FireFormReadded();

@@ -173,6 +173,7 @@ namespace TelneMex
 			// The designer is wired to the toolbox and property editor before it becomes an MDI
 			// child and is shown.
 			form.InitializeDesigner(grpBarToolbox, this, propertyEditor);
+			form.AlignmentService.AlignmentToolbar = AlignmentBar;
 
 			form.MdiParent = this;
 			grpBarToolbox.designForm = form;

@@ -1,9 +1,11 @@
 using System;
+using System.ComponentModel.Design;
 using System.IO;
 using System.Linq;
 using System.Runtime.ExceptionServices;
 using System.Threading;
 using System.Windows.Forms;
+using System.Windows.Forms.Design;
 using System.Xml;
 using CyriTix;
 using TELTANEX.VALRIBEX.Controls;
@@ -68,5 +70,23 @@ public class ToolboxControlTests
 			}
 			panel.Close();
 		}
+	}
+
+	/// <summary>
+	/// On a custom panel's design surface each control gets its designer, which hides the control's
+	/// hidden properties; the surface then draws the selected control from its selection rules.
+	/// </summary>
+	[Fact]
+	public void ToolboxControlsCanBeSelectedOnTheDesignSurface()
+	{
+		DesignSurface surface = new DesignSurface();
+		surface.BeginLoad(typeof(Form));
+		IDesignerHost host = (IDesignerHost)surface.GetService(typeof(IDesignerHost));
+		foreach (Type t in typeof(CrownButton).Assembly.GetTypes().Where(t => t.IsDefined(typeof(ToolboxNameAttribute), false)))
+		{
+			Control c = (Control)host.CreateComponent(t);
+			Assert.NotEqual(SelectionRules.None, ((ControlDesigner)host.GetDesigner(c)).SelectionRules);
+		}
+		surface.Dispose();
 	}
 }

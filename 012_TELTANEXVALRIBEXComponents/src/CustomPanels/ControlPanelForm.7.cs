@@ -141,6 +141,8 @@ namespace TELTANEX.VALRIBEX.Components.CustomPanels
 			rootDS.BeginLoad(typeof(CustomControlPanel));
 			host = (IDesignerHost)rootDS.GetService(typeof(IDesignerHost));
 			surfaceServices.AddService(typeof(IDesignerSerializationService), new DesignerSerializationService(host));
+			if (surfaceServices.GetService(typeof(IReferenceService)) == null)
+				surfaceServices.AddService(typeof(IReferenceService), new DesignerReferenceService(host.Container));
 			serviceContainer.AddService(typeof(PanelReaddressService), new PanelReaddressService(host, app != null ? app.NodeManager : null));
 
 			CustomControlPanel root = (CustomControlPanel)host.RootComponent;
@@ -230,6 +232,34 @@ namespace TELTANEX.VALRIBEX.Components.CustomPanels
 		/// The menu command service of the designer: it tells the designer window of a command
 		/// before the command runs.
 		/// </summary>
+		/// <summary>
+		/// The designer's components by name, for inserting and duplicating controls; Mono's
+		/// DesignSurface offers no reference service of its own.
+		/// </summary>
+		private class DesignerReferenceService : IReferenceService
+		{
+			private IContainer container;
+			public DesignerReferenceService(IContainer container) { this.container = container; }
+			public IComponent GetComponent(object reference) { return reference as IComponent; }
+			public string GetName(object reference)
+			{
+				IComponent c = reference as IComponent;
+				return (c != null && c.Site != null) ? c.Site.Name : null;
+			}
+			public object GetReference(string name) { return container.Components[name]; }
+			public object[] GetReferences() { return GetReferences(typeof(object)); }
+			public object[] GetReferences(Type baseType)
+			{
+				ArrayList found = new ArrayList();
+				foreach (IComponent c in container.Components)
+				{
+					if (baseType.IsInstanceOfType(c))
+						found.Add(c);
+				}
+				return found.ToArray();
+			}
+		}
+
 		private class ShellMenuCommandService : TeltaNexMenuCommandService
 		{
 			private IUICommandShell _shell;
