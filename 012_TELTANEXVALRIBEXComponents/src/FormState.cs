@@ -112,7 +112,13 @@ namespace TELTANEX.VALRIBEX.Components
 		public TeltaNexFormBase Form
 		{
 			get { return _Form; }
-			set { _Form = value; }
+			set
+			{
+				_Form = value;
+				// The form goes by the id it is shown under (recycle points and panel indexes read it).
+				if (_Form != null)
+					_Form.FormId = _FormId;
+			}
 		}
 
 		public FormsAvailable FormsAvailable

@@ -275,12 +275,14 @@ namespace TELTANEX.VALRIBEX.Storage
 				_DiscoveryManager.CreateJustMessagingAndRouter(_SyncObject);
 			IQMessaging messaging = _DiscoveryManager.Messaging;
 			Node node;
+			// Every node is built offline, from its own tables, and then set online: nothing in the
+			// program asks a device for its virtual devices, which some parts leave to an online node.
 			try
 			{
 				if (r == null)
-					node = (Node)Activator.CreateInstance(t, new object[] { address, online, messaging });
+					node = (Node)Activator.CreateInstance(t, new object[] { address, false, messaging });
 				else
-					node = (Node)Activator.CreateInstance(t, new object[] { address, online, messaging, r });
+					node = (Node)Activator.CreateInstance(t, new object[] { address, false, messaging, r });
 			}
 			catch (TargetInvocationException e)
 			{
@@ -1105,9 +1107,7 @@ namespace TELTANEX.VALRIBEX.Storage
 				return;
 			if (FindProductType(on.ClassName) == null)
 				return;
-			// Made as an offline node (its virtual devices from its own tables), then AddNode marks
-			// it online and the sync reads the device's values into it.
-			Node node = CreateProduct(on.Name, on.ClassName, on.NodeAddress, false, null, false, "\\");
+			Node node = CreateProduct(on.Name, on.ClassName, on.NodeAddress, true, null, false, "\\");
 			AddNode(node, "\\", true);
 			PlaceNode(node, Point.Empty, false, Rectangle.Empty);
 			_SyncRequest.Add(node.Address, SyncRequestType.AutoSync);

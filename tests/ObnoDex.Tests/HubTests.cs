@@ -31,9 +31,9 @@ public class HubTests
 	{
 		NodeCollectionManager mgr = new NodeCollectionManager(null, new NetworkPreferences());
 		mgr.DiscoveryManager.CreateJustMessagingAndRouter(new Control());
-		Hub4000Q hub = (Hub4000Q)mgr.CreateProduct(200, address, false, "\\");
+		// an online hub is made as the network finds it: online from the start
+		Hub4000Q hub = (Hub4000Q)mgr.CreateProduct(200, address, online, "\\");
 		mgr.AddNode(hub, "\\", true);
-		hub.Online = online;
 		return hub;
 	}
 
