@@ -409,33 +409,47 @@ namespace PelmeFen
             BinaryReader r = new BinaryReader(new MemoryStream(data));
             while (r.BaseStream.Position < r.BaseStream.Length)
             {
+                TELTANEX.VALRIBEX.Storage.Object owner = r.ReadBoolean() ? NodeManager.Objects[r.ReadUInt32()] : NodeManager;
                 ushort id = r.ReadUInt16();
                 object value = ReadValue(r);
-                if (NodeManager.StateVariables.Contains(id))
-                    NodeManager.StateVariables[id].Value = value;
+                if (owner != null && owner.StateVariables.Contains(id))
+                    owner.StateVariables[id].Value = value;
             }
         }
 
         /// <summary>
-        /// The values of the state variables a preset holds: ID and value of each, in ID order.
+        /// The values of the state variables a preset holds, the node manager's and then each
+        /// object's (as the recall announces them): whose (false, or true and the object's
+        /// address), ID and value of each, in ID order.
         /// </summary>
         private byte[] SVsToPreset()
         {
             MemoryStream m = new MemoryStream();
             BinaryWriter w = new BinaryWriter(m);
-            foreach (StateVariable sv in PresetSVs())
+            foreach (StateVariable sv in PresetSVs(NodeManager))
             {
+                w.Write(false);
                 w.Write(sv.ID);
                 WriteValue(w, sv.Value);
+            }
+            foreach (CrownBaseObj o in NodeManager.Objects.Collection)
+            {
+                foreach (StateVariable sv in PresetSVs(o))
+                {
+                    w.Write(true);
+                    w.Write(o.Address);
+                    w.Write(sv.ID);
+                    WriteValue(w, sv.Value);
+                }
             }
             return m.ToArray();
         }
 
-        private IEnumerable<StateVariable> PresetSVs()
+        private IEnumerable<StateVariable> PresetSVs(TELTANEX.VALRIBEX.Storage.Object owner)
         {
-            foreach (CrownBaseSV sv in NodeManager.StateVariables.IDOrderedCollection)
+            foreach (CrownBaseSV sv in owner.StateVariables.IDOrderedCollection)
             {
-                if (sv.IncludeInPreset && sv.Value != null && !IsPresetNameSV(sv) && !IsPresetDataSV(sv))
+                if (sv.IncludeInPreset && sv.Value != null && (owner != NodeManager || (!IsPresetNameSV(sv) && !IsPresetDataSV(sv))))
                     yield return sv;
             }
         }
@@ -525,7 +539,7 @@ namespace PelmeFen
         public void CreatePresetCompareSvs()
         {
             presetCompareValues = new Dictionary<ushort, object>();
-            foreach (StateVariable sv in PresetSVs())
+            foreach (StateVariable sv in PresetSVs(NodeManager))
             {
                 byte[] b = sv.Value as byte[];
                 presetCompareValues[sv.ID] = (b != null) ? b.Clone() : sv.Value;
@@ -540,7 +554,7 @@ namespace PelmeFen
         {
             if (Online || presetCompareValues == null)
                 return;
-            foreach (StateVariable sv in PresetSVs())
+            foreach (StateVariable sv in PresetSVs(NodeManager))
             {
                 object old;
                 if (!presetCompareValues.TryGetValue(sv.ID, out old) || !SameValue(old, sv.Value))

@@ -333,6 +333,22 @@ public class CEquelTests
 	}
 
 	/// <summary>
+	/// Offline, a preset keeps the settings the objects hold (all of this family's) and a recall
+	/// puts them back.
+	/// </summary>
+	[Fact]
+	public void OfflinePresetKeepsAndRecallsTheObjectsSettings()
+	{
+		GarveFenBase amp = NewAmp(4781);
+		StateVariable gain = SV(amp, 3, 50, 1, 13);
+		gain.UnitValue = -3;
+		((IBradeLin)amp).StorePreset(2, "Quiet");
+		gain.UnitValue = 5;
+		((IBradeLin)amp).RecallPreset(2);
+		Assert.Equal(-3, gain.UnitValue);
+	}
+
+	/// <summary>
 	/// A master form works the same setting of every device on it.
 	/// </summary>
 	[Theory]
