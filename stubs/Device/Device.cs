@@ -791,8 +791,17 @@ namespace StandIn
 					}
 					if (sv != null && (bump ? sv.Bump(v.Val) : sv.Set(v.Type, v.Val)))
 						Changed(obj, v.ID, sv, setter, bump ? "bump" : "set");
+					Hear(obj, v.ID);
 				}
 			}
+		}
+
+		/// <summary>A scan frequency set: the level heard there goes to every subscriber.</summary>
+		private void Hear(uint obj, ushort id)
+		{
+			ulong level;
+			if (_svs.Hear(obj, id, out level))
+				Changed((uint)(level >> 16), (ushort)level, _svs.Find((uint)(level >> 16), (ushort)level), 0, "heard");
 		}
 
 		/// <summary>A percent bump is a signed step in hundredths of a percent.</summary>
@@ -868,7 +877,10 @@ namespace StandIn
 					{
 						IQNetAddress src = new IQNetAddress(_node, (byte)(o.Key >> 24), o.Key & 0xFFFFFF);
 						ushort flags = s.Kind == METHODS.M_MULTISVGETVALUESTRING ? Info : (ushort)0;
-						frames.Add(Frame(s.Kind, src, s.To, flags, PushPayload(s, o.Value)));
+						// a subscriber address on this device (the hub names its own object)
+						// stands for the program that linked
+						IQNetAddress to = s.To.node == _node && _app != 0 ? new IQNetAddress(_app, 0, 0) : s.To;
+						frames.Add(Frame(s.Kind, src, to, flags, PushPayload(s, o.Value)));
 					}
 					s.Dirty.Clear();
 					s.Last = now;
@@ -1081,6 +1093,7 @@ namespace StandIn
 						return false;
 					if (sv.Set(sv.Type, value))
 						Changed(obj, id, sv, 0, "panel set");
+					Hear(obj, id);
 				}
 				catch (Exception)
 				{

@@ -208,6 +208,15 @@ namespace StandIn
 	internal class SvTable
 	{
 		public readonly SortedDictionary<uint, SortedDictionary<ushort, Sv>> Objects = new SortedDictionary<uint, SortedDictionary<ushort, Sv>>();
+		/// <summary>scan pairs: frequency variable to level variable (keys as Subscription.Key)</summary>
+		public readonly Dictionary<ulong, ulong> Scans = new Dictionary<ulong, ulong>();
+		/// <summary>the transmitters the device hears: frequency in Hz to level</summary>
+		public readonly Dictionary<double, double> Carriers = new Dictionary<double, double>();
+		/// <summary>
+		/// How far off its frequency a carrier is heard: half the quick scan step (100 kHz), so
+		/// that a quick scan hears every carrier; off its frequency it is heard 1 dB lower per 5 kHz.
+		/// </summary>
+		private const double Band = 50000, HzPerDb = 5000;
 
 		public static uint Key(byte vd, uint obj)
 		{
@@ -246,14 +255,41 @@ namespace StandIn
 		}
 
 		/// <summary>
+		/// A scan frequency variable just set: its level variable takes the level heard there, the
+		/// strongest carrier within Band, else the noise floor (the level variable's default, the
+		/// value in the file). The program takes a reading only when it differs from the last one,
+		/// as a real receiver's readings do, so a reading equal to the last goes 1 dB off.
+		/// </summary>
+		public bool Hear(uint obj, ushort id, out ulong level)
+		{
+			Sv freq = Find(obj, id), sv;
+			if (!Scans.TryGetValue(Subscription.Key(obj, id), out level) || (sv = Find((uint)(level >> 16), (ushort)level)) == null)
+				return false;
+			double f = Convert.ToDouble(freq.Value, CultureInfo.InvariantCulture);
+			double floor = Convert.ToDouble(sv.Default, CultureInfo.InvariantCulture), heard = floor;
+			foreach (KeyValuePair<double, double> c in Carriers)
+			{
+				if (Math.Abs(f - c.Key) <= Band)
+					heard = Math.Max(heard, c.Value - Math.Abs(f - c.Key) / HzPerDb);
+			}
+			heard = Math.Round(heard);
+			if (!sv.Set(sv.Type, heard))
+				sv.Set(sv.Type, heard > floor ? heard - 1 : heard + 1);
+			return true;
+		}
+
+		/// <summary>
 		/// Reads a list of state variables, one a line ('#' starts a comment):
 		///   vd.obj.sv type value [min=v] [max=v] [default=v] [sensor] [name="text"]
 		/// type is a wire type name (Float, UWord, String, Block, ... or FLOAT_32, UINT_16, ...);
-		/// a block value is hex; text with blanks goes in double quotes.
+		/// a block value is hex; text with blanks goes in double quotes. An RF environment adds
+		///   scan vd.obj.sv vd.obj.sv   (a scan frequency variable and its level; vd * for every vd)
+		///   carrier hz level           (a transmitter the device hears)
 		/// </summary>
 		public static SvTable Load(string file)
 		{
 			SvTable table = new SvTable();
+			List<string[]> scans = new List<string[]>();
 			int n = 0;
 			foreach (string line in File.ReadAllLines(file))
 			{
@@ -261,6 +297,16 @@ namespace StandIn
 				List<string> w = Words(line);
 				if (w.Count == 0)
 					continue;
+				if (w.Count == 3 && w[0] == "scan")
+				{
+					scans.Add(new string[] { w[1], w[2], file + ":" + n });
+					continue;
+				}
+				if (w.Count == 3 && w[0] == "carrier")
+				{
+					table.Carriers[double.Parse(w[1], CultureInfo.InvariantCulture)] = double.Parse(w[2], CultureInfo.InvariantCulture);
+					continue;
+				}
 				uint obj;
 				ushort id;
 				if (w.Count < 3 || !Parse(w[0], out obj, out id))
@@ -285,6 +331,20 @@ namespace StandIn
 					}
 				}
 				table.Add(obj, id, sv);
+			}
+			foreach (string[] s in scans)
+			{
+				int pairs = table.Scans.Count;
+				for (int vd = 0; vd < 256; vd++)
+				{
+					uint f, l;
+					ushort fid, lid;
+					if (Parse(s[0].Replace("*", vd.ToString()), out f, out fid) && Parse(s[1].Replace("*", vd.ToString()), out l, out lid)
+						&& table.Find(f, fid) != null && table.Find(l, lid) != null)
+						table.Scans[Subscription.Key(f, fid)] = Subscription.Key(l, lid);
+				}
+				if (table.Scans.Count == pairs)
+					throw new FormatException(s[2] + ": scan names no two variables of the list");
 			}
 			return table;
 		}
