@@ -132,6 +132,27 @@ namespace CyriTix
 		}
 
 		/// <summary>
+		/// The EQ graph of the device and master forms: 20 Hz - 20 kHz, -24 to +24 dB.
+		/// </summary>
+		public static void InitializeGraphDefaults(TeltaNexEQGraph graph)
+		{
+			graph.MinFreq = 20;
+			graph.MaxFreq = 20000;
+			graph.MinGain = -24;
+			graph.MaxGain = 24;
+			graph.NubDiameter = 10;
+			graph.PeqFillStyle = CurveFillStyle.BottomOneThird;
+			graph.NubDrawPeqWhen = NubDrawWhen.ObjectEdit;
+			graph.NubDrawBpWhen = NubDrawWhen.ObjectEdit | NubDrawWhen.Changed;
+			graph.NubDrawBpWhich = NubDrawWhich.InOut;
+			graph.BpLabelCurves = false;
+			graph.PeqLabelCurves = true;
+			graph.CurveFont = new Font("Arial", 8);
+			graph.Font = new Font("Times New Roman", 7);
+			graph.ShowBlocks = true;
+		}
+
+		/// <summary>
 		/// The selector buttons of a selector panel show white text.
 		/// </summary>
 		public static void InitializeSelectorDefaults(TeltaNexSelectorPanel panel)

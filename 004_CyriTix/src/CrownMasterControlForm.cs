@@ -253,20 +253,7 @@ namespace CyriTix
 
 		protected void InitializeGraphDefaults(TeltaNexEQGraph graph)
 		{
-			graph.MinFreq = 20;
-			graph.MaxFreq = 20000;
-			graph.MinGain = -24;
-			graph.MaxGain = 24;
-			graph.NubDiameter = 10;
-			graph.PeqFillStyle = CurveFillStyle.BottomOneThird;
-			graph.NubDrawPeqWhen = NubDrawWhen.ObjectEdit;
-			graph.NubDrawBpWhen = NubDrawWhen.ObjectEdit | NubDrawWhen.Changed;
-			graph.NubDrawBpWhich = NubDrawWhich.InOut;
-			graph.BpLabelCurves = false;
-			graph.PeqLabelCurves = true;
-			graph.CurveFont = new Font("Arial", 8);
-			graph.Font = new Font("Times New Roman", 7);
-			graph.ShowBlocks = true;
+			CrownGraphUtils.InitializeGraphDefaults(graph);
 		}
 
 		/// <summary>

@@ -180,24 +180,8 @@ namespace PelmeFen
 
         protected void InitializeGraphDefaults( TeltaNexEQGraph graph )
         {
-            graph.MinFreq = 20;
-            graph.MaxFreq = 20000;
-            graph.MinGain = -24;
-            graph.MaxGain = 24;
-            graph.NubDiameter = 10;
-
-            graph.PeqFillStyle = CurveFillStyle.BottomOneThird;
-            graph.NubDrawPeqWhen = NubDrawWhen.ObjectEdit;
-            graph.NubDrawBpWhen = NubDrawWhen.ObjectEdit | NubDrawWhen.Changed;
-            graph.NubDrawBpWhich = NubDrawWhich.InOut;
-
-            graph.BpLabelCurves = false;
-            graph.PeqLabelCurves = true;
-            graph.CurveFont = new Font( "Arial", 8 );
-
-            graph.Font = new Font( "Times New Roman", 7 );
-            graph.ShowBlocks = true;
-       }
+            CyriTix.CrownGraphUtils.InitializeGraphDefaults( graph );
+        }
 
         /// <summary>
         /// The defaults for an EQ whose gains run from -15 to +15 dB.
@@ -211,9 +195,7 @@ namespace PelmeFen
 
         protected void InitializeSelectorDefaults( TeltaNexSelectorPanel panel )
         {
-            foreach( object o in panel.Controls )
-                if( o is TeltaNexSelectorButton )
-                    ( o as Control ).ForeColor = Color.White;
+            CyriTix.CrownGraphUtils.InitializeSelectorDefaults( panel );
         }
 
         #endregion

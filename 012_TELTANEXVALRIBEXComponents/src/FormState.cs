@@ -40,12 +40,11 @@ namespace TELTANEX.VALRIBEX.Components
 		public FormState(FormId formId, Form form, FormsAvailable formsAvailable, FormTypes formType)
 		{
 			_FormId = formId;
-			_Form = (TeltaNexFormBase)form;
+			Form = (TeltaNexFormBase)form;
 			_FormsAvailable = formsAvailable;
 			_FormType = formType;
 			if (_Form != null)
 			{
-				_Form.FormId = formId;
 				IsFloating = _Form.IsFloating;
 				IsRecyclePoint = _Form.IsRecyclePoint;
 			}
