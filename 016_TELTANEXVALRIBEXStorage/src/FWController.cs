@@ -358,9 +358,11 @@ namespace TELTANEX.VALRIBEX.Storage
                                         // base; for example, address 0x10400 with Reloc 0x10000
                                         // gives 0x400.
                                         nfu.AddFlashEraseCommand(hfc.Address - nfu.Reloc);
+                                        _notificationEvent.Set();
                                         continue; // get out
                                     case eCmd.RELOCATE:
                                         nfu.Reloc = hfc.Address;
+                                        _notificationEvent.Set();
                                        continue; // get out
                                     case eCmd.S2:
                                     case eCmd.S3:
