@@ -51,7 +51,8 @@ namespace TELTANEX.VALRIBEX.SATestEngine
             // Only assemblies already loaded when Instance is first read become references, so
             // scripts can't name types from assemblies loaded later.
             foreach (Assembly ass in assems)
-                _compilerparams.ReferencedAssemblies.Add(ass.Location);
+                if (!ass.IsDynamic)
+                    _compilerparams.ReferencedAssemblies.Add(ass.Location);
         }
 
         public void SetMainForm(Form form)

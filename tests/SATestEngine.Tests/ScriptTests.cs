@@ -1,5 +1,8 @@
+using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
+using System.Reflection.Emit;
 using System.Windows.Forms;
 using TELTANEX.VALRIBEX.SATestEngine;
 using Xunit;
@@ -61,5 +64,32 @@ public class ScriptTests
         {
             console.Close();
         }
+    }
+
+    /// <summary>
+    /// Mono's XmlSerializer leaves a dynamic assembly loaded at the program's start. The engine is
+    /// made once a domain, so it starts in a domain of its own beside such an assembly.
+    /// </summary>
+    [Fact]
+    public void TheEngineStartsBesideADynamicAssemblyAndRunsAScript()
+    {
+        AppDomain domain = AppDomain.CreateDomain("engine", null, AppDomain.CurrentDomain.SetupInformation);
+        try
+        {
+            domain.DoCallBack(StartBesideADynamicAssembly);
+            Assert.Equal(true, domain.GetData("ran"));
+        }
+        finally
+        {
+            AppDomain.Unload(domain);
+        }
+    }
+
+    private static void StartBesideADynamicAssembly()
+    {
+        AssemblyBuilder.DefineDynamicAssembly(new AssemblyName("Dynamic"), AssemblyBuilderAccess.Run);
+        TestEngine engine = TestEngine.Instance;
+        AppDomain.CurrentDomain.SetData("ran", engine.BuildScript(new[] { "public bool RunScript() { return true; }" })
+            && engine.BuildAssembly() && engine.InvokeScript());
     }
 }
