@@ -348,8 +348,13 @@ namespace Infragistics.Win.UltraWinGrid
 					View.CommitEdit(DataGridViewDataErrorContexts.Commit);
 			};
 			View.CellValueChanged += ViewCellValueChanged;
+			// A row being filled is not yet editable: an edit begun there would hold its empty text.
+			View.CellBeginEdit += (sender, e) => e.Cancel = filling;
 			View.CellContentClick += (sender, e) =>
 			{
+				// Mono's check box cell toggles without marking the cell dirty: commit the tick now.
+				if (View.CurrentCell is DataGridViewCheckBoxCell && View.IsCurrentCellInEditMode)
+					View.CommitEdit(DataGridViewDataErrorContexts.Commit);
 				UltraGridCell cell = CellAt(e.RowIndex, e.ColumnIndex);
 				if (cell != null && cell.Column.Style == ColumnStyle.Button && cell.Activation != Activation.Disabled && ClickCellButton != null)
 					ClickCellButton(this, new CellEventArgs(cell));

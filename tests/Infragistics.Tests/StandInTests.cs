@@ -75,6 +75,40 @@ public class StandInTests
     }
 
     [Fact]
+    public void TickingACheckBoxCellRaisesCellChangeWithItsNewText()
+    {
+        using (Form form = new Form())
+        {
+            // As the firmware update form: rows come after the form is shown, the address can't be edited.
+            UltraDataSource source = new UltraDataSource();
+            source.Band.Columns.AddRange(new object[] { new UltraDataColumn("Address") { DataType = typeof(ushort) }, new UltraDataColumn("Update") { DataType = typeof(bool) } });
+            UltraGridBand band = new UltraGridBand("Band 0", -1);
+            band.Columns.AddRange(new object[] { new UltraGridColumn("Address") { CellActivation = Activation.NoEdit }, new UltraGridColumn("Update") });
+            UltraGrid grid = new UltraGrid { Dock = DockStyle.Fill };
+            grid.DisplayLayout.BandsSerializer.Add(band);
+            grid.DisplayLayout.Override.CellClickAction = CellClickAction.Edit;
+            grid.DataSource = source;
+            form.Controls.Add(grid);
+            List<string> changes = new List<string>();
+            grid.CellChange += (sender, e) => changes.Add(e.Cell.Column.Key + "=" + e.Cell.Text);
+            form.Show();
+            source.Rows.Add(true, new object[] { (ushort)21, false });
+            Application.DoEvents();
+
+            // a user's click in the middle of the row's Update cell
+            DataGridView view = grid.Controls.OfType<DataGridView>().Single();
+            System.Drawing.Rectangle box = view.GetCellDisplayRectangle(1, 0, false);
+            MouseEventArgs click = new MouseEventArgs(MouseButtons.Left, 1, box.X + box.Width / 2, box.Y + box.Height / 2, 0);
+            foreach (string handler in new[] { "OnMouseDown", "OnMouseClick", "OnMouseUp" })
+                typeof(DataGridView).GetMethod(handler, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(view, new object[] { click });
+
+            Assert.Equal(new[] { "Update=True" }, changes);
+            Assert.Equal("21", grid.Rows[0].Cells["Address"].Text);
+            Assert.Equal(true, source.Rows[0].GetCellValue("Update"));
+        }
+    }
+
+    [Fact]
     public void RecurrenceRoundTripsAndGivesItsOccurrencesInARange()
     {
         AppointmentRecurrence recurrence = new AppointmentRecurrence
