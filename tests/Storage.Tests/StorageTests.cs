@@ -115,6 +115,25 @@ public class StorageTests
 	}
 
 	[Fact]
+	public void CustomPanelOpensForTheGuestWhileAccessControlIsOffOnly()
+	{
+		new NodeCollectionManager(null, new NetworkPreferences());
+		// The pane's Activate and double-click ask the session's current user.
+		Assert.True(AccessControlManager.CurrentSession.CurrentUser.GetCustomPanelAccess("0.255.3"));
+		AccessControlManager.EnableAccessControl("secret");
+		try
+		{
+			AccessControlManager.AddUser("bob", "pw");
+			Assert.True(AccessControlManager.AuthenticateUser("bob", "pw"));
+			Assert.False(AccessControlManager.CurrentSession.CurrentUser.GetCustomPanelAccess("0.255.3"));
+		}
+		finally
+		{
+			AccessControlManager.DisableAccessControl(true);
+		}
+	}
+
+	[Fact]
 	public void DeviceRoleMayDoOnlyWhatItsPermissionWordHolds()
 	{
 		NodeCollectionManager mgr = new NodeCollectionManager(null, new NetworkPreferences());

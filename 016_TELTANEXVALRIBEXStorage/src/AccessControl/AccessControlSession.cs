@@ -84,7 +84,8 @@ namespace TELTANEX.VALRIBEX.AccessControl
 
 		public bool GetCustomPanelAccess(string formId)
 		{
-			return IsAdmin || _AllowedCustomPanels.ContainsKey(formId);
+			// With access control off every panel may be opened, as CheckPoint allows it.
+			return !CheckPoint.IsAccessControlEnabled() || IsAdmin || _AllowedCustomPanels.ContainsKey(formId);
 		}
 
 		public static void CopyHashTable(Hashtable from, Hashtable to)
