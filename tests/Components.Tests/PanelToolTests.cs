@@ -110,20 +110,84 @@ public class PanelToolTests : IDisposable
 		panel.Controls.Add(led);
 		panel.Controls.Add(button);
 
-		ControlPanelForm designer = new ControlPanelForm(panel, false);
 		TestUIService ui = new TestUIService();
-		DeskTopCollection.Instance["IUIService"] = ui;
-		Timer user = new Timer();
-		Node[] chosen = null;
-		Exception failed = null;
+		ControlPanelForm designer = OpenDesigner(panel, ui);
 		try
 		{
-			designer.InitializeDesigner(new ControlsToolbox(), _host, new PropertyGrid());
-			designer.MdiParent = _host;
-			designer.AlignmentService.AlignmentToolbar = new Infragistics.Win.UltraWinToolbars.UltraToolbar("Alignment");
-			designer.Show();
+			Assert.Equal(new Node[] { to }, Readdress(designer, 52));
+			TeltaNexSystemLed movedLed = designer.CustomForm.Controls.OfType<TeltaNexSystemLed>().Single();
+			TeltaNexOnOffSystemButton movedButton = designer.CustomForm.Controls.OfType<TeltaNexOnOffSystemButton>().Single();
+			Assert.Equal((ushort)52, DeviceStateLogic.GetAddressFromNodeString(movedLed.DeviceStateLogic.Nodes.Single()));
+			Assert.Equal(to.ClassID, DeviceStateLogic.GetClassIDFromNodeString(movedLed.DeviceStateLogic.Nodes.Single()));
+			Assert.StartsWith("52 : Amp 52", movedButton.DeviceOn);
+			Assert.Equal(SystemFunction.PRESET_RECALL, movedButton.SystemFunctionOn);
+			Assert.True(ui.Dirty);
+		}
+		finally
+		{
+			designer.Close();
+			DeskTopCollection.Instance["IUIService"] = null;
+		}
+	}
 
-			// The user takes amp 51 out of the row's selection, puts amp 52 in, assigns, and OKs.
+	[Fact]
+	public void FaderBoundInThePropertyGridReaddressesToAnotherDeviceTwice()
+	{
+		_host.AddAmp(51, "\\", new Point(10, 10));
+		TestAmp second = _host.AddAmp(52, "\\", new Point(200, 10));
+		TestAmp third = _host.AddAmp(53, "\\", new Point(400, 10));
+		CustomControlPanel panel = new CustomControlPanel();
+		panel.PanelName = "Faders";
+		panel.FormId = new FormId(0, 0, 10);
+		TeltaNexSliderV fader = new TeltaNexSliderV();
+		fader.Name = "fader1";
+		// The property grid's collection editor gives the item its address and parameter only.
+		StateVariableItem item = new StateVariableItem();
+		item.NodeAddr = 51;
+		item.VDAddr = 1;
+		item.ObjectAddrStr = "0.0.1";
+		item.ParamID = 1;
+		fader.StateVariableItems = new StateVariableItem[] { item };
+		panel.Controls.Add(fader);
+
+		ControlPanelForm designer = OpenDesigner(panel, new TestUIService());
+		try
+		{
+			TeltaNexSliderV moved = designer.CustomForm.Controls.OfType<TeltaNexSliderV>().Single();
+			Readdress(designer, 52);
+			Assert.Same(second.VirtualDevices[1].Objects[1].StateVariables[1], moved.StateVariableItems.Single().SV);
+			Readdress(designer, 53);
+			Assert.Same(third.VirtualDevices[1].Objects[1].StateVariables[1], moved.StateVariableItems.Single().SV);
+		}
+		finally
+		{
+			designer.Close();
+			DeskTopCollection.Instance["IUIService"] = null;
+		}
+	}
+
+	/// <summary>The panel in a designer of the main window, as Panel > Edit opens it.</summary>
+	private ControlPanelForm OpenDesigner(CustomControlPanel panel, TestUIService ui)
+	{
+		ControlPanelForm designer = new ControlPanelForm(panel, false);
+		DeskTopCollection.Instance["IUIService"] = ui;
+		designer.InitializeDesigner(new ControlsToolbox(), _host, new PropertyGrid());
+		designer.MdiParent = _host;
+		designer.AlignmentService.AlignmentToolbar = new Infragistics.Win.UltraWinToolbars.UltraToolbar("Alignment");
+		designer.Show();
+		return designer;
+	}
+
+	/// <summary>
+	/// Panel > Readdress: in the wizard the user takes the first row's device out of the selection,
+	/// puts the device at the address given in, assigns, and OKs. Gives the devices chosen.
+	/// </summary>
+	private Node[] Readdress(ControlPanelForm designer, ushort address)
+	{
+		Node[] chosen = null;
+		Exception failed = null;
+		using (Timer user = new Timer())
+		{
 			user.Interval = 50;
 			user.Tick += delegate
 			{
@@ -138,7 +202,7 @@ public class PanelToolTests : IDisposable
 					Button[] moves = selector.Controls.OfType<Button>().ToArray();
 					lists[1].SelectedIndex = 0;
 					moves.Single(b => b.Text.StartsWith("<")).PerformClick();
-					lists[0].SelectedIndex = lists[0].Items.Cast<object>().ToList().FindIndex(i => i.ToString().StartsWith("52 "));
+					lists[0].SelectedIndex = lists[0].Items.Cast<object>().ToList().FindIndex(i => i.ToString().StartsWith(address + " "));
 					moves.Single(b => b.Text.StartsWith("Add")).PerformClick();
 					chosen = selector.GetSelectedNodes().ToArray();
 					wizard.Controls.OfType<Button>().Single(b => b.Text == "Assign").PerformClick();
@@ -156,21 +220,8 @@ public class PanelToolTests : IDisposable
 			};
 			user.Start();
 			new PanelReaddressService(designer.Host, _host.Manager).RunWizard();
-			Assert.Null(failed);
-			Assert.Equal(new Node[] { to }, chosen);
-			TeltaNexSystemLed movedLed = designer.CustomForm.Controls.OfType<TeltaNexSystemLed>().Single();
-			TeltaNexOnOffSystemButton movedButton = designer.CustomForm.Controls.OfType<TeltaNexOnOffSystemButton>().Single();
-			Assert.Equal((ushort)52, DeviceStateLogic.GetAddressFromNodeString(movedLed.DeviceStateLogic.Nodes.Single()));
-			Assert.Equal(to.ClassID, DeviceStateLogic.GetClassIDFromNodeString(movedLed.DeviceStateLogic.Nodes.Single()));
-			Assert.StartsWith("52 : Amp 52", movedButton.DeviceOn);
-			Assert.Equal(SystemFunction.PRESET_RECALL, movedButton.SystemFunctionOn);
-			Assert.True(ui.Dirty);
 		}
-		finally
-		{
-			designer.Close();
-			user.Dispose();
-			DeskTopCollection.Instance["IUIService"] = null;
-		}
+		Assert.Null(failed);
+		return chosen;
 	}
 }

@@ -16,6 +16,7 @@ using TELTANEX.VALRIBEX.Storage;
 using Xunit;
 
 /// <summary>A device of the venue: its node manager and one channel object with two parameters.</summary>
+[ProductDefinitionNode(0x0101, "TEST Amp", "TEST", "Test Amp", "", "")]
 public class TestAmp : Node
 {
 	public TestAmp(ushort address, bool online, IQMessaging msg) : base(address, online, msg)

@@ -106,11 +106,19 @@ namespace TELTANEX.VALRIBEX.Controls
 		}
 
 		/// <summary>
-		/// The class id of the device the item was bound on (kept when the device is offline).
+		/// The class id of the device the item was bound on (kept when the device is offline). An
+		/// item bound by address alone (the property grid, a readdress) takes the class of the device
+		/// at its address.
 		/// </summary>
 		public ushort nodeClassID
 		{
-			get { return _nodeClassID; }
+			get
+			{
+				Node node = _nodeClassID == 0 ? NodeCollectionMgrProxy.GetNodeByAddress(_NodeAddr) : null;
+				if (node != null)
+					_nodeClassID = node.ClassID;
+				return _nodeClassID;
+			}
 			set { _nodeClassID = value; }
 		}
 
