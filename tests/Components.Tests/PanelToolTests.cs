@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel.Design;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
@@ -163,6 +164,35 @@ public class PanelToolTests : IDisposable
 		{
 			designer.Close();
 			DeskTopCollection.Instance["IUIService"] = null;
+		}
+	}
+
+	[Fact]
+	public void ControlDeletedInTheDesignerComesBackOnUndo()
+	{
+		CustomControlPanel panel = new CustomControlPanel();
+		panel.PanelName = "Undo";
+		panel.FormId = new FormId(0, 0, 11);
+		ControlPanelForm designer = OpenDesigner(panel, new TestUIService());
+		DeskTopCollection.Instance["GetControlPanelForm"] = new GetControlPanelFormDelegate(delegate(FormId id) { return designer; });
+		try
+		{
+			designer.InsertControl(typeof(TeltaNexSliderV));
+			string name = designer.CustomForm.Controls[0].Name;
+			// Edit > Delete on the selected control, then Edit > Undo.
+			((IMenuCommandService)designer.Host.GetService(typeof(IMenuCommandService))).GlobalInvoke(StandardCommands.Delete);
+			designer.bProcessingDelete = false;
+			Assert.Empty(designer.CustomForm.Controls);
+			((UndoService)DeskTopCollection.Instance["UndoService"]).Undo();
+
+			Control back = Assert.IsType<TeltaNexSliderV>(Assert.Single(designer.CustomForm.Controls.Cast<Control>()));
+			Assert.Equal(name, back.Name);
+		}
+		finally
+		{
+			designer.Close();
+			DeskTopCollection.Instance["IUIService"] = null;
+			DeskTopCollection.Instance["GetControlPanelForm"] = null;
 		}
 	}
 

@@ -601,11 +601,13 @@ namespace TELTANEX.VALRIBEX.Controls
 		}
 
 		/// <summary>
-		/// Writes the control into the "Control" element the caller opened: its assembly and class
-		/// as attributes, its property table as "Property" elements, then its complex properties.
+		/// Writes the control into the "Control" element the caller opened: its name, assembly and
+		/// class as attributes (the designer's undo finds a deleted control by the name), its property
+		/// table as "Property" elements, then its complex properties.
 		/// </summary>
 		public virtual void ToXml(XmlTextWriter w)
 		{
+			w.WriteAttributeString("Name", Name);
 			w.WriteAttributeString("Assembly", GetType().Assembly.FullName);
 			w.WriteAttributeString("Type", GetType().FullName);
 			w.WriteAttributeString("Version", Version.ToString(CultureInfo.InvariantCulture));
