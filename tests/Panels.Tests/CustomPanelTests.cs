@@ -177,6 +177,37 @@ public class CustomPanelTests
 	}
 
 	[Fact]
+	public void ConvertedFormGivesThePanelTheBoundControlsItsContainersHold()
+	{
+		TestAmp node = MakeVenue(15);
+		Object manager = node.NodeManager;
+		TeltaNexControlForm form = new TeltaNexControlForm();
+		// A device form draws its controls on a background panel, some in a plain panel on it.
+		TeltaNexPanel background = new TeltaNexPanel();
+		background.Name = "background";
+		background.SetBounds(0, 24, 300, 180);
+		Panel group = new Panel();
+		group.SetBounds(100, 10, 100, 100);
+		TeltaNexSliderV fader = new TeltaNexSliderV();
+		fader.Name = "fader";
+		fader.Location = new Point(30, 40);
+		fader.SVID = 5;
+		fader.Attach(manager);
+		group.Controls.Add(fader);
+		background.Controls.Add(group);
+		form.Controls.Add(background);
+
+		CustomControlPanel panel = form.ConvertToCustom();
+
+		Assert.Equal(2, panel.Controls.Count);
+		TeltaNexSliderV faderCopy = Assert.IsType<TeltaNexSliderV>(panel.Controls["fader"]);
+		Assert.Equal(new Point(130, 74), faderCopy.Location);
+		Assert.Same(manager.StateVariables[5], faderCopy.SV);
+		// The background stays behind the controls it held.
+		Assert.Equal(1, panel.Controls.GetChildIndex(panel.Controls["background"]));
+	}
+
+	[Fact]
 	public void PanelControlsFollowAMovedDeviceOnlyWhenTheMoveIsPropagated()
 	{
 		TestAmp node = MakeVenue(20);

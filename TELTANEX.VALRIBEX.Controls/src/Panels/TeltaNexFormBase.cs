@@ -319,20 +319,37 @@ namespace TELTANEX.VALRIBEX.Controls
 			panel.ClientSize = ClientSize;
 			panel.AutoScroll = false;
 
-			foreach (Control ctrl in Controls)
-			{
-				if (!(ctrl is IXMLSerializableControl))
-					continue;
-
-				Control copy = (Control)Activator.CreateInstance(ctrl.GetType());
-				TeltaNexControlHelper.CopySerializableControl(copy, (IXMLSerializableControl)ctrl);
-				panel.Controls.Add(copy);
-			}
+			CopyControls(panel, this, null, Point.Empty);
 
 			panel.ResumeLayout();
 			panel.AutoScroll = true;
 			panel.PanelChanged = true;
 			return panel;
+		}
+
+		/// <summary>
+		/// Copies the controls inside parent (at offset on this form) onto the panel, which holds its
+		/// controls side by side: a control inside a container comes at its place on the form, in
+		/// front of the container's copy, unless that copy (parentCopy) makes it itself.
+		/// </summary>
+		private static void CopyControls(CustomControlPanel panel, Control parent, Control parentCopy, Point offset)
+		{
+			foreach (Control ctrl in parent.Controls)
+			{
+				if (parentCopy != null && parentCopy.Controls.ContainsKey(ctrl.Name))
+					continue;
+				Point location = new Point(offset.X + ctrl.Left, offset.Y + ctrl.Top);
+				Control copy = null;
+				if (ctrl is IXMLSerializableControl)
+				{
+					copy = (Control)Activator.CreateInstance(ctrl.GetType());
+					TeltaNexControlHelper.CopySerializableControl(copy, (IXMLSerializableControl)ctrl);
+					copy.Location = location;
+				}
+				CopyControls(panel, ctrl, copy, location);
+				if (copy != null)
+					panel.Controls.Add(copy);
+			}
 		}
 
 		#endregion
