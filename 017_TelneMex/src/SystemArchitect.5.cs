@@ -371,6 +371,13 @@ namespace TelneMex
 
         private void Panel_DropDownOpening(object sender, EventArgs e)
         {
+            // A docked device form's menu puts its Convert item over this one; Mono's revert of
+            // that merge does not put this one back inside the drop-down, so it is put back here.
+            bool convertShown = false;
+            foreach (ToolStripItem item in menuPanel.DropDownItems)
+                convertShown |= item.Text == menuPanelConvertToCustom.Text;
+            if (!convertShown)
+                menuPanel.DropDownItems.Insert(menuPanel.DropDownItems.IndexOf(menuPanelAddCustomControlPanel) + 1, menuPanelConvertToCustom);
             // Disable, then re-enable, so the menu reflects the current child each time it opens.
             DisablePanelMenuItems();
             UpdatePanelMenuItems();

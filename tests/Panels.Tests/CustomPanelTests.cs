@@ -191,7 +191,10 @@ public class CustomPanelTests
 		TeltaNexSliderV fader = new TeltaNexSliderV();
 		fader.Name = "fader";
 		fader.Location = new Point(30, 40);
-		fader.SVID = 5;
+		// Its designer binds it by parameter on the form's own object (node 0, object 0.0.0).
+		StateVariableItem item = new StateVariableItem();
+		item.ParamID = 5;
+		fader.StateVariableItems = new StateVariableItem[] { item };
 		fader.Attach(manager);
 		group.Controls.Add(fader);
 		background.Controls.Add(group);

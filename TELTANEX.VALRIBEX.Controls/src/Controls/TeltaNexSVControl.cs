@@ -848,8 +848,10 @@ namespace TELTANEX.VALRIBEX.Controls
 			w.WriteAttributeString("Tag", "TeltaNexSVControl");
 			if (_StateVariableItems.Count > 0)
 			{
+				// An item a device form resolved on its own object (node 0) is written at the
+				// address of the variable it found, so that a copy on a custom panel finds it too.
 				foreach (StateVariableItem item in _StateVariableItems)
-					item.ToXml(w);
+					(item.NodeAddr == 0 && item.SV != null ? new StateVariableItem(item.SV.Parent as Storage.Object, item.svID, item.NubID) : item).ToXml(w);
 			}
 			else
 			{
