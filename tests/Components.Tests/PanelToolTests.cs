@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel.Design;
 using System.Drawing;
+using System.Drawing.Design;
 using System.Linq;
 using System.Windows.Forms;
 using System.Windows.Forms.Design;
@@ -193,6 +194,47 @@ public class PanelToolTests : IDisposable
 			designer.Close();
 			DeskTopCollection.Instance["IUIService"] = null;
 			DeskTopCollection.Instance["GetControlPanelForm"] = null;
+		}
+	}
+
+	[Fact]
+	public void ControlLibraryFillsTheToolboxsFourGroupsAndEachGoesOntoAPanel()
+	{
+		// The program's loader hands the toolbox each control with a toolbox name, under its category.
+		ControlsToolbox toolbox = new ControlsToolbox();
+		string[] groups = { "Controls", "Containers", "Graphics", "Graphs" };
+		Type[] categories = { typeof(TeltaNexControlAttribute), typeof(TeltaNexContainerAttribute), typeof(TeltaNexGraphicAttribute), typeof(TeltaNexGraphAttribute) };
+		int order = 0;
+		foreach (Type t in typeof(TeltaNexControl).Assembly.GetExportedTypes())
+		{
+			Type category = categories.FirstOrDefault(c => t.IsDefined(c, false));
+			if (category != null && t.IsDefined(typeof(ToolboxNameAttribute), false))
+				toolbox.FoundControl(((ToolboxNameAttribute)t.GetCustomAttributes(typeof(ToolboxNameAttribute), false)[0]).Name, t, category, null, order++);
+		}
+		toolbox.ApplyFoundControlsToToolbox();
+
+		CustomControlPanel panel = new CustomControlPanel();
+		panel.PanelName = "Groups";
+		panel.FormId = new FormId(0, 0, 12);
+		ControlPanelForm designer = OpenDesigner(panel, new TestUIService());
+		try
+		{
+			foreach (string group in groups)
+			{
+				ToolboxItem[] items = toolbox.GetToolboxItems(group).Cast<ToolboxItem>().ToArray();
+				Assert.NotEmpty(items);
+				// Insert > each item of the group.
+				foreach (ToolboxItem item in items)
+				{
+					designer.InsertControl(item.GetType(designer.Host));
+					Assert.IsType(item.GetType(designer.Host), designer.CustomForm.Controls[0]);
+				}
+			}
+		}
+		finally
+		{
+			designer.Close();
+			DeskTopCollection.Instance["IUIService"] = null;
 		}
 	}
 

@@ -16,6 +16,7 @@ namespace TELTANEX.VALRIBEX.Controls
 	/// or, without items, from OnColor/OffColor and Image. With EnableFlashing the on state blinks
 	/// between the flash items.
 	/// </summary>
+	[ToolboxName("On/Off Button"), TeltaNexControl]
 	public class TeltaNexOnOffButton : TeltaNexSVControl
 	{
 		/// <summary>
@@ -407,6 +408,7 @@ namespace TELTANEX.VALRIBEX.Controls
 	/// A push button. It reports Click; on a custom panel it can carry a system function and the
 	/// device that function acts on.
 	/// </summary>
+	[ToolboxName("Button"), TeltaNexControl]
 	public class TeltaNexButton : TeltaNexSVControl
 	{
 		private Font _LabelFont;

@@ -970,6 +970,7 @@ namespace TELTANEX.VALRIBEX.Controls
 	/// <summary>
 	/// A vertical fader.
 	/// </summary>
+	[ToolboxName("Fader"), TeltaNexControl]
 	public class TeltaNexSliderV : TeltaNexSlider
 	{
 		public TeltaNexSliderV()

@@ -15,6 +15,7 @@ namespace TELTANEX.VALRIBEX.Controls
 	/// A label. Bound to a state variable it shows the variable's value (in Format, else as the
 	/// variable's own text with units); unbound it shows its Text.
 	/// </summary>
+	[ToolboxName("Label"), TeltaNexControl]
 	public class TeltaNexLabel : TeltaNexSVControl
 	{
 		private ContentAlignment _TextAlign = ContentAlignment.MiddleCenter;
@@ -271,6 +272,7 @@ namespace TELTANEX.VALRIBEX.Controls
 	/// A tab control whose tabs show ActiveTabColor for the selected page and InactiveTabColor for
 	/// the others.
 	/// </summary>
+	[ToolboxName("Tab Panel"), TeltaNexContainer]
 	public class TeltaNexTabControl : TabControl, ISupportInitialize
 	{
 		private Color _ActiveTabColor = SystemColors.Control;
@@ -471,6 +473,7 @@ namespace TELTANEX.VALRIBEX.GraphicsControls
 	/// A straight line Thickness pixels wide, across the control (HORIZONTAL) or down it, in the
 	/// fore color.
 	/// </summary>
+	[ToolboxName("Line"), TeltaNexGraphic]
 	public class StraightLine : LineBase
 	{
 		private StraightLineTypes _LineType = StraightLineTypes.HORIZONTAL;

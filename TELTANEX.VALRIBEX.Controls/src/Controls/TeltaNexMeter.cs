@@ -93,6 +93,7 @@ namespace TELTANEX.VALRIBEX.Controls
 	/// A bar meter with a color gradient from LowColor to HighColor over its length and a falling
 	/// peak mark.
 	/// </summary>
+	[ToolboxName("Meter"), TeltaNexControl]
 	public class TeltaNexGradMeter : TeltaNexMeterBase
 	{
 		private double _MinValue;

@@ -18,6 +18,7 @@ namespace TELTANEX.VALRIBEX.Controls
 	/// function and the device it acts on ("address : name (class name)") when it is switched on,
 	/// and when it is switched off. Besides that it is bound like any on/off button.
 	/// </summary>
+	[ToolboxName("System Button"), TeltaNexControl]
 	public class TeltaNexOnOffSystemButton : TeltaNexOnOffButton
 	{
 		private string _DeviceOn;
@@ -133,6 +134,7 @@ namespace TELTANEX.VALRIBEX.Controls
 	/// (OnColor) while its DeviceStateLogic holds, else OffColor. The running LED looks at the
 	/// devices once a second.
 	/// </summary>
+	[ToolboxName("System LED"), TeltaNexControl]
 	public class TeltaNexSystemLed : TeltaNexControl
 	{
 		private DeviceStateLogic _DeviceStateLogic = new DeviceStateLogic();

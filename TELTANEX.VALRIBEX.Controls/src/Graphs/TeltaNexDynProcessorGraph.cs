@@ -81,6 +81,7 @@ namespace TELTANEX.VALRIBEX.Graphs
 	/// child curve controls and its channels' curves) in the channel's colour, redraws when their
 	/// values change, and dragging a curve's control point sets its threshold.
 	/// </summary>
+	[ToolboxName("Dynamics Graph"), TeltaNexGraph]
 	public class TeltaNexDynProcessorGraph : TeltaNexSVControl
 	{
 		public const double MIN_DB = -60;

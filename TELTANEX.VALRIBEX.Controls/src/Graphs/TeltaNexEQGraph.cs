@@ -31,6 +31,7 @@ namespace TELTANEX.VALRIBEX.Graphs
 	/// the curve, and the widget panels named by WidgetPanelName and WidgetPanelBName edit the
 	/// selected curve.
 	/// </summary>
+	[ToolboxName("EQ Graph"), TeltaNexGraph]
 	public class TeltaNexEQGraph : TeltaNexSVControl, ICustomScale
 	{
 		public delegate void SelectionChangedEventHandler(object sender, CurveSelectionEventArgs args);
