@@ -99,9 +99,7 @@ public class PanelToolTests : IDisposable
 	{
 		TestAmp from = _host.AddAmp(51, "\\", new Point(10, 10));
 		TestAmp to = _host.AddAmp(52, "\\", new Point(200, 10));
-		CustomControlPanel panel = new CustomControlPanel();
-		panel.PanelName = "Scenes";
-		panel.FormId = new FormId(0, 0, 9);
+		CustomControlPanel panel = NewPanel("Scenes", 9);
 		TeltaNexSystemLed led = new TeltaNexSystemLed();
 		led.Name = "led1";
 		led.DeviceStateLogic.Nodes.Add(DeviceStateLogic.GetNodeString(from));
@@ -138,9 +136,7 @@ public class PanelToolTests : IDisposable
 		_host.AddAmp(51, "\\", new Point(10, 10));
 		TestAmp second = _host.AddAmp(52, "\\", new Point(200, 10));
 		TestAmp third = _host.AddAmp(53, "\\", new Point(400, 10));
-		CustomControlPanel panel = new CustomControlPanel();
-		panel.PanelName = "Faders";
-		panel.FormId = new FormId(0, 0, 10);
+		CustomControlPanel panel = NewPanel("Faders", 10);
 		TeltaNexSliderV fader = new TeltaNexSliderV();
 		fader.Name = "fader1";
 		// The property grid's collection editor gives the item its address and parameter only.
@@ -171,9 +167,7 @@ public class PanelToolTests : IDisposable
 	[Fact]
 	public void ControlDeletedInTheDesignerComesBackOnUndo()
 	{
-		CustomControlPanel panel = new CustomControlPanel();
-		panel.PanelName = "Undo";
-		panel.FormId = new FormId(0, 0, 11);
+		CustomControlPanel panel = NewPanel("Undo", 11);
 		ControlPanelForm designer = OpenDesigner(panel, new TestUIService());
 		DeskTopCollection.Instance["GetControlPanelForm"] = new GetControlPanelFormDelegate(delegate(FormId id) { return designer; });
 		try
@@ -213,9 +207,7 @@ public class PanelToolTests : IDisposable
 		}
 		toolbox.ApplyFoundControlsToToolbox();
 
-		CustomControlPanel panel = new CustomControlPanel();
-		panel.PanelName = "Groups";
-		panel.FormId = new FormId(0, 0, 12);
+		CustomControlPanel panel = NewPanel("Groups", 12);
 		ControlPanelForm designer = OpenDesigner(panel, new TestUIService());
 		try
 		{
@@ -236,6 +228,14 @@ public class PanelToolTests : IDisposable
 			designer.Close();
 			DeskTopCollection.Instance["IUIService"] = null;
 		}
+	}
+
+	private static CustomControlPanel NewPanel(string name, uint id)
+	{
+		CustomControlPanel panel = new CustomControlPanel();
+		panel.PanelName = name;
+		panel.FormId = new FormId(0, 0, id);
+		return panel;
 	}
 
 	/// <summary>The panel in a designer of the main window, as Panel > Edit opens it.</summary>
