@@ -613,7 +613,8 @@ namespace TELTANEX.VALRIBEX.Components
 	
 			if (node != null)
 			{
-				VenueNode nd = CreateVenueNode(node);
+				// AddNode has told the views of the new node, and this view made its control then.
+				VenueNode nd = FindVenueNodeByAddress(node.Address) ?? CreateVenueNode(node);
 
 				// The control is created before PlaceNode runs, so the view holds a control for
 				// the node whatever position PlaceNode chooses.

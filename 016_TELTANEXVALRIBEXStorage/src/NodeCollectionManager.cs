@@ -743,12 +743,18 @@ namespace TELTANEX.VALRIBEX.Storage
 			NodeCollection to = FindNodeCollectionByPath(toPath) ?? CreateAllNodeCollectionsForPath(toPath);
 			if (item is Node)
 			{
+				// The node leaves its group and comes back as added to the other one, so the
+				// views and the explorer move it.
 				Node node = (Node)item;
+				if (NodeRemoved != null)
+					NodeRemoved(node);
 				if (from != null)
 					from.Collection.Remove(node);
 				if (!to.Collection.Contains(node))
 					to.Collection.Add(node);
 				node.GroupPath = to.Name + node.Name;
+				if (NodeAdded != null)
+					NodeAdded(node);
 			}
 			else if (item is NodeCollection)
 			{

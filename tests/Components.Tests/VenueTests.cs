@@ -8,6 +8,7 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Xml;
 using Infragistics.Win.UltraWinToolbars;
+using Infragistics.Win.UltraWinTree;
 using TELTANEX.VALRIBEX.Components;
 using TELTANEX.VALRIBEX.Components.CustomPanels;
 using TELTANEX.VALRIBEX.Controls;
@@ -16,6 +17,7 @@ using TELTANEX.VALRIBEX.Storage;
 using Xunit;
 
 /// <summary>A device of the venue: its node manager and one channel object with two parameters.</summary>
+[ProductDefinitionNode(4712, "TEST Venue Amp", "TEST", "Venue Amp", "", "")]
 public class TestAmp : Node
 {
 	public TestAmp(ushort address, bool online, IQMessaging msg) : base(address, online, msg)
@@ -210,6 +212,66 @@ public class VenueTests : IDisposable
 		{
 			engine.RemoveNodeManagerEvents();
 		}
+	}
+
+	[Fact]
+	public void AFolderMadeFromTwoDevicesShowsInTheVenue()
+	{
+		TestAmp first = _host.AddAmp(41, "\\", new Point(10, 10));
+		TestAmp second = _host.AddAmp(42, "\\", new Point(300, 10));
+		// As the venue's Create Folder does.
+		_host.Manager.CreateNodeCollectionFromGroup("Folder1", new ArrayList { first, second }, "\\");
+		VenueView view = _host.OpenView<VenueView>();
+
+		VenueFolder folder = view.Controls.OfType<VenueFolder>().Single();
+		Assert.Equal("\\Folder1\\", folder.NodeCollection.Name);
+		// Big enough to be seen and double-clicked.
+		Assert.True(folder.Width >= 32 && folder.Height >= 32, folder.Size.ToString());
+	}
+
+	[Fact]
+	public void PastingACopiedDeviceAddsOneControl()
+	{
+		NodeCollectionManager.RegisterProductType(typeof(TestAmp));
+		TestAmp amp = _host.AddAmp(51, "\\", new Point(10, 10));
+		VenueView view = _host.OpenView<VenueView>();
+		view.SelectControl(ViewOf(view, amp));
+		view.OnCopy(null, EventArgs.Empty);
+		view.ClearSelection(true);
+		DeskTopCollection.Instance["IUIService"] = new UIService(_host);
+		try
+		{
+			view.OnPaste(null, EventArgs.Empty);
+		}
+		finally
+		{
+			DeskTopCollection.Instance["IUIService"] = null;
+		}
+
+		Node pasted = _host.Manager.RootNodeCollection.AllNodes.Cast<Node>().Single(n => n != amp);
+		Assert.Single(view.Controls.OfType<VenueNode>(), v => v.Node == pasted);
+		Assert.Equal(2, view.Controls.OfType<VenueNode>().Count());
+	}
+
+	[Fact]
+	public void TheSystemExplorerShowsTheFolderHoldingTheDevicesMovedIntoIt()
+	{
+		TestAmp first = _host.AddAmp(61, "\\", new Point(10, 10));
+		TestAmp second = _host.AddAmp(62, "\\", new Point(300, 10));
+		TestAmp third = _host.AddAmp(63, "\\", new Point(600, 10));
+		SystemExplorer explorer = new SystemExplorer();
+		explorer.Initialize(_host.Manager, new SortedPreferences(), _undo, new PropertyGrid());
+		explorer.AddAllNodes();
+
+		_host.Manager.CreateNodeCollectionFromGroup("Folder1", new ArrayList { first, second }, "\\");
+
+		TeltaNexTreeNode root = (TeltaNexTreeNode)explorer.Tree.Nodes.Cast<UltraTreeNode>().Single();
+		Assert.Equal("\\", root.Text);
+		TeltaNexTreeNode folder = root.Nodes.Cast<TeltaNexTreeNode>().Single(row => row.Ref is NodeCollection);
+		Assert.Equal("Folder1", folder.Text);
+		Assert.Equal(new object[] { first, second }, folder.Nodes.Cast<TeltaNexTreeNode>().Select(row => row.Ref));
+		Assert.Equal(new object[] { third }, root.Nodes.Cast<TeltaNexTreeNode>().Where(row => row.Ref is Node).Select(row => row.Ref));
+		explorer.Dispose();
 	}
 
 	[Fact]
