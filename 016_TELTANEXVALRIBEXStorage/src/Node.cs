@@ -443,7 +443,8 @@ namespace TELTANEX.VALRIBEX.Storage
 		}
 
 		/// <summary>
-		/// The file name part of this product's device files (name.ProductExtension.Device).
+		/// The file name part of this product's device files (name.ProductExtension.Device); the
+		/// product name without the characters a file name can't hold when there is none.
 		/// </summary>
 		[Browsable(false)]
 		public virtual string ProductExtension
@@ -452,7 +453,7 @@ namespace TELTANEX.VALRIBEX.Storage
 			{
 				ProductDefinitionNodeAttribute a = ProductDefinition;
 				string ext = (a == null) ? "" : ProductDefinitionNodeAttribute.Entry(a.Extensions, ProductIndex);
-				return (ext != "") ? ext : ProductName;
+				return (ext != "") ? ext : String.Concat(ProductName.Split(Path.GetInvalidFileNameChars()));
 			}
 		}
 

@@ -145,4 +145,21 @@ public class StorageTests
 		Assert.True(mgr.IsDeviceLocked(30));
 		Assert.False(nm.IsDoable(eNmPermissions.Store));
 	}
+
+	[Fact]
+	public void DeviceFileSavedUnderTheProductExtensionOpensOntoAnotherDevice()
+	{
+		NodeCollectionManager mgr = new NodeCollectionManager(null, new NetworkPreferences());
+		Node saved = mgr.CreateProduct(4711, 41, false, "\\");
+		Node opened = mgr.CreateProduct(4711, 42, false, "\\");
+		saved.NodeManager.StateVariables[5].Value = 42;
+		// The name File > Save > Device File gives it: <name>.<ProductExtension>.Device.
+		string file = Path.Combine(Path.GetTempPath(), "StorageTests." + saved.ProductExtension + ".Device");
+
+		Assert.True(saved.SaveXml(file));
+		Assert.True(opened.LoadXml(file));
+		Assert.Equal(42, opened.NodeManager.StateVariables[5].Value);
+		Assert.Equal(42, opened.Address);
+		File.Delete(file);
+	}
 }

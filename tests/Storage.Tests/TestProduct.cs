@@ -5,9 +5,9 @@ using Object = TELTANEX.VALRIBEX.Storage.Object;
 
 /// <summary>
 /// A small product as a device part writes one: a node manager with a gain and one object with a
-/// level, made by the node's factories.
+/// level, made by the node's factories. Its toolbox name holds a '/', as some products' do.
 /// </summary>
-[ProductDefinitionNode(4711, "TEST Amp", "TEST", "Test Amp", "", "")]
+[ProductDefinitionNode(4711, "TEST Amp", "TEST", "Test Amp/CN", "", "")]
 public class TestAmp : Node
 {
 	public const uint LevelObject = 0x010203;
