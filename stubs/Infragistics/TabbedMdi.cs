@@ -243,7 +243,8 @@ namespace Infragistics.Win.UltraWinTabbedMdi
 			}
 		}
 
-		/// <summary>Adds a tab for each MDI child that has none; a tab leaves with its form.</summary>
+		/// <summary>Adds a tab for each MDI child that has none; a tab leaves with its form, and when its
+		/// form leaves the MDI area (floats).</summary>
 		void SyncChildren()
 		{
 			if (mdiParent == null)
@@ -254,6 +255,7 @@ namespace Infragistics.Win.UltraWinTabbedMdi
 					continue;
 				MdiTab tab = new MdiTab(child);
 				child.FormClosed += delegate { if (tab.TabGroup != null) { Detach(tab); LayoutGroups(); } };
+				child.ParentChanged += delegate { if (tab.TabGroup != null && child.Parent == null) { Detach(tab); LayoutGroups(); } };
 				child.TextChanged += delegate { LayoutGroups(); };
 				// A new child joins the group of the tab that was active before it.
 				Attach(tab, lastActive != null && lastActive.TabGroup != null ? lastActive.TabGroup

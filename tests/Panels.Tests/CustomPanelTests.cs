@@ -273,4 +273,40 @@ public class CustomPanelTests
 		doc.LoadXml(xml);
 		return doc.SelectNodes("/Panels/ImageLibrarian/Image").Count;
 	}
+
+	[Fact]
+	public void ADockedPanelFloatsAndDocksBack()
+	{
+		// An exception in the panel's window messages ends the test, as it ends the program.
+		System.Threading.ThreadExceptionEventHandler rethrow = (sender, e) => { throw new InvalidOperationException("Window message failed", e.Exception); };
+		Application.ThreadException += rethrow;
+		Form desktop = new Form();
+		desktop.IsMdiContainer = true;
+		TeltaNexFormBase panel = new TeltaNexFormBase();
+		try
+		{
+			desktop.Show();
+			panel.MdiParent = desktop;
+			panel.Show();
+			Application.DoEvents();
+
+			// The tab menu's Floating: the panel leaves the desktop and can be moved.
+			panel.Float(true);
+			panel.Location = new Point(40, 40);
+			Application.DoEvents();
+			Assert.Null(panel.MdiParent);
+			Assert.Same(desktop, panel.Owner);
+			Assert.True(panel.Visible);
+
+			panel.Float(false);
+			Application.DoEvents();
+			Assert.Same(desktop, panel.MdiParent);
+		}
+		finally
+		{
+			Application.ThreadException -= rethrow;
+			panel.Close();
+			desktop.Close();
+		}
+	}
 }

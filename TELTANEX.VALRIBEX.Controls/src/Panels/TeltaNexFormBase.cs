@@ -178,6 +178,7 @@ namespace TELTANEX.VALRIBEX.Controls
 			if (MdiParent != null && floating)
 			{
 				Form parent = MdiParent;
+				ReleaseMdiWindowManager();
 				MdiParent = null;
 				Owner = parent;
 			}
@@ -188,6 +189,29 @@ namespace TELTANEX.VALRIBEX.Controls
 				MdiParent = parent;
 			}
 			Show();
+		}
+
+		/// <summary>
+		/// Mono's MDI window manager keeps its handlers on the form's events after the form has
+		/// left the desktop, and they fail there (the form's MdiParent is gone): they go with it.
+		/// .NET has no such manager, so nothing is found there.
+		/// </summary>
+		private void ReleaseMdiWindowManager()
+		{
+			foreach (Type t in new Type[] { typeof(Control), typeof(Form) })
+			{
+				foreach (System.Reflection.FieldInfo key in t.GetFields(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static))
+				{
+					Delegate handlers = (key.FieldType == typeof(object)) ? Events[key.GetValue(null)] : null;
+					if (handlers == null)
+						continue;
+					foreach (Delegate handler in handlers.GetInvocationList())
+					{
+						if (handler.Target != null && handler.Target.GetType().Name == "MdiWindowManager")
+							Events.RemoveHandler(key.GetValue(null), handler);
+					}
+				}
+			}
 		}
 
 		/// <summary>
