@@ -56,8 +56,9 @@ namespace Infragistics.Win.UltraWinDock
 		public Rectangle OriginalControlBounds { get; set; }
 		public DockablePaneSettings Settings { get; private set; }
 		public bool Pinned { get { return pinned; } set { pinned = value; Changed(); } }
-		/// <summary>Shown, as a docked pane or as an unpinned tab; false once closed or removed by a layout load.</summary>
-		public bool IsVisible { get { return !closed && Area != null; } }
+		/// <summary>Shown, as a docked pane or as an unpinned pane flown out; false while an unpinned pane is only
+		/// its tab, and once closed or removed by a layout load.</summary>
+		public bool IsVisible { get { return !closed && Area != null && (pinned || Area.Manager != null && Area.Manager.FlyoutPane == this); } }
 		public DockAreaPane Parent { get { return Area; } }
 		public DockAreaPane ParentFloating { get { return Area != null && Area.DockedLocation == DockedLocation.Floating ? Area : null; } }
 		internal bool Closed { get { return closed; } set { closed = value; Changed(); } }
@@ -80,7 +81,7 @@ namespace Infragistics.Win.UltraWinDock
 
 		public void Activate()
 		{
-			if (!IsVisible)
+			if (closed || Area == null)
 				return;
 			if (!pinned)
 				Flyout(true, false);
@@ -290,6 +291,7 @@ namespace Infragistics.Win.UltraWinDock
 		bool initializing;
 		Panel flyout;
 		DockableControlPane flyoutPane;
+		internal DockableControlPane FlyoutPane { get { return flyoutPane; } }
 
 		public UltraDockManager()
 		{
