@@ -799,7 +799,26 @@ namespace TELTANEX.VALRIBEX.Storage
 				w.Write("<h1 align=center>Device " + ProductName + ": (" + Address + ") " + Name + "</h1>");
 				Execute("print", w);
 			}
-			System.Diagnostics.Process.Start(file);
+			OpenDocument(file);
+		}
+
+		/// <summary>
+		/// Opens a document in the program the desktop has for it. Mono hands no document to one
+		/// (Process.Start fails with "Access denied"): there it goes to xdg-open (Debian's
+		/// xdg-utils). On Windows the document is started as it is.
+		/// </summary>
+		public static void OpenDocument(string file)
+		{
+			try
+			{
+				System.Diagnostics.Process.Start(file);
+			}
+			catch (Win32Exception) when (Environment.OSVersion.Platform == PlatformID.Unix)
+			{
+				System.Diagnostics.ProcessStartInfo open = new System.Diagnostics.ProcessStartInfo("xdg-open", "\"" + file + "\"");
+				open.UseShellExecute = false;
+				System.Diagnostics.Process.Start(open);
+			}
 		}
 
 		/// <summary>

@@ -615,7 +615,7 @@ namespace TelneMex
 										{
 											try
 											{
-												System.Diagnostics.Process.Start(fileName);
+												Node.OpenDocument(fileName);
 											}
 											catch (System.Exception)
 											{

@@ -778,7 +778,7 @@ namespace TelneMex
                     if (file.Exists)
                     {
                         //open print page with default application
-                        Process.Start(file.FullName);
+                        Node.OpenDocument(file.FullName);
                     }
 
 
