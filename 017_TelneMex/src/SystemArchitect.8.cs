@@ -117,10 +117,9 @@ namespace TelneMex
 				// SystemArchitect.exe as exactly two arguments: the venue file, then the panel
 				// name.
 				shortcut.Arguments = "\"" + _currentVenueFile + "\" \"" + form.Name + "\"";
-				// The install directory is concatenated directly with the file names, so it is
-				// expected to end in a separator.
-				shortcut.TargetPath = strCurDir + "SystemArchitect.exe";
-				shortcut.IconLocation = strCurDir + "PanelShortcut.ico";
+				// This program's own executable and the icon, in the install directory.
+				shortcut.TargetPath = Path.Combine(strCurDir, Path.GetFileName(typeof(SystemArchitect).Assembly.Location));
+				shortcut.IconLocation = Path.Combine(strCurDir, "PanelShortcut.ico");
 				shortcut.WorkingDirectory = strCurDir;
 				shortcut.Save();
 			}
