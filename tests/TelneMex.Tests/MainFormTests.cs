@@ -50,12 +50,22 @@ public class MainFormTests
 	/// </summary>
 	private static List<KeyValuePair<string, string>> Run(params string[] args)
 	{
+		return RunWithPath(null, args);
+	}
+
+	/// <summary>
+	/// Runs a scenario with a folder first on its PATH.
+	/// </summary>
+	private static List<KeyValuePair<string, string>> RunWithPath(string folder, params string[] args)
+	{
 		ProcessStartInfo start = new ProcessStartInfo("mono", "\"" + InFolder("TelneMex.Tests.exe") + "\" "
 			+ string.Join(" ", args.Select(a => "\"" + a + "\"")));
 		start.UseShellExecute = false;
 		start.RedirectStandardOutput = true;
 		start.WorkingDirectory = Folder;
 		start.EnvironmentVariables["MONO_IOMAP"] = "all";
+		if (folder != null)
+			start.EnvironmentVariables["PATH"] = folder + ":" + Environment.GetEnvironmentVariable("PATH");
 		using (Process process = Process.Start(start))
 		{
 			string output = process.StandardOutput.ReadToEnd();
@@ -71,6 +81,35 @@ public class MainFormTests
 		return lines.Where(l => l.Key == name).Select(l => l.Value).FirstOrDefault();
 	}
 
+	/// <summary>
+	/// A folder holding a command of that name which writes the folder it runs in and its
+	/// arguments, one a line, into name.args there, and returns at once.
+	/// </summary>
+	private static string FakeCommand(string name)
+	{
+		string folder = Path.Combine(Path.GetTempPath(), "TelneMexTests" + Guid.NewGuid().ToString("N"));
+		Directory.CreateDirectory(folder);
+		string command = Path.Combine(folder, name);
+		File.WriteAllText(command, "#!/bin/sh\nprintf '%s\\n' \"$PWD\" \"$@\" > '" + command + ".args'\n");
+		Process.Start("chmod", "+x \"" + command + "\"").WaitForExit();
+		return folder;
+	}
+
+	/// <summary>
+	/// What the fake command was given, once it has run (it may be started without waiting).
+	/// </summary>
+	private static string[] FakeCommandArgs(string folder, string name)
+	{
+		string file = Path.Combine(folder, name + ".args");
+		for (DateTime end = DateTime.Now.AddSeconds(10); DateTime.Now < end && !File.Exists(file); System.Threading.Thread.Sleep(50))
+		{
+		}
+		System.Threading.Thread.Sleep(200);
+		string[] args = File.ReadAllLines(file);
+		Directory.Delete(folder, true);
+		return args;
+	}
+
 	[Fact]
 	public void StartsWithItsPanesAndOneEmptyVenueView()
 	{
@@ -84,13 +123,22 @@ public class MainFormTests
 		Assert.Equal("True", Value(window, "closed"));
 	}
 
+	/// <summary>
+	/// A venue file of that name holding the custom panel "Stage", saved by the window.
+	/// </summary>
+	private static string VenueWithPanel(string name)
+	{
+		WritePreferences();
+		string venue = InFolder(name);
+		File.Delete(venue);
+		Assert.Equal("True", Value(Run("save-venue", venue), "saved"));
+		return venue;
+	}
+
 	[Fact]
 	public void OpensTheVenueAndShowsThePanelTheCommandLineNames()
 	{
-		WritePreferences();
-		string venue = InFolder("CommandLine.venue");
-		File.Delete(venue);
-		Assert.Equal("True", Value(Run("save-venue", venue), "saved"));
+		string venue = VenueWithPanel("CommandLine.venue");
 
 		List<KeyValuePair<string, string>> window = Run("start", venue, "Stage");
 		Assert.EndsWith(venue, Value(window, "title"));
@@ -164,5 +212,53 @@ public class MainFormTests
 					device.Kill();
 			}
 		}
+	}
+
+	[Fact]
+	public void PropertiesShowsThePropertiesPaneOfTheDefaultLayout()
+	{
+		WritePreferences();
+		// The pane is an auto-hide tab at first.
+		Assert.Equal("True", Value(Run("properties"), "properties"));
+	}
+
+	[Fact]
+	public void PrintHandsThePageToTheDesktopOpenerAndTheWindowGoesOn()
+	{
+		string bin = Path.GetFullPath(Path.Combine(Folder, "..", "..", "..", "bin"));
+		WritePreferences();
+		string opener = FakeCommand("xdg-open");
+
+		List<KeyValuePair<string, string>> window = RunWithPath(opener, "print", bin);
+
+		Assert.Equal("True", Value(window, "printed"));
+		Assert.Equal("True", Value(window, "closed"));
+		Assert.Equal(Path.Combine(Folder, "Temp", "Print.htm"), FakeCommandArgs(opener, "xdg-open")[1]);
+	}
+
+	[Fact]
+	public void ThePanelShortcutStartsThisProgramWithTheVenueAndThePanel()
+	{
+		string venue = VenueWithPanel("Shortcut.venue");
+		string shortcut = Path.Combine(Path.GetTempPath(), "TelneMexTests Stage.lnk");
+		File.Delete(shortcut);
+		Assert.Equal("True", Value(Run("shortcut", venue, shortcut), "shortcut"));
+
+		// Started as the README says, with a mono that tells what it was to start.
+		string mono = FakeCommand("mono");
+		ProcessStartInfo start = new ProcessStartInfo("sh", "\"" + shortcut + "\"");
+		start.UseShellExecute = false;
+		start.EnvironmentVariables["PATH"] = mono + ":" + Environment.GetEnvironmentVariable("PATH");
+		using (Process process = Process.Start(start))
+			Assert.True(process.WaitForExit(30000));
+
+		string[] started = FakeCommandArgs(mono, "mono");
+		string folder = Path.GetFullPath(Folder).TrimEnd('/');
+		Assert.Equal(new[] { folder, Path.Combine(folder, "TelneMex.exe"), venue, "Stage" }, started);
+		Assert.True(File.Exists(started[1]));
+		string icon = File.ReadAllLines(shortcut).Single(l => l.StartsWith("# Icon: ")).Substring("# Icon: ".Length);
+		Assert.Equal(Path.Combine(folder, "PanelShortcut.ico"), icon);
+		Assert.True(File.Exists(icon));
+		File.Delete(shortcut);
 	}
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -25,7 +26,7 @@ public static class Scenario
 		try
 		{
 			string[] commandLine = args.Skip(1).ToArray();
-			SystemArchitect form = new SystemArchitect(args[0] == "start" ? commandLine : new string[0]);
+			SystemArchitect form = new SystemArchitect(args[0] == "start" ? commandLine : args[0] == "shortcut" ? commandLine.Take(1).ToArray() : new string[0]);
 			form.Show();
 			Application.DoEvents();
 			if (args[0] == "start")
@@ -36,6 +37,16 @@ public static class Scenario
 				LoadProducts(form, commandLine[0]);
 			else if (args[0] == "online")
 				GoOnline(form, commandLine[0]);
+			else if (args[0] == "properties")
+			{
+				form.ShowPropertiesWindow();
+				Application.DoEvents();
+				Console.WriteLine("properties=" + form.PropertyEditor.Visible);
+			}
+			else if (args[0] == "print")
+				Print(form, commandLine[0]);
+			else if (args[0] == "shortcut")
+				Shortcut(form, commandLine[1]);
 			else if (args[0] == "resize")
 			{
 				form.WindowState = FormWindowState.Normal;
@@ -84,6 +95,69 @@ public static class Scenario
 			Console.WriteLine("online=" + shown.Node.Address + "|" + shown.Node.GetType().Name + "|" + shown.Node.Name + "|" + shown.Node.Online + "|" + shown.Node.VirtualDevices.Count + "|" + !shown.InvokeRequired);
 		// Saved, so that closing does not ask about the changed venue.
 		form.SaveXml(System.IO.Path.Combine(Application.StartupPath, "Online.venue"));
+	}
+
+	/// <summary>
+	/// Runs a command that opens a modal dialog; answer is given the dialog once it is up.
+	/// </summary>
+	private static void WithDialog(SystemArchitect form, System.Action command, System.Action<Form> answer)
+	{
+		Timer timer = new Timer();
+		timer.Interval = 500;
+		timer.Tick += delegate
+		{
+			Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal);
+			if (dialog != null)
+			{
+				timer.Stop();
+				answer(dialog);
+			}
+		};
+		timer.Start();
+		command();
+		timer.Stop();
+	}
+
+	private static List<Control> AllControls(Control parent)
+	{
+		List<Control> all = new List<Control>();
+		foreach (Control c in parent.Controls)
+		{
+			all.Add(c);
+			all.AddRange(AllControls(c));
+		}
+		return all;
+	}
+
+	/// <summary>
+	/// A hub in the venue, then File > Print with the dialog's first choice (list and parameters).
+	/// </summary>
+	private static void Print(SystemArchitect form, string folder)
+	{
+		form.LoadProducts(new[] { folder });
+		Node hub = form.NodeManager.CreateProduct(200, 5, false, "\\");
+		form.NodeManager.AddNode(hub, "\\", false);
+		WithDialog(form, () => typeof(SystemArchitect).GetMethod("ClickFilePrint", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+			.Invoke(form, new object[] { null, EventArgs.Empty }), dialog => dialog.DialogResult = DialogResult.OK);
+		Console.WriteLine("printed=" + File.Exists(Path.Combine(Application.StartupPath, "Temp", "Print.htm")));
+		// Saved, so that closing does not ask about the changed venue.
+		form.SaveXml(Path.Combine(Application.StartupPath, "Print.venue"));
+	}
+
+	/// <summary>
+	/// The shortcut of the panel "Stage" of the venue the window opened, saved under the file name
+	/// typed into the dialog.
+	/// </summary>
+	private static void Shortcut(SystemArchitect form, string file)
+	{
+		CustomControlPanel panel = form.Panels.Values.OfType<CustomControlPanel>().Single(p => p.PanelName == "Stage");
+		WithDialog(form, () => form.CreatePanelShortcut(panel), dialog =>
+		{
+			List<Control> controls = AllControls(dialog);
+			controls.OfType<ComboBox>().Single(box => box.Focused).Text = file;
+			controls.OfType<Button>().Single(button => button.Text == "Save").PerformClick();
+		});
+		Console.WriteLine("shortcut=" + File.Exists(file));
 	}
 
 	/// <summary>
