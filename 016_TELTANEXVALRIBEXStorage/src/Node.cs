@@ -443,7 +443,8 @@ namespace TELTANEX.VALRIBEX.Storage
 		}
 
 		/// <summary>
-		/// The file name part of this product's device files (name.ProductExtension.Device).
+		/// The file name part of this product's device files (name.ProductExtension.Device); the
+		/// product name without the characters a file name can't hold when there is none.
 		/// </summary>
 		[Browsable(false)]
 		public virtual string ProductExtension
@@ -452,7 +453,7 @@ namespace TELTANEX.VALRIBEX.Storage
 			{
 				ProductDefinitionNodeAttribute a = ProductDefinition;
 				string ext = (a == null) ? "" : ProductDefinitionNodeAttribute.Entry(a.Extensions, ProductIndex);
-				return (ext != "") ? ext : ProductName;
+				return (ext != "") ? ext : String.Concat(ProductName.Split(Path.GetInvalidFileNameChars()));
 			}
 		}
 
@@ -798,7 +799,26 @@ namespace TELTANEX.VALRIBEX.Storage
 				w.Write("<h1 align=center>Device " + ProductName + ": (" + Address + ") " + Name + "</h1>");
 				Execute("print", w);
 			}
-			System.Diagnostics.Process.Start(file);
+			OpenDocument(file);
+		}
+
+		/// <summary>
+		/// Opens a document in the program the desktop has for it. Mono hands no document to one
+		/// (Process.Start fails with "Access denied"): there it goes to xdg-open (Debian's
+		/// xdg-utils). On Windows the document is started as it is.
+		/// </summary>
+		public static void OpenDocument(string file)
+		{
+			try
+			{
+				System.Diagnostics.Process.Start(file);
+			}
+			catch (Win32Exception) when (Environment.OSVersion.Platform == PlatformID.Unix)
+			{
+				System.Diagnostics.ProcessStartInfo open = new System.Diagnostics.ProcessStartInfo("xdg-open", "\"" + file + "\"");
+				open.UseShellExecute = false;
+				System.Diagnostics.Process.Start(open);
+			}
 		}
 
 		/// <summary>
