@@ -510,6 +510,9 @@ namespace TELTANEX.VALRIBEX.Networking
 			{
 				this.udpStream = this.Phy.getStream(phyAddress1, phyAddress, 0, this.connectionTimeout);
 				this.proxySocket = (this.udpStream as TCPStream).GetSocket();
+				// A new link has no proxy node yet: the node its first disco makes reads nothing
+				// itself, as on the first link (isProxyChild), and this thread stays its only reader.
+				this.proxyNodeAddr = 0;
 			}
 			else
 			{

@@ -125,7 +125,8 @@ namespace TELTANEX.VALRIBEX.Networking
         DevFuncPermsD,
         ConfigState,
         DeviceState,
-        GroupPath,
+        // the node manager's name for the device's name attribute, which holds its group path
+        GroupPath = Name,
         // the names the discovery code uses for the attributes it asks every node for
         NM_ATTRIB_ARCHITECTURE_INFO = ClassName,
         NM_ATTRIB_NODE_NAME = Name,
