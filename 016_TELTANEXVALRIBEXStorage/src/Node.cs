@@ -764,7 +764,8 @@ namespace TELTANEX.VALRIBEX.Storage
 		}
 
 		/// <summary>
-		/// Asks the device for the values of every state variable.
+		/// Asks the device for the values of every state variable, then for its venue table: the
+		/// node is busy until that last answer is in.
 		/// </summary>
 		public virtual void RequestData()
 		{
@@ -774,6 +775,8 @@ namespace TELTANEX.VALRIBEX.Storage
 			{
 				RequestObject(vd);
 			}
+			if (NodeManager != null)
+				NodeManager.SendGetVenuTable();
 		}
 
 		private static void RequestObject(Object o)

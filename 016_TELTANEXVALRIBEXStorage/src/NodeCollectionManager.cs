@@ -107,7 +107,8 @@ namespace TELTANEX.VALRIBEX.Storage
 		private ProductInfoCollection _Products = new ProductInfoCollection();
 		private SyncItemCollection _SyncRequest;
 		private ISynchronizeInvoke _SyncObject;
-		private bool _Populating;
+		private volatile bool _Populating;
+		private volatile int _PopulateRun;
 
 		public bool LoadingXML;
 		public ushort XMLLoadedAddress;
@@ -1073,44 +1074,73 @@ namespace TELTANEX.VALRIBEX.Storage
 		}
 
 		/// <summary>
-		/// Puts every online device that the venue lacks into it, made by the factory.
+		/// Puts every online device that the venue lacks into it, made by the factory, one after
+		/// the other in the background: each is made on the window's thread and read from its
+		/// device (busy) before the next, until all are in or StopPopulateVenue is called.
 		/// </summary>
 		public void RepopulateVenue(bool clearVenue)
 		{
 			if (clearVenue)
 				ClearRootNodeCollection();
 			_Populating = true;
-			try
+			int run = ++_PopulateRun;
+			List<OnlineNode> online = _DiscoveryManager.OnlineNodeList;
+			System.Threading.Thread t = new System.Threading.Thread(delegate()
 			{
-				foreach (OnlineNode on in _DiscoveryManager.OnlineNodeList)
+				try
 				{
-					if (!_Populating)
-						break;
-					PopulateNode(on);
+					foreach (OnlineNode on in online)
+					{
+						Node node = null;
+						System.Windows.Forms.MethodInvoker populate = delegate
+						{
+							if (_Populating && run == _PopulateRun)
+								node = PopulateNode(on);
+						};
+						if (_SyncObject != null && _SyncObject.InvokeRequired)
+							_SyncObject.Invoke(populate, null);
+						else
+							populate();
+						while (node != null && node.Busy && _Populating && run == _PopulateRun)
+							System.Threading.Thread.Sleep(50);
+					}
 				}
-			}
-			finally
-			{
-				_Populating = false;
-			}
+				catch (Exception e)
+				{
+					TeltaNexLog.Log(e);
+				}
+				finally
+				{
+					if (run == _PopulateRun)
+						_Populating = false;
+				}
+			});
+			t.IsBackground = true;
+			t.Name = "Populate venue";
+			t.Start();
 		}
 
+		/// <summary>
+		/// Ends a population; once this returns on the window's thread no further device is put
+		/// into the venue by it.
+		/// </summary>
 		public void StopPopulateVenue(bool wait)
 		{
 			_Populating = false;
 		}
 
-		private void PopulateNode(OnlineNode on)
+		private Node PopulateNode(OnlineNode on)
 		{
 			Node existing = GetNodeByAddress(on.NodeAddress);
 			if (existing != null)
-				return;
+				return null;
 			if (FindProductType(on.ClassName) == null)
-				return;
+				return null;
 			Node node = CreateProduct(on.Name, on.ClassName, on.NodeAddress, true, null, false, "\\");
 			AddNode(node, "\\", true);
 			PlaceNode(node, Point.Empty, false, Rectangle.Empty);
 			_SyncRequest.Add(node.Address, SyncRequestType.AutoSync);
+			return node;
 		}
 
 		public void Shutdown()
