@@ -589,6 +589,10 @@ namespace TELTANEX.VALRIBEX.Storage
 					node.Online = true;
 				if (NodeAdded != null)
 					NodeAdded(node);
+				// An online node is read from its device (busy until then, after which access
+				// control takes its roles), unless the one adding it overrides the sync.
+				if (node.Online && !OverrideSync)
+					_SyncRequest.Add(node.Address, SyncRequestType.AutoSync);
 			}
 		}
 
@@ -1139,7 +1143,6 @@ namespace TELTANEX.VALRIBEX.Storage
 			Node node = CreateProduct(on.Name, on.ClassName, on.NodeAddress, true, null, false, "\\");
 			AddNode(node, "\\", true);
 			PlaceNode(node, Point.Empty, false, Rectangle.Empty);
-			_SyncRequest.Add(node.Address, SyncRequestType.AutoSync);
 			return node;
 		}
 
