@@ -555,9 +555,13 @@ namespace TELTANEX.VALRIBEX.Storage
 			return false;
 		}
 
+		/// <summary>
+		/// True if a device of this class name can be this node: the product's class names decide,
+		/// not the class name a device at the node's address has reported.
+		/// </summary>
 		public bool IsClassCompatible(string className)
 		{
-			return className == ClassName || IsValidClassName(className);
+			return IsValidClassName(className);
 		}
 
 		#endregion
