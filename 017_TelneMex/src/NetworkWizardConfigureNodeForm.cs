@@ -348,6 +348,9 @@ namespace TelneMex {
         }
         #endregion
         private void NetworkWizardConfigureNodeForm_Load(object sender, EventArgs e) {
+            // An answer that came before the window existed has filled the form already.
+            if(this._networkInfoData != null)
+                return;
             this.bOkay.Enabled = false;
             this.lDevInfo.ForeColor = Color.Red;
             this.lDevInfo.Text = "Waiting for device response.";
