@@ -52,6 +52,7 @@ namespace TELTANEX.VALRIBEX.Components
 			if (_nodeManager == nodeManager && _engine != null)
 			{
 				_engine.CollectResults();
+				ChooseAllDevices();
 				return;
 			}
 			if (_engine != null)
@@ -86,6 +87,21 @@ namespace TELTANEX.VALRIBEX.Components
 			Controls.Add(_svSelection);
 
 			_engine.CollectResults();
+			ChooseAllDevices();
+		}
+
+		/// <summary>
+		/// Until the user picks devices, the choice the engine searches objects and parameters in
+		/// is every device listed, handed on as a pick of them all would be.
+		/// </summary>
+		private void ChooseAllDevices()
+		{
+			string all = "";
+			foreach (AdvResult<ushort> device in _engine.NodeResults)
+				all += device.Item + ",";
+			AdvResult<string> choice = new AdvResult<string>(all);
+			choice.MatchType = EMatchType.MatchHQ;
+			_userChoice.DataSelectionChanged(choice);
 		}
 
 		private void AddColumn(string title, Control list, int x, int width)
@@ -129,6 +145,10 @@ namespace TELTANEX.VALRIBEX.Components
 			list.SearchEngine = _engine;
 			list.SearchTextChanged += new SearchStringChangedHandler(List_SearchTextChanged);
 			list.DataSelectionChanged += new DataSelectionChangedHandler(_userChoice.DataSelectionChanged);
+			// Mono's list box reports a pick by the mouse when the button comes up, which the
+			// list's own drag (started as the button goes down) takes: the pick is passed on
+			// after the drag.
+			list.MouseDown += delegate(object sender, MouseEventArgs e) { list.OnSelectedIndexChanged(sender, e); };
 		}
 
 		private void List_SearchTextChanged(object sender, string searchText)
