@@ -142,6 +142,90 @@ public class MainFormTests
 		Assert.Equal(declared.OrderBy(p => p), registered.OrderBy(p => p));
 	}
 
+	private static string Bin
+	{
+		get { return Path.GetFullPath(Path.Combine(Folder, "..", "..", "..", "bin")); }
+	}
+
+	/// <summary>
+	/// Stand-in devices on the ports given, the window's proxy list naming them, and the scenario
+	/// run while they are up.
+	/// </summary>
+	private static List<KeyValuePair<string, string>> RunWithDevices(string[] devices, params string[] args)
+	{
+		WritePreferences(devices.Select(d => "127.0.0.2:" + d.Split(' ')[1]).ToArray());
+		List<Process> running = new List<Process>();
+		try
+		{
+			foreach (string d in devices)
+			{
+				ProcessStartInfo start = new ProcessStartInfo("mono", "\"" + Path.Combine(Bin, "StandInDevice.exe") + "\" " + d);
+				start.UseShellExecute = false;
+				start.RedirectStandardInput = true;
+				running.Add(Process.Start(start));
+			}
+			return Run(args);
+		}
+		finally
+		{
+			foreach (Process p in running.Where(p => !p.HasExited))
+				p.Kill();
+		}
+	}
+
+	[Fact]
+	public void RepopulatingGoesOnInTheBackgroundWithStopInTheToolsMenu()
+	{
+		List<KeyValuePair<string, string>> window = RunWithDevices(new[] { "-port 3875 -device 22 23 \"Amp B\"", "-port 3876 -device 23 34 \"Drive C\"" }, "repopulate", Bin);
+		Assert.Equal("True|True", Value(window, "populating"));
+		Assert.Equal("22|True,23|True", Value(window, "populated"));
+	}
+
+	[Fact]
+	public void ARestartedDeviceComesBackOnlineAndStays()
+	{
+		WritePreferences("127.0.0.2:3877");
+		List<KeyValuePair<string, string>> window = Run("restart", Bin, "-port 3877 -device 22 23 Amp");
+		Assert.Equal("True", Value(window, "back"));
+		Assert.Equal("0|True", Value(window, "offline"));
+		// the attributes after the device's name in its reply reach the node manager too
+		Assert.Equal("1.0.0.0", Value(window, "version"));
+	}
+
+	[Fact]
+	public void TheConfigureDialogEnablesOkAfterAnEarlyAnswer()
+	{
+		List<KeyValuePair<string, string>> window = RunWithDevices(new[] { "-port 3878 -device 22 23 \"Amp B\"" }, "configure", Bin);
+		Assert.Equal("True", Value(window, "answered"));
+		Assert.Equal("True", Value(window, "ok"));
+	}
+
+	[Fact]
+	public void AVenueOpenedOnlineKeepsItsDevices()
+	{
+		List<KeyValuePair<string, string>> window = RunWithDevices(new[] { "-port 3879 -device 22 23 \"Amp B\"" }, "open-online", Bin);
+		Assert.EndsWith("Online.venue", Value(window, "title"));
+		Assert.Equal(new[] { "22|Crown USP3|True" }, window.Where(l => l.Key == "device").Select(l => l.Value));
+	}
+
+	[Fact]
+	public void AVenueNodeOfAnotherClassIsNotBoundToTheDevice()
+	{
+		List<KeyValuePair<string, string>> window = RunWithDevices(new[] { "-port 3880 -device 22 128 \"Rack\"" }, "class-mismatch", Bin);
+		Assert.NotEqual("Crown USP3", Value(window, "device"));
+		Assert.Equal("False", Value(window, "bound"));
+	}
+
+	[Fact]
+	public void TheParameterSearchListsFiltersAndSelects()
+	{
+		WritePreferences();
+		List<KeyValuePair<string, string>> window = Run("search", Bin);
+		Assert.NotEqual("0", Value(window, "objects"));
+		Assert.NotEqual("0", Value(window, "parameters"));
+		Assert.NotEqual("", Value(window, "selection"));
+	}
+
 	[Fact]
 	public void ADeviceOnTheNetworkGoesOnlineInTheVenue()
 	{

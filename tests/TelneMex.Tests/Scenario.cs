@@ -36,6 +36,18 @@ public static class Scenario
 				LoadProducts(form, commandLine[0]);
 			else if (args[0] == "online")
 				GoOnline(form, commandLine[0]);
+			else if (args[0] == "repopulate")
+				Repopulate(form, commandLine[0]);
+			else if (args[0] == "restart")
+				Restart(form, commandLine[0], commandLine[1]);
+			else if (args[0] == "configure")
+				Configure(form, commandLine[0]);
+			else if (args[0] == "open-online")
+				OpenOnline(form, commandLine[0]);
+			else if (args[0] == "class-mismatch")
+				ClassMismatch(form, commandLine[0]);
+			else if (args[0] == "search")
+				Search(form, commandLine[0]);
 			else if (args[0] == "resize")
 			{
 				form.WindowState = FormWindowState.Normal;
@@ -84,6 +96,184 @@ public static class Scenario
 			Console.WriteLine("online=" + shown.Node.Address + "|" + shown.Node.GetType().Name + "|" + shown.Node.Name + "|" + shown.Node.Online + "|" + shown.Node.VirtualDevices.Count + "|" + !shown.InvokeRequired);
 		// Saved, so that closing does not ask about the changed venue.
 		form.SaveXml(System.IO.Path.Combine(Application.StartupPath, "Online.venue"));
+	}
+
+	private static object Call(object target, string method, params object[] args)
+	{
+		return target.GetType().GetMethod(method, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance)
+			.Invoke(target, args);
+	}
+
+	private static object Field(object target, string name)
+	{
+		return target.GetType().GetField(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(target);
+	}
+
+	/// <summary>
+	/// Runs the window's message loop until the condition holds or the time is up.
+	/// </summary>
+	private static bool Until(Func<bool> condition, int seconds)
+	{
+		for (DateTime end = DateTime.Now.AddSeconds(seconds); !condition(); System.Threading.Thread.Sleep(20))
+		{
+			if (DateTime.Now > end)
+				return false;
+			Application.DoEvents();
+		}
+		return true;
+	}
+
+	/// <summary>
+	/// With the device parts loaded, the status bar's network button is pressed and the window
+	/// runs until the venue holds the given number of online devices.
+	/// </summary>
+	private static void Online(SystemArchitect form, string folder, int devices)
+	{
+		form.LoadProducts(new[] { folder });
+		Call(form, "ToggleNetworkActive", null, EventArgs.Empty);
+		Until(() => form.NodeManager.RootNodeCollection.AllNodes.Cast<Node>().Count(n => n.Online) >= devices, 30);
+	}
+
+	/// <summary>
+	/// Tools > Re-populate Venue with two devices online: whether population still runs and
+	/// Stop is in the Tools menu right after the click, then the devices once it has ended.
+	/// </summary>
+	private static void Repopulate(SystemArchitect form, string folder)
+	{
+		Online(form, folder, 2);
+		Call(form, "ClickRepopulateVenue", null, EventArgs.Empty);
+		ToolStripMenuItem tools = (ToolStripMenuItem)Field(form, "menuTools");
+		Console.WriteLine("populating=" + form.NodeManager.IsVenuePopulating() + "|"
+			+ tools.DropDownItems.Contains((ToolStripItem)Field(form, "menuToolsStopRepopulateVenue")));
+		Until(() => !form.NodeManager.IsVenuePopulating(), 30);
+		Console.WriteLine("populated=" + string.Join(",", form.NodeManager.RootNodeCollection.AllNodes.Cast<Node>().Select(n => n.Address + "|" + n.Online).OrderBy(a => a)));
+		form.SetDirty(false);
+	}
+
+	/// <summary>
+	/// A device online in the venue is stopped and started again (the stand-in's command line);
+	/// prints whether it came back and how often it went offline in the 30 s after, and the
+	/// software version its attribute reply gave its node manager.
+	/// </summary>
+	private static void Restart(SystemArchitect form, string folder, string device)
+	{
+		Func<System.Diagnostics.Process> start = () =>
+		{
+			System.Diagnostics.ProcessStartInfo info = new System.Diagnostics.ProcessStartInfo("mono", "\"" + System.IO.Path.Combine(folder, "StandInDevice.exe") + "\" " + device);
+			info.UseShellExecute = false;
+			info.RedirectStandardInput = true;
+			return System.Diagnostics.Process.Start(info);
+		};
+		System.Diagnostics.Process stand = start();
+		try
+		{
+			// the device listens before the network first tries it (a failed try waits 30 s)
+			System.Threading.Thread.Sleep(3000);
+			Online(form, folder, 1);
+			Node node = form.NodeManager.RootNodeCollection.AllNodes.Cast<Node>().First();
+			stand.Kill();
+			stand.WaitForExit();
+			Until(() => !node.Online, 40);
+			stand = start();
+			Console.WriteLine("back=" + Until(() => node.Online, 40));
+			int offline = 0;
+			node.NodeOnlineStatusChanged += n => { if (!n.Online) offline++; };
+			Until(() => false, 30);
+			Console.WriteLine("offline=" + offline + "|" + node.Online);
+			Console.WriteLine("version=" + node.NodeManager.SoftwareVersion);
+		}
+		finally
+		{
+			if (!stand.HasExited)
+				stand.Kill();
+		}
+		form.SetDirty(false);
+	}
+
+	/// <summary>
+	/// The Network Wizard's Configure dialog for the online device, made as the wizard makes it;
+	/// the device answers before the dialog is shown. Prints whether OK is enabled once shown.
+	/// </summary>
+	private static void Configure(SystemArchitect form, string folder)
+	{
+		Online(form, folder, 1);
+		OnlineNode on = form.NodeManager.DiscoveryManager.OnlineNodeList.First();
+		NetworkWizardForm.NetworkNodeInfo info = new NetworkWizardForm.NetworkNodeInfo();
+		info.NodeAddress = on.NodeAddress;
+		info.Guid = on.Guid;
+		info.typeName = on.ClassName;
+		info.description = on.Name;
+		using (NetworkWizardConfigureNodeForm configure = new NetworkWizardConfigureNodeForm(null, form.NodeManager.DiscoveryManager.Messaging, info))
+		{
+			Console.WriteLine("answered=" + Until(() => Field(configure, "_networkInfoData") != null, 20));
+			configure.Show();
+			Until(() => false, 1);
+			Console.WriteLine("ok=" + ((Button)Field(configure, "bOkay")).Enabled);
+			configure.Close();
+		}
+		form.SetDirty(false);
+	}
+
+	/// <summary>
+	/// With a device online in the venue the venue is saved and opened again as File > Open
+	/// does; prints the window title and each device of the venue with its online state.
+	/// </summary>
+	private static void OpenOnline(SystemArchitect form, string folder)
+	{
+		Online(form, folder, 1);
+		string file = System.IO.Path.Combine(Application.StartupPath, "Online.venue");
+		form.SaveXml(file);
+		Call(form, "LoadFile", file);
+		Until(() => false, 3);
+		Console.WriteLine("title=" + form.Text);
+		foreach (Node n in form.NodeManager.RootNodeCollection.AllNodes)
+			Console.WriteLine("device=" + n.Address + "|" + n.ClassName + "|" + n.Online);
+		form.SetDirty(false);
+	}
+
+	/// <summary>
+	/// Offline, a venue node of class 23 at address 22; the network then finds another class at
+	/// 22. Prints whether the venue node went online.
+	/// </summary>
+	private static void ClassMismatch(SystemArchitect form, string folder)
+	{
+		form.LoadProducts(new[] { folder });
+		Node node = form.NodeManager.CreateProduct(23, 22, false, "\\");
+		form.NodeManager.AddNode(node, "\\", true);
+		Call(form, "ToggleNetworkActive", null, EventArgs.Empty);
+		Until(() => form.NodeManager.IsNodeOnline(22), 30);
+		Until(() => false, 12);
+		Console.WriteLine("device=" + form.NodeManager.DiscoveryManager.GetOnlineNode(22).ClassName);
+		Console.WriteLine("bound=" + node.Online);
+		form.SetDirty(false);
+	}
+
+	/// <summary>
+	/// Tools > Advanced Parameter Search over a venue of one device: the objects listed at once,
+	/// the parameters an object filter and a parameter filter leave, and the selection box after
+	/// a parameter is picked.
+	/// </summary>
+	private static void Search(SystemArchitect form, string folder)
+	{
+		form.LoadProducts(new[] { folder });
+		form.NodeManager.InsertNProductDevices("VELROVEL Hub4000Q", 1);
+		Call(form, "ClickToolsAdvancedParameterSearch", null, EventArgs.Empty);
+		SysExplorer explorer = SysExplorer.Instance;
+		Application.DoEvents();
+		ListBox objects = (ListBox)Field(explorer, "_objectList");
+		ListBox svs = (ListBox)Field(explorer, "_svList");
+		Console.WriteLine("objects=" + objects.Items.Count);
+		ListBox devs = (ListBox)Field(explorer, "_deviceList"); devs.SelectedIndex = 0; Application.DoEvents();
+		((TextBox)objects.GetType().GetProperty("SearchTextBox").GetValue(objects, null)).Text = "a";
+		((TextBox)svs.GetType().GetProperty("SearchTextBox").GetValue(svs, null)).Text = "a";
+		Application.DoEvents();
+		Console.WriteLine("parameters=" + svs.Items.Count);
+		if (svs.Items.Count > 0)
+			svs.SelectedIndex = 0;
+		Application.DoEvents();
+		Console.WriteLine("selection=" + ((TextBox)Field(explorer, "_svSelection")).Text);
+		explorer.Close();
+		form.SetDirty(false);
 	}
 
 	/// <summary>
