@@ -115,7 +115,7 @@ public class MainFormTests
 	[Fact]
 	public void TheLoaderRegistersEveryProductOfTheDevicePartsInTheOutputFolder()
 	{
-		string bin = Path.GetFullPath(Path.Combine(Folder, "..", "..", "..", "bin"));
+		string bin = Bin;
 		List<string> declared = new List<string>();
 		foreach (string file in Directory.GetFiles(bin, "*.dll"))
 		{
@@ -229,24 +229,8 @@ public class MainFormTests
 	[Fact]
 	public void ADeviceOnTheNetworkGoesOnlineInTheVenue()
 	{
-		string bin = Path.GetFullPath(Path.Combine(Folder, "..", "..", "..", "bin"));
-		WritePreferences("127.0.0.2:3874");
-		ProcessStartInfo start = new ProcessStartInfo("mono", "\"" + Path.Combine(bin, "StandInDevice.exe") + "\" -port 3874 -device 21 200 \"Hub A\"");
-		start.UseShellExecute = false;
-		start.RedirectStandardInput = true;
-		using (Process device = Process.Start(start))
-		{
-			try
-			{
-				List<KeyValuePair<string, string>> window = Run("online", bin);
-				// The hub with its node manager and eight receiver slots, online, shown in the venue by the window's thread.
-				Assert.Equal(new[] { "21|Hub4000Q|Hub A|True|9|True" }, window.Where(l => l.Key == "online").Select(l => l.Value));
-			}
-			finally
-			{
-				if (!device.HasExited)
-					device.Kill();
-			}
-		}
+		List<KeyValuePair<string, string>> window = RunWithDevices(new[] { "-port 3874 -device 21 200 \"Hub A\"" }, "online", Bin);
+		// The hub with its node manager and eight receiver slots, online, shown in the venue by the window's thread.
+		Assert.Equal(new[] { "21|Hub4000Q|Hub A|True|9|True" }, window.Where(l => l.Key == "online").Select(l => l.Value));
 	}
 }
