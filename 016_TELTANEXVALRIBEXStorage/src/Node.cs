@@ -556,9 +556,13 @@ namespace TELTANEX.VALRIBEX.Storage
 			return false;
 		}
 
+		/// <summary>
+		/// True if a device of this class name can be this node: the product's class names decide,
+		/// not the class name a device at the node's address has reported.
+		/// </summary>
 		public bool IsClassCompatible(string className)
 		{
-			return className == ClassName || IsValidClassName(className);
+			return IsValidClassName(className);
 		}
 
 		#endregion
@@ -765,7 +769,8 @@ namespace TELTANEX.VALRIBEX.Storage
 		}
 
 		/// <summary>
-		/// Asks the device for the values of every state variable.
+		/// Asks the device for the values of every state variable, then for its venue table: the
+		/// node is busy until that last answer is in.
 		/// </summary>
 		public virtual void RequestData()
 		{
@@ -775,6 +780,8 @@ namespace TELTANEX.VALRIBEX.Storage
 			{
 				RequestObject(vd);
 			}
+			if (NodeManager != null)
+				NodeManager.SendGetVenuTable();
 		}
 
 		private static void RequestObject(Object o)
