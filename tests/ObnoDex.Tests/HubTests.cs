@@ -163,6 +163,42 @@ public class HubTests
 		}
 	}
 
+	/// <summary>
+	/// The strip's controls take their size from their pictures and so fill the places the
+	/// strip's layout gives them: the mute button, below the Clear button, is as big, and a click
+	/// in the middle of its place reaches it and mutes the receiver.
+	/// </summary>
+	[Fact]
+	public void StripControlsFillTheirPlacesAndAClickThereMutes()
+	{
+		Hub4000Q hub = NewHub(18, false);
+		try
+		{
+			Form panel = hub.FormFactory(new FormId(18, 0, 0), FormTypes.Normal).Form;
+			panel.Show();
+			Application.DoEvents();
+			StripeChannelSR4000 strip = Strips(panel)[0];
+			Control clear = Field<Control>(strip, "m_btnClear");
+			foreach (string name in new[] { "m_labelName", "m_ledRF_Clip", "m_meterRF", "m_btnMute", "m_btnOnOff" })
+			{
+				Control c = Field<Control>(strip, name);
+				Assert.Same(c, strip.GetChildAtPoint(new System.Drawing.Point(c.Left + 6, c.Top + 6)));
+			}
+			Control mute = strip.GetChildAtPoint(new System.Drawing.Point(clear.Left + clear.Width / 2, clear.Bottom + 1 + clear.Height / 2));
+			Assert.Equal(clear.Size, mute.Size);
+
+			MouseEventArgs click = new MouseEventArgs(MouseButtons.Left, 1, mute.Width / 2, mute.Height / 2, 0);
+			typeof(Control).GetMethod("OnMouseDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(mute, new object[] { click });
+			typeof(Control).GetMethod("OnMouseUp", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(mute, new object[] { click });
+			Assert.Equal(1, Convert.ToInt32(Obj(hub, 1, 0x70000).StateVariables[2].Value));
+			panel.Close();
+		}
+		finally
+		{
+			hub.Dispose();
+		}
+	}
+
 	[Fact]
 	public void HubStatusSwitchesTheSlotLEDs()
 	{

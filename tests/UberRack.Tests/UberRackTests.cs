@@ -100,7 +100,12 @@ public class UberRackTests : IDisposable
 		Control panel = All(form).First(c => c is telveroObjectIconPanel);
 		int shown = 0;
 		foreach (Control c in panel.Controls)
-			if (c.Visible) shown++;
+			if (c.Visible)
+			{
+				shown++;
+				// an icon fills its rows of the grid (36 pixels, and 50 a row more), as big as its border picture and a pixel round it
+				Assert.Equal(new System.Drawing.Size(36, 36 + 50 * (((telveroObjectIcon)c).IconHeight - 1)), c.Size);
+			}
 		Assert.Equal(Config(node).Objects.Count - 1, shown);
 
 		ProductFormTablet tablet = Open<ProductFormTablet>(node.FormFactory(new FormId(node.Address, 0, 0), FormTypes.Tablet));
