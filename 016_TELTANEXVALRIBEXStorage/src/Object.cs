@@ -1052,7 +1052,8 @@ namespace TELTANEX.VALRIBEX.Storage
 		public static uint GetClipboardFormat()
 		{
 			IDataObject iData = Clipboard.GetDataObject();
-			if(iData.GetDataPresent("ObjectClipboardObject"))
+			// Mono answers null for an empty clipboard where Windows answers an empty object.
+			if(iData != null && iData.GetDataPresent("ObjectClipboardObject"))
 			{
 				object oco = iData.GetData("ObjectClipboardObject");
 				if(oco is ObjectClipboardClass)

@@ -450,4 +450,29 @@ public class UberRackTests : IDisposable
 		Assert.Equal("Rack", All(info).First(c => c.Name == "NameValue").Text);
 		Assert.Equal("Offline", All(info).First(c => c.Name == "StatusValue").Text);
 	}
+
+	[Fact]
+	public void TheEditMenuOpensWithAnEmptyClipboardAndCopiesAndPastesAModule()
+	{
+		UberRackNode node = NewNode(128);
+		ProductForm form = Open<ProductForm>(node.FormFactory(new FormId(node.Address, 0, 0), FormTypes.Normal));
+		telveroObjectIconPanel panel = (telveroObjectIconPanel)All(form).First(c => c is telveroObjectIconPanel);
+		UberRackObject comp = Config(node).FindObject(5, 0);
+		panel.ActiveControl = panel.Controls.OfType<telveroObjectIcon>().First(i => i.Visible && i.Object == comp);
+		ToolStripMenuItem copy = Field<ToolStripMenuItem>(form, "copyToolStripMenuItem");
+		ToolStripMenuItem paste = Field<ToolStripMenuItem>(form, "pasteToolStripMenuItem");
+
+		Clipboard.Clear();
+		Call(form, "EditMenu_MenuPopup", null, EventArgs.Empty);
+		Assert.True(copy.Enabled);
+		Assert.False(paste.Enabled);
+
+		comp.StateVariables[3].UnitValue = -10;
+		Call(form, "CopyIconMenu_Click", null, EventArgs.Empty);
+		comp.StateVariables[3].UnitValue = -20;
+		Call(form, "EditMenu_MenuPopup", null, EventArgs.Empty);
+		Assert.True(paste.Enabled);
+		Call(form, "PasteIconMenu_Click", null, EventArgs.Empty);
+		Assert.Equal(-10, comp.StateVariables[3].UnitValue);
+	}
 }
