@@ -451,6 +451,38 @@ public class UberRackTests : IDisposable
 		Assert.Equal("Offline", All(info).First(c => c.Name == "StatusValue").Text);
 	}
 
+	/// <summary>
+	/// Answers every message box with OK while it runs and counts them.
+	/// </summary>
+	sealed class MessageBoxes : IDisposable
+	{
+		readonly Timer _timer = new Timer();
+		public int Count;
+
+		public MessageBoxes()
+		{
+			_timer.Interval = 50;
+			_timer.Tick += delegate
+			{
+				foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+				{
+					Button ok = f.Modal ? f.Controls.OfType<Button>().FirstOrDefault(b => b.Text == "OK") : null;
+					if (ok != null)
+					{
+						Count++;
+						ok.PerformClick();
+					}
+				}
+			};
+			_timer.Start();
+		}
+
+		public void Dispose()
+		{
+			_timer.Dispose();
+		}
+	}
+
 	[Fact]
 	public void TheEditMenuOpensWithAnEmptyClipboardAndCopiesAndPastesAModule()
 	{
@@ -474,5 +506,30 @@ public class UberRackTests : IDisposable
 		Assert.True(paste.Enabled);
 		Call(form, "PasteIconMenu_Click", null, EventArgs.Empty);
 		Assert.Equal(-10, comp.StateVariables[3].UnitValue);
+	}
+
+	[Fact]
+	public void TheZoneControllerWizardTakesATypedMaximumGainAndRefusesText()
+	{
+		UberRackNode node = NewNode(128);
+		ZCWizard wizard = new ZCWizard(node);
+		_forms.Add(wizard);
+		wizard.Show();
+		Field<ComboBox>(wizard, "Addr11Type").SelectedIndex = 1;          // ZC-1 at address 11
+		TextBox max = Field<TextBox>(wizard, "ZC1MaxGainText");
+		StateVariable level = ((ZCLevelUberRackObject)Field<UberRackVirtualDevice>(wizard, "tempVD").FindObject(8, 0)).levelVariable;
+		using (MessageBoxes boxes = new MessageBoxes())
+		{
+			max.Text = "6";
+			Call(wizard, "ZC1MaxGainText_KeyPress", max, new KeyPressEventArgs('\r'));
+			Assert.Equal(0, boxes.Count);
+			Assert.Equal(6, level.ValueToUnitValue(level.Max));
+			Assert.Equal(Convert.ToInt32(level.Max), Field<TrackBar>(wizard, "ZC1MaxGainTrackBar").Value);
+
+			max.Text = "abc";
+			Call(wizard, "ZC1MaxGainText_KeyPress", max, new KeyPressEventArgs('\r'));
+			Assert.Equal(1, boxes.Count);
+			Assert.Equal(6, level.ValueToUnitValue(level.Max));
+		}
 	}
 }

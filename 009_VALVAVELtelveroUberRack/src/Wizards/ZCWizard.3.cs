@@ -264,10 +264,11 @@ namespace VALVAVEL.telvero.UberRack.Wizards
 					textBox.Text = oldText;
 				else
 				{
-					// Text is read in output units and converted to the raw value. A result
-					// outside the ushort range, or a bar value outside the track bar's limits,
-					// throws into the catch below.
-					double unitValue = sv.UnitStringToValueAttributed(userString, eSvUnits.UnitOutput);
+					// Text is read in dB, the unit minStringUnitValue writes it in (the gain has no
+					// other unit), and converted to the raw value. A result outside the ushort
+					// range, or a bar value outside the track bar's limits, throws into the catch
+					// below.
+					double unitValue = sv.UnitStringToValueAttributed(userString, eSvUnits.dB);
 					obj.levelVariable.Min = Convert.ToUInt16(sv.UnitValueToValue(unitValue));
 					trackBar.Value = Convert.ToInt32(obj.levelVariable.Min);
 				}
@@ -301,7 +302,7 @@ namespace VALVAVEL.telvero.UberRack.Wizards
 					textBox.Text = oldText;
 				else
 				{
-					double unitValue = sv.UnitStringToValueAttributed(userString, eSvUnits.UnitOutput);
+					double unitValue = sv.UnitStringToValueAttributed(userString, eSvUnits.dB);
 					obj.levelVariable.Max = Convert.ToUInt16(sv.UnitValueToValue(unitValue));
 					trackBar.Value = Convert.ToInt32(obj.levelVariable.Max);
 				}
