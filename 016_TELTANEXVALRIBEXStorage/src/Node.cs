@@ -1081,6 +1081,13 @@ namespace TELTANEX.VALRIBEX.Storage
 				{
 					r.Close();
 				}
+				// An online device is brought into line with the file as the venue does with an
+				// online node it loads: the node's settings are sent to it, or, without the right to
+				// sync, read back from it.
+				NodeCollectionManager mgr = NodeCollectionMgrProxy.GetNodeManager();
+				if (Online && mgr != null)
+					mgr.SyncRequest.Add(Address, NodeManager.IsDoable(TELTANEX.VALRIBEX.AccessControl.eNmPermissions.SYNC)
+						? SyncRequestType.OwnerConfigInVenue : SyncRequestType.AutoSync);
 				return true;
 			}
 			catch (Exception e)

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.Globalization;
 using System.Linq;
 using System.IO;
@@ -531,5 +532,90 @@ public class UberRackTests : IDisposable
 			Assert.Equal(1, boxes.Count);
 			Assert.Equal(6, level.ValueToUnitValue(level.Max));
 		}
+	}
+
+	/// <summary>
+	/// A device file opened onto a rack that is online reaches the device: the stand-in device,
+	/// started here on a port of its own, reports the file's threshold of the compressor as set.
+	/// </summary>
+	[Fact]
+	public void ADeviceFileOpenedOntoAnOnlineRackReachesTheDevice()
+	{
+		string bin = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "bin"));
+		ProcessStartInfo start = new ProcessStartInfo("mono", "\"" + Path.Combine(bin, "StandInDevice.exe") + "\" -port 3890 -device 7 128 Rack");
+		start.UseShellExecute = false;
+		start.RedirectStandardOutput = true;
+		start.RedirectStandardInput = true;
+		List<string> log = new List<string>();
+		string file = Path.GetTempFileName();
+		NetworkPreferences prefs = new NetworkPreferences();
+		prefs.ProxyInfo.Add("127.0.0.2:3890");
+		prefs.AppIQNetAddrInfo = 64000;
+		Host program = new Host();
+		program.CreateControl();
+		NodeCollectionManager venue = new NodeCollectionManager(program, prefs);
+		using (Process device = Process.Start(start))
+		{
+			device.OutputDataReceived += (sender, e) => { lock (log) log.Add(e.Data); };
+			device.BeginOutputReadLine();
+			try
+			{
+				UberRackNode other = NewNode(128);
+				UberRackNode rack = (UberRackNode)venue.CreateProduct(128, 7, false, "\\");
+				venue.AddNode(rack, "\\", true);
+				// the program connects once the device listens
+				Assert.True(Until(() => { lock (log) return log.Any(l => l != null && l.Contains("on TCP")); }, 30000));
+				venue.StartNetwork();
+				Assert.True(Until(() => rack.Online, 30000));
+
+				UberRackObject comp = Config(other).FindObject(5, 0);
+				comp.StateVariables[3].UnitValue = -12.5;
+				Assert.True(other.SaveXml(file));
+				Assert.True(rack.LoadXml(file));
+				string set = "set 1." + comp.Address + ".3 = " + comp.StateVariables[3].Value;
+				Assert.True(Until(() => { lock (log) return log.Any(l => l != null && l.EndsWith(set)); }, 10000), set);
+			}
+			finally
+			{
+				venue.StopNetwork();
+				device.Kill();
+				File.Delete(file);
+			}
+		}
+	}
+
+	static bool Until(Func<bool> condition, int timeoutMs)
+	{
+		for (DateTime end = DateTime.Now.AddMilliseconds(timeoutMs); !condition(); System.Threading.Thread.Sleep(20))
+		{
+			if (DateTime.Now > end)
+				return false;
+			Application.DoEvents();
+		}
+		return true;
+	}
+
+	/// <summary>
+	/// The program around the venue: a window whose thread takes what the network reports.
+	/// </summary>
+	class Host : Control, IApplication
+	{
+		public NodeCollectionManager NodeManager { get { return null; } }
+		public bool IsDirty { get; set; }
+		public Form TopForm { get; set; }
+		public bool RecycleWindows { get { return false; } }
+		public void SetStatus(string message) { }
+		public void UpdateEditMenus() { }
+		public void EnableMenuShortcuts() { }
+		public void DisableMenuShortcuts() { }
+		public void ShowPropertiesWindow() { }
+		public void OpenDeviceFile(object sender, EventArgs e) { }
+		public void SaveDeviceFile(object sender, EventArgs e) { }
+		public bool PreFormLaunchAccessCheck(Node n) { return true; }
+		public bool IsAdmin() { return true; }
+		public void Undo(bool undo, ushort id, object data, object misc) { }
+		public bool AddControl(string name, Type t, Type groupAttr, System.Drawing.Image img, int toolboxOrder) { return false; }
+		public void AddDeviceSetForm(string dll, Type t, Type[] nodeTypes) { }
+		public void AddProduct(string[] items, string group, System.Drawing.Image img) { }
 	}
 }
