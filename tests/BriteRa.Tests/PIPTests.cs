@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Reflection;
 using System.Windows.Forms;
 using BriteRa;
@@ -416,6 +417,36 @@ public class PIPTests
 		gain.FireChangeNotification(null, eSvChangeType.Value);
 		Assert.Equal(39.4, SV(itech, 3051).UnitValue, 3);
 		Assert.Equal(1.4, SV(itech, 3050).UnitValue, 3);
+	}
+
+	/// <summary>
+	/// A program icon offers Copy and Paste where the form gave it settings to copy: the USP3's
+	/// form gives its amplifier icons none (their menu does not open and Copy does nothing), its
+	/// output limiter icons a list.
+	/// </summary>
+	[Fact]
+	public void ProgramIconsOfferCopyWhereTheFormGaveThemSettings()
+	{
+		CrownBase amp = NewAmp(23);
+		Form panel = Open(amp, 0);
+		try
+		{
+			CyriTix.CrownProgIcon amplifier = Field<CyriTix.CrownProgIcon>(panel, "piAmp1");
+			Assert.False(MenuOpens(amplifier));
+			amplifier.Copy();
+			Assert.True(MenuOpens(Field<CyriTix.CrownProgIcon>(panel, "piOutLimiter1")));
+		}
+		finally
+		{
+			panel.Close();
+		}
+	}
+
+	private static bool MenuOpens(Control icon)
+	{
+		CancelEventArgs opening = new CancelEventArgs();
+		typeof(ToolStripDropDown).GetMethod("OnOpening", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(icon.ContextMenuStrip, new object[] { opening });
+		return !opening.Cancel;
 	}
 
 	/// <summary>
