@@ -95,6 +95,21 @@ namespace PelmeFen
             AddSVClass(classId, sv);
         }
 
+        /// <summary>
+        /// A state variable read back from XML (a copied program icon, a file) is made as the
+        /// node's objects hold it: a CrownSV copied from the node manager's variable of that id
+        /// (its type, range and law), whose value the XML then gives.
+        /// </summary>
+        public override StateVariable StateVariableFactory(ushort classID, ushort index, TELTANEX.VALRIBEX.Storage.Object o)
+        {
+            StateVariable held = NodeManager != null ? NodeManager.StateVariables[index] : null;
+            CrownSV sv = held != null ? new CrownSV(held) : new CrownSV(o);
+            sv.Parent = o;
+            sv.ID = index;
+            sv.SVClassID = classID;
+            return sv;
+        }
+
         public override void InitializeNodeManager(bool online)
         {
             base.InitializeNodeManager(online);

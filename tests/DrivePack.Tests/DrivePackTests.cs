@@ -315,6 +315,45 @@ public class DrivePackTests
 		}
 	}
 
+	/// <summary>
+	/// A program icon's settings copy and paste onto the other channel's icon: the amplifier
+	/// settings of output 1 go to output 2 (a refused paste would show a message box).
+	/// </summary>
+	[Fact]
+	public void AnAmplifierIconsSettingsPasteOntoTheOtherChannel()
+	{
+		DrivePackBase dp = NewModule(34);
+		Form form = Open(dp, 0, FormTypes.Normal);
+		int refused = 0;
+		System.Windows.Forms.Timer boxes = new System.Windows.Forms.Timer();
+		boxes.Interval = 50;
+		boxes.Tick += delegate
+		{
+			foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+			{
+				refused++;
+				f.Controls.OfType<Button>().First().PerformClick();
+			}
+		};
+		try
+		{
+			StateVariableCollection svs = dp.NodeManager.StateVariables;
+			svs[4010].UnitValue = svs[4010].ValueToUnitValue(svs[4010].Max);
+			Assert.NotEqual(svs[4010].UnitValue, svs[4110].UnitValue);
+			boxes.Start();
+			Field<CyriTix.CrownProgIcon>(form, "piAmp1").Copy();
+			Field<CyriTix.CrownProgIcon>(form, "piAmp2").Paste();
+			Application.DoEvents();
+			Assert.Equal(0, refused);
+			Assert.Equal(svs[4010].UnitValue, svs[4110].UnitValue);
+		}
+		finally
+		{
+			boxes.Dispose();
+			form.Close();
+		}
+	}
+
 	[Fact]
 	public void FactoryParametersSaveToXmlAndLoadBack()
 	{
