@@ -551,9 +551,11 @@ public class UberRackTests : IDisposable
 		NetworkPreferences prefs = new NetworkPreferences();
 		prefs.ProxyInfo.Add("127.0.0.2:3890");
 		prefs.AppIQNetAddrInfo = 64000;
-		Host program = new Host();
-		program.CreateControl();
-		NodeCollectionManager venue = new NodeCollectionManager(program, prefs);
+		NodeCollectionManager venue = new NodeCollectionManager(null, prefs);
+		// the network reports to this thread, as to the program's window
+		Control window = new Control();
+		window.CreateControl();
+		venue.DiscoveryManager.CreateJustMessagingAndRouter(window);
 		using (Process device = Process.Start(start))
 		{
 			device.OutputDataReceived += (sender, e) => { lock (log) log.Add(e.Data); };
@@ -593,29 +595,5 @@ public class UberRackTests : IDisposable
 			Application.DoEvents();
 		}
 		return true;
-	}
-
-	/// <summary>
-	/// The program around the venue: a window whose thread takes what the network reports.
-	/// </summary>
-	class Host : Control, IApplication
-	{
-		public NodeCollectionManager NodeManager { get { return null; } }
-		public bool IsDirty { get; set; }
-		public Form TopForm { get; set; }
-		public bool RecycleWindows { get { return false; } }
-		public void SetStatus(string message) { }
-		public void UpdateEditMenus() { }
-		public void EnableMenuShortcuts() { }
-		public void DisableMenuShortcuts() { }
-		public void ShowPropertiesWindow() { }
-		public void OpenDeviceFile(object sender, EventArgs e) { }
-		public void SaveDeviceFile(object sender, EventArgs e) { }
-		public bool PreFormLaunchAccessCheck(Node n) { return true; }
-		public bool IsAdmin() { return true; }
-		public void Undo(bool undo, ushort id, object data, object misc) { }
-		public bool AddControl(string name, Type t, Type groupAttr, System.Drawing.Image img, int toolboxOrder) { return false; }
-		public void AddDeviceSetForm(string dll, Type t, Type[] nodeTypes) { }
-		public void AddProduct(string[] items, string group, System.Drawing.Image img) { }
 	}
 }
