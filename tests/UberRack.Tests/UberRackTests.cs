@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.Globalization;
 using System.Linq;
 using System.IO;
@@ -100,7 +101,12 @@ public class UberRackTests : IDisposable
 		Control panel = All(form).First(c => c is telveroObjectIconPanel);
 		int shown = 0;
 		foreach (Control c in panel.Controls)
-			if (c.Visible) shown++;
+			if (c.Visible)
+			{
+				shown++;
+				// an icon fills its rows of the grid (36 pixels, and 50 a row more), as big as its border picture and a pixel round it
+				Assert.Equal(new System.Drawing.Size(36, 36 + 50 * (((telveroObjectIcon)c).IconHeight - 1)), c.Size);
+			}
 		Assert.Equal(Config(node).Objects.Count - 1, shown);
 
 		ProductFormTablet tablet = Open<ProductFormTablet>(node.FormFactory(new FormId(node.Address, 0, 0), FormTypes.Tablet));
@@ -444,5 +450,150 @@ public class UberRackTests : IDisposable
 		_forms.Add(info);
 		Assert.Equal("Rack", All(info).First(c => c.Name == "NameValue").Text);
 		Assert.Equal("Offline", All(info).First(c => c.Name == "StatusValue").Text);
+	}
+
+	/// <summary>
+	/// Answers every message box with OK while it runs and counts them.
+	/// </summary>
+	sealed class MessageBoxes : IDisposable
+	{
+		readonly Timer _timer = new Timer();
+		public int Count;
+
+		public MessageBoxes()
+		{
+			_timer.Interval = 50;
+			_timer.Tick += delegate
+			{
+				foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+				{
+					Button ok = f.Modal ? f.Controls.OfType<Button>().FirstOrDefault(b => b.Text == "OK") : null;
+					if (ok != null)
+					{
+						Count++;
+						ok.PerformClick();
+					}
+				}
+			};
+			_timer.Start();
+		}
+
+		public void Dispose()
+		{
+			_timer.Dispose();
+		}
+	}
+
+	[Fact]
+	public void TheEditMenuOpensWithAnEmptyClipboardAndCopiesAndPastesAModule()
+	{
+		UberRackNode node = NewNode(128);
+		ProductForm form = Open<ProductForm>(node.FormFactory(new FormId(node.Address, 0, 0), FormTypes.Normal));
+		telveroObjectIconPanel panel = (telveroObjectIconPanel)All(form).First(c => c is telveroObjectIconPanel);
+		UberRackObject comp = Config(node).FindObject(5, 0);
+		panel.ActiveControl = panel.Controls.OfType<telveroObjectIcon>().First(i => i.Visible && i.Object == comp);
+		ToolStripMenuItem copy = Field<ToolStripMenuItem>(form, "copyToolStripMenuItem");
+		ToolStripMenuItem paste = Field<ToolStripMenuItem>(form, "pasteToolStripMenuItem");
+
+		Clipboard.Clear();
+		Call(form, "EditMenu_MenuPopup", null, EventArgs.Empty);
+		Assert.True(copy.Enabled);
+		Assert.False(paste.Enabled);
+
+		comp.StateVariables[3].UnitValue = -10;
+		Call(form, "CopyIconMenu_Click", null, EventArgs.Empty);
+		comp.StateVariables[3].UnitValue = -20;
+		Call(form, "EditMenu_MenuPopup", null, EventArgs.Empty);
+		Assert.True(paste.Enabled);
+		Call(form, "PasteIconMenu_Click", null, EventArgs.Empty);
+		Assert.Equal(-10, comp.StateVariables[3].UnitValue);
+	}
+
+	[Fact]
+	public void TheZoneControllerWizardTakesATypedMaximumGainAndRefusesText()
+	{
+		UberRackNode node = NewNode(128);
+		ZCWizard wizard = new ZCWizard(node);
+		_forms.Add(wizard);
+		wizard.Show();
+		Field<ComboBox>(wizard, "Addr11Type").SelectedIndex = 1;          // ZC-1 at address 11
+		TextBox max = Field<TextBox>(wizard, "ZC1MaxGainText");
+		StateVariable level = ((ZCLevelUberRackObject)Field<UberRackVirtualDevice>(wizard, "tempVD").FindObject(8, 0)).levelVariable;
+		using (MessageBoxes boxes = new MessageBoxes())
+		{
+			max.Text = "6";
+			Call(wizard, "ZC1MaxGainText_KeyPress", max, new KeyPressEventArgs('\r'));
+			Assert.Equal(0, boxes.Count);
+			Assert.Equal(6, level.ValueToUnitValue(level.Max));
+			Assert.Equal(Convert.ToInt32(level.Max), Field<TrackBar>(wizard, "ZC1MaxGainTrackBar").Value);
+
+			max.Text = "abc";
+			Call(wizard, "ZC1MaxGainText_KeyPress", max, new KeyPressEventArgs('\r'));
+			Assert.Equal(1, boxes.Count);
+			Assert.Equal(6, level.ValueToUnitValue(level.Max));
+		}
+	}
+
+	/// <summary>
+	/// A device file opened onto a rack that is online reaches the device: the stand-in device,
+	/// started here on a port of its own, reports the file's threshold of the compressor as set.
+	/// </summary>
+	[Fact]
+	public void ADeviceFileOpenedOntoAnOnlineRackReachesTheDevice()
+	{
+		string bin = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "bin"));
+		ProcessStartInfo start = new ProcessStartInfo("mono", "\"" + Path.Combine(bin, "StandInDevice.exe") + "\" -port 3890 -device 7 128 Rack");
+		start.UseShellExecute = false;
+		start.RedirectStandardOutput = true;
+		start.RedirectStandardInput = true;
+		List<string> log = new List<string>();
+		string file = Path.GetTempFileName();
+		NetworkPreferences prefs = new NetworkPreferences();
+		prefs.ProxyInfo.Add("127.0.0.2:3890");
+		prefs.AppIQNetAddrInfo = 64000;
+		NodeCollectionManager venue = new NodeCollectionManager(null, prefs);
+		// the network reports to this thread, as to the program's window
+		Control window = new Control();
+		window.CreateControl();
+		venue.DiscoveryManager.CreateJustMessagingAndRouter(window);
+		using (Process device = Process.Start(start))
+		{
+			device.OutputDataReceived += (sender, e) => { lock (log) log.Add(e.Data); };
+			device.BeginOutputReadLine();
+			try
+			{
+				UberRackNode other = NewNode(128);
+				UberRackNode rack = (UberRackNode)venue.CreateProduct(128, 7, false, "\\");
+				venue.AddNode(rack, "\\", true);
+				// the program connects once the device listens
+				Assert.True(Until(() => { lock (log) return log.Any(l => l != null && l.Contains("on TCP")); }, 30000));
+				venue.StartNetwork();
+				Assert.True(Until(() => rack.Online, 30000));
+
+				UberRackObject comp = Config(other).FindObject(5, 0);
+				comp.StateVariables[3].UnitValue = -12.5;
+				Assert.True(other.SaveXml(file));
+				Assert.True(rack.LoadXml(file));
+				string set = "set 1." + comp.Address + ".3 = " + comp.StateVariables[3].Value;
+				Assert.True(Until(() => { lock (log) return log.Any(l => l != null && l.EndsWith(set)); }, 10000), set);
+			}
+			finally
+			{
+				venue.StopNetwork();
+				device.Kill();
+				File.Delete(file);
+			}
+		}
+	}
+
+	static bool Until(Func<bool> condition, int timeoutMs)
+	{
+		for (DateTime end = DateTime.Now.AddMilliseconds(timeoutMs); !condition(); System.Threading.Thread.Sleep(20))
+		{
+			if (DateTime.Now > end)
+				return false;
+			Application.DoEvents();
+		}
+		return true;
 	}
 }
