@@ -11,7 +11,7 @@ namespace PrinoMex
 	/// The 4-channel CobraNet multichannel amplifier (class 32, the product the master panel
 	/// MCHMasterProduct4 supports). Its settings live in objects of the node manager, addressed
 	/// panel.class.channel as the forms ask for them (GetObject); the product form is
-	/// BriteRaFormMCH4, every other form comes from the form manager.
+	/// BriteRaFormMCH4 (ZenvoLin on the 8-channel one), every other form comes from the form manager.
 	/// </summary>
 	[ProductDefinitionNode(32, "CTs 4200USPCN", "Crown", "CTs 4200/CN", "images.ctsToolboxIcon.bmp", "images.CTs_venue-view_220x40_icon.png")]
 	public class CTs4200USPCN : TelriTo
@@ -106,9 +106,9 @@ namespace PrinoMex
 		/// </summary>
 		public override VirtualDevice VirtualDeviceFactory(byte index)
 		{
-			numChannels = 4;
+			classId = ClassID;
+			numChannels = (byte)(classId == (ushort)BradeLinIDs.EightChannel ? 8 : 4);
 			isCobraNet = true;
-			classId = 32;
 			VirtualDevice vd = base.VirtualDeviceFactory(index);
 			if (index != 0 || vd == null)
 				return vd;
@@ -188,7 +188,7 @@ namespace PrinoMex
 		{
 			if (formId.obj == 0)
 			{
-				ProductForm = new BriteRaFormMCH4(this, formType);
+				ProductForm = numChannels == 8 ? (GalneTixMCH)new ZenvoLin(this, formType) : new BriteRaFormMCH4(this, formType);
 				ProductForm.Closed += new EventHandler(ProductFormClosed);
 				return new FormProxy(ProductForm, formId, new FormsAvailable((byte)(FormsAvailable.TypeNormal | FormsAvailable.TypeSimple)), formType);
 			}
@@ -233,5 +233,23 @@ namespace PrinoMex
 		}
 
 		#endregion
+	}
+
+	/// <summary>
+	/// The 8-channel CobraNet multichannel amplifier (class 33, the product the master panel
+	/// MCHMasterProduct8 supports): the same objects for eight channels.
+	/// </summary>
+	[ProductDefinitionNode(33, "CTs 8200USPCN", "Crown", "CTs 8200/CN", "images.ctsToolboxIcon.bmp", "images.CTs_venue-view_220x40_icon.png")]
+	public class CTs8200USPCN : CTs4200USPCN
+	{
+		public CTs8200USPCN(ushort address, bool online, IQMessaging msg)
+			: base(address, online, msg)
+		{
+		}
+
+		public CTs8200USPCN(ushort address, bool online, IQMessaging msg, XmlTextReader r)
+			: base(address, online, msg, r)
+		{
+		}
 	}
 }

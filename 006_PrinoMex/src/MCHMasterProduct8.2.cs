@@ -10,9 +10,9 @@ namespace PrinoMex
 {
 	/// <summary>
 	/// The 8-channel master panel: the controls its designer pieces build, and the same jobs as
-	/// the 4-channel one (MCHMasterProduct4) for eight channels. It carries no [SupportedNodes]:
-	/// no 8-channel product is known by class id, so the host never offers it.
+	/// the 4-channel one (MCHMasterProduct4) for eight channels.
 	/// </summary>
+	[SupportedNodes(new ushort[] { 33 }, "CTs 8200USPCN Factory Master")]
 	public partial class MCHMasterProduct8 : CrownMasterProductForm
 	{
 		private System.ComponentModel.IContainer components;

@@ -25,14 +25,15 @@ public class MultichannelTests
 	static MultichannelTests()
 	{
 		NodeCollectionManager.RegisterProductType(typeof(CTs4200USPCN));
+		NodeCollectionManager.RegisterProductType(typeof(CTs8200USPCN));
 		DeskTopCollection.Instance["ShowPanel"] = new DisplayPanel(delegate(FormProxy p) { Shown.Add(p); });
 	}
 
 	private static NodeCollectionManager Venue = new NodeCollectionManager(null, new NetworkPreferences());
 
-	private static TelriTo NewAmp(ushort address)
+	private static TelriTo NewAmp(ushort address, ushort classId = 32)
 	{
-		TelriTo amp = (TelriTo)Venue.CreateProduct(32, address, false, "\\");
+		TelriTo amp = (TelriTo)Venue.CreateProduct(classId, address, false, "\\");
 		Venue.AddNode(amp, "\\", true);
 		return amp;
 	}
@@ -264,24 +265,24 @@ public class MultichannelTests
 	}
 
 	/// <summary>
-	/// No 8-channel product is known by class id, so the host reaches neither 8-channel panel;
-	/// made on a device by hand they work its channels all the same.
+	/// The 8-channel product (class 33): its product panel and the 8-channel master panel over two
+	/// of them work the channels past the fourth.
 	/// </summary>
 	[Fact]
 	public void EightChannelPanelsMuteTheirDevicesChannels()
 	{
-		TelriTo a = NewAmp(141), b = NewAmp(142);
-		Form product = (Form)Activator.CreateInstance(typeof(MCHForms).Assembly.GetType("PrinoMex.ZenvoLin"), a, FormTypes.Normal);
+		TelriTo a = NewAmp(141, 33), b = NewAmp(142, 33);
+		Form product = Open(a, 0);
 		MCHMasterProduct8 master = new MCHMasterProduct8(Panel(a, b));
-		product.Show();
 		master.Show();
 		try
 		{
-			Raise(Field<Control>(product, "btnMute1"), "OnClick");
-			Assert.Equal(1, SV(a, 5, 40, 1, TeltaNexOnvalStyle.ControlSimple).UnitValue);
-			Raise(Field<Control>(master, "btnMute4"), "OnClick");
-			Assert.Equal(1, SV(a, 5, 40, 4, TeltaNexOnvalStyle.ControlSimple).UnitValue);
-			Assert.Equal(1, SV(b, 5, 40, 4, TeltaNexOnvalStyle.ControlSimple).UnitValue);
+			Assert.Equal("ZenvoLin", product.GetType().Name);
+			Raise(Field<Control>(product, "btnMute8"), "OnClick");
+			Assert.Equal(1, SV(a, 5, 40, 8, TeltaNexOnvalStyle.ControlSimple).UnitValue);
+			Raise(Field<Control>(master, "btnMute7"), "OnClick");
+			Assert.Equal(1, SV(a, 5, 40, 7, TeltaNexOnvalStyle.ControlSimple).UnitValue);
+			Assert.Equal(1, SV(b, 5, 40, 7, TeltaNexOnvalStyle.ControlSimple).UnitValue);
 		}
 		finally
 		{
