@@ -11,9 +11,10 @@ namespace GarveFen
 	/// <summary>
 	/// The node base of the two-channel DSP amplifiers. Their settings sit in objects of the node
 	/// manager, one per panel, object class (CQObjects) and channel, each holding its own state
-	/// variables from 0 up (GalveVio.CrownSV); the device lists them, or a venue file holds them.
-	/// The product form is CEquelProductForm; the other forms come from CEquelFormManager. Each
-	/// product gives where it keeps its presets.
+	/// variables from 0 up (GalveVio.CrownSV): the node lists them as the device does, with float
+	/// settings but for the lists below, or a venue file holds them. The node manager keeps the
+	/// channel titles and three presets. The product form is CEquelProductForm; the other forms
+	/// come from CEquelFormManager.
 	/// </summary>
 	public abstract class GarveFenBase : BradeLin
 	{
@@ -32,13 +33,105 @@ namespace GarveFen
 		#region Objects
 
 		/// <summary>
-		/// The node manager takes the node's class id unless the product gave another.
+		/// Panel, object class and channel of each object, and how many settings it holds.
+		/// </summary>
+		private static readonly int[][] Objects =
+		{
+			new[] { 0, 120, 0, 4 },
+			new[] { 1, 20, 0, 6 },
+			new[] { 1, 30, 1, 6 }, new[] { 1, 30, 2, 6 },
+			new[] { 1, 40, 1, 6 }, new[] { 1, 40, 2, 6 },
+			new[] { 3, 50, 1, 45 }, new[] { 3, 50, 2, 45 },
+			new[] { 3, 90, 1, 10 }, new[] { 3, 90, 2, 10 },
+			new[] { 4, 60, 1, 12 }, new[] { 4, 70, 2, 12 },
+			new[] { 5, 100, 1, 4 }, new[] { 5, 100, 2, 4 },
+			new[] { 6, 110, 1, 12 }, new[] { 6, 110, 2, 12 },
+			new[] { 9, 200, 1, 45 }, new[] { 9, 200, 2, 45 },
+		};
+
+		/// <summary>
+		/// The settings that pick from a list: object address, id, class, name and entries.
+		/// </summary>
+		private static readonly object[][] Lists =
+		{
+			new object[] { 0x007800u, 1, 9001, "Stereo/Mono", new[] { "Stereo", "Bridge-Mono" } },
+			new object[] { 0x011400u, 0, 9002, "Input Source", new[] { "Analog", "Digital" } },
+			new object[] { 0x066e01u, 0, 9003, "Limiter Level", new[] { "Off", "Low", "High" } },
+			new object[] { 0x066e02u, 0, 9003, "Limiter Level", new[] { "Off", "Low", "High" } },
+		};
+
+		/// <summary>
+		/// The node manager takes the node's class id unless the product gave another, and holds
+		/// the channel titles, the presets and the objects.
 		/// </summary>
 		public override VirtualDevice VirtualDeviceFactory(byte index)
 		{
 			if (index == 0 && classId == 0)
 				classId = ClassID;
-			return base.VirtualDeviceFactory(index);
+			VirtualDevice nm = base.VirtualDeviceFactory(index);
+			if (index != 0)
+				return nm;
+			Add(nm, 200, eSvValueTypes.STRING, "Left");
+			Add(nm, 201, eSvValueTypes.STRING, "Right");
+			Add(nm, 300, eSvValueTypes.FLOAT_32, 1f);
+			Add(nm, 301, eSvValueTypes.FLOAT_32, 0f);
+			for (ushort p = 1; p <= 3; p++)
+			{
+				Add(nm, (ushort)(309 + p), eSvValueTypes.STRING, "Preset " + p);
+				Add(nm, (ushort)(319 + p), eSvValueTypes.OBJECT, new byte[0]);
+			}
+			// The objects as the device lists them, then each one's state variables.
+			OBJ_DATA[] list = new OBJ_DATA[Objects.Length];
+			for (int i = 0; i < Objects.Length; i++)
+				list[i] = new OBJ_DATA((uint)((Objects[i][0] << 16) | (Objects[i][1] << 8) | Objects[i][2]), (ushort)Objects[i][1]);
+			nm.ReceiveSetObjectList(list);
+			foreach (int[] d in Objects)
+			{
+				Object o = nm.Objects[(uint)((d[0] << 16) | (d[1] << 8) | d[2])];
+				SV_LIST_DATA[] svs = new SV_LIST_DATA[d[3]];
+				for (int id = 0; id < d[3]; id++)
+					svs[id] = new SV_LIST_DATA((ushort)id, 0);
+				foreach (object[] l in Lists)
+				{
+					if ((uint)l[0] == o.Address)
+						svs[(int)l[1]] = new SV_LIST_DATA((ushort)(int)l[1], (ushort)(int)l[2]);
+				}
+				o.ReceiveSetSvList(svs);
+				foreach (CrownBaseSV sv in o.StateVariables.Collection)
+					Describe(sv, eSvValueTypes.FLOAT_32, 0f);
+				foreach (object[] l in Lists)
+				{
+					if ((uint)l[0] != o.Address)
+						continue;
+					CrownBaseSV sv = (CrownBaseSV)o.StateVariables[(ushort)(int)l[1]];
+					sv.Name = (string)l[3];
+					sv.EnumValues = new System.Collections.ArrayList((string[])l[4]);
+					sv.Min = (byte)0;
+					sv.Max = (byte)(((string[])l[4]).Length - 1);
+					Describe(sv, eSvValueTypes.UByte, (byte)0);
+				}
+			}
+			return nm;
+		}
+
+		private void Add(Object o, ushort id, eSvValueTypes type, object value)
+		{
+			CrownBaseSV sv = (CrownBaseSV)StateVariableFactory(0, id, o);
+			Describe(sv, type, value);
+			o.StateVariables.Add(sv);
+		}
+
+		private static void Describe(CrownBaseSV sv, eSvValueTypes type, object value)
+		{
+			sv.SVDataType = (byte)type;
+			if (type == eSvValueTypes.FLOAT_32)
+			{
+				sv.Min = -100f;
+				sv.Max = 20000f;
+			}
+			sv.LastCheck();
+			sv.Value = value;
+			sv.IncludeInPreset = type == eSvValueTypes.FLOAT_32;
 		}
 
 		public override Object ObjectFactory(ushort classID, uint address, byte vd)
@@ -81,6 +174,17 @@ namespace GarveFen
 				return Convert.ToInt32(o.StateVariables[(ushort)1].Value) == 1;
 			}
 		}
+
+		#endregion
+
+		#region Presets
+
+		public override ushort GetLastPresetSVID() { return 300; }
+		public override ushort GetPresetValidSVID() { return 301; }
+		public override ushort[] GetPresetNameIDs() { return new ushort[] { 310, 311, 312 }; }
+		public override ushort PresetNameID(ushort presetNr) { return (ushort)(309 + presetNr); }
+		public override ushort PresetDataID(ushort presetNr) { return (ushort)(319 + presetNr); }
+		public override ushort PresetNameIDToPresetNr(ushort anID) { return (ushort)(anID - 309); }
 
 		#endregion
 

@@ -24,8 +24,8 @@ public class CEquelTests
 
 	static CEquelTests()
 	{
-		NodeCollectionManager.RegisterProductType(typeof(TestAmp));
-		NodeCollectionManager.RegisterProductType(typeof(TestAmpNoDsp));
+		NodeCollectionManager.RegisterProductType(typeof(CEquelXTi));
+		NodeCollectionManager.RegisterProductType(typeof(CEquelDSi));
 		DeskTopCollection.Instance["ShowPanel"] = new DisplayPanel(delegate(FormProxy p) { Shown.Add(p); });
 		Venue = new NodeCollectionManager(null, new NetworkPreferences());
 	}
@@ -96,7 +96,7 @@ public class CEquelTests
 	[Fact]
 	public void ProductFormStripsFollowTheOutputMode()
 	{
-		GarveFenBase amp = NewAmp(4781);
+		GarveFenBase amp = NewAmp(48);
 		Form f = Open(amp, 0);
 		try
 		{
@@ -124,10 +124,10 @@ public class CEquelTests
 	/// model without DSP is the paragraphic EQ. A node-wide form opens once for both channels.
 	/// </summary>
 	[Theory]
-	[InlineData(4781, "piInEQ2", "CEquelEQForm", 3 + 64)]
+	[InlineData(48, "piInEQ2", "CEquelEQForm", 3 + 64)]
 	[InlineData(46, "piInEQ1", "CEquelParagraphicEQForm", 3 + 32)]
-	[InlineData(4781, "piXOver2", "CEquelXOverForm", 4 + 32)]
-	[InlineData(4781, "piBridgeMono", "CEquelBridgeForm", 0 + 32)]
+	[InlineData(48, "piXOver2", "CEquelXOverForm", 4 + 32)]
+	[InlineData(48, "piBridgeMono", "CEquelBridgeForm", 0 + 32)]
 	public void ProductFormIconShowsTheFormOfItsPanel(ushort classId, string icon, string type, uint address)
 	{
 		GarveFenBase amp = NewAmp(classId);
@@ -151,7 +151,7 @@ public class CEquelTests
 	[Fact]
 	public void ProductFormInputIconOpensNothing()
 	{
-		GarveFenBase amp = NewAmp(4781);
+		GarveFenBase amp = NewAmp(48);
 		Form f = Open(amp, 0);
 		try
 		{
@@ -169,11 +169,11 @@ public class CEquelTests
 	/// Each control form with one of its controls and the state variable that control writes.
 	/// </summary>
 	[Theory]
-	[InlineData(4781, 3 + 32, "slEQGain1", 3, 50, 1, 13, "down")]
+	[InlineData(48, 3 + 32, "slEQGain1", 3, 50, 1, 13, "down")]
 	[InlineData(46, 3 + 64, "slSSGain", 3, 90, 2, 1, "down")]
-	[InlineData(4781, 9 + 64, "slEQGain8", 9, 200, 2, 38, "down")]
-	[InlineData(4781, 4 + 32, "slBandpass2", 4, 70, 2, 10, "down")]
-	[InlineData(4781, 6 + 32, "rbLimiterLevel2", 6, 110, 2, 0, "second")]
+	[InlineData(48, 9 + 64, "slEQGain8", 9, 200, 2, 38, "down")]
+	[InlineData(48, 4 + 32, "slBandpass2", 4, 70, 2, 10, "down")]
+	[InlineData(48, 6 + 32, "rbLimiterLevel2", 6, 110, 2, 0, "second")]
 	public void ControlFormWritesTheStateVariableItsControlIsBoundTo(ushort classId, uint address, string control, int panel, int cls, int ch, int id, string action)
 	{
 		GarveFenBase amp = NewAmp(classId);
@@ -193,7 +193,7 @@ public class CEquelTests
 	[Fact]
 	public void DelaySpinnersOfAChannelShowTheOneDelay()
 	{
-		GarveFenBase amp = NewAmp(4781);
+		GarveFenBase amp = NewAmp(48);
 		Form f = Open(amp, 5 + 32);
 		try
 		{
@@ -216,7 +216,7 @@ public class CEquelTests
 	[Fact]
 	public void BridgeFormAppliesTheOutputModeAndTheFormsFollow()
 	{
-		GarveFenBase amp = NewAmp(4781);
+		GarveFenBase amp = NewAmp(48);
 		Form xover = Open(amp, 4 + 32);
 		Form delay = Open(amp, 5 + 32);
 		Form bridge = Open(amp, 0 + 32);
@@ -248,7 +248,7 @@ public class CEquelTests
 	[Fact]
 	public void EqCurveFollowsAndSetsItsStateVariables()
 	{
-		GarveFenBase amp = NewAmp(4781);
+		GarveFenBase amp = NewAmp(48);
 		Form f = Open(amp, 3 + 32);
 		try
 		{
@@ -268,7 +268,7 @@ public class CEquelTests
 	[Fact]
 	public void CrossoverCurveFollowsAndSetsItsStateVariables()
 	{
-		GarveFenBase amp = NewAmp(4781);
+		GarveFenBase amp = NewAmp(48);
 		Form f = Open(amp, 4 + 32);
 		try
 		{
@@ -292,7 +292,7 @@ public class CEquelTests
 	[Fact]
 	public void IconCopiesOneChannelsSettingsToTheOther()
 	{
-		GarveFenBase amp = NewAmp(4781);
+		GarveFenBase amp = NewAmp(48);
 		Form f = Open(amp, 0);
 		try
 		{
@@ -318,7 +318,7 @@ public class CEquelTests
 	[Fact]
 	public void ProductFormShowsTheRecalledPreset()
 	{
-		GarveFenBase amp = NewAmp(4781);
+		GarveFenBase amp = NewAmp(48);
 		Form f = Open(amp, 0);
 		try
 		{
@@ -339,7 +339,7 @@ public class CEquelTests
 	[Fact]
 	public void OfflinePresetKeepsAndRecallsTheObjectsSettings()
 	{
-		GarveFenBase amp = NewAmp(4781);
+		GarveFenBase amp = NewAmp(48);
 		StateVariable gain = SV(amp, 3, 50, 1, 13);
 		gain.UnitValue = -3;
 		((IBradeLin)amp).StorePreset(2, "Quiet");
@@ -359,7 +359,7 @@ public class CEquelTests
 	[InlineData("CEquelMasterInputForm", 0, "rbSourceSelect", 1, 20, 0, 0, "second")]
 	public void MasterFormWorksEveryDevice(string type, int channel, string control, int panel, int cls, int ch, int id, string action)
 	{
-		GarveFenBase a = NewAmp(4781), b = NewAmp(4781);
+		GarveFenBase a = NewAmp(48), b = NewAmp(48);
 		List<PanelNode> nodes = new List<PanelNode>();
 		foreach (GarveFenBase amp in new[] { a, b })
 			nodes.Add(new PanelNode(amp.Name, amp.ClassName, amp.ClassID, amp.Address));

@@ -21,7 +21,7 @@ public class FormResourceTests
 	static FormResourceTests()
 	{
 		foreach (Type part in new[] { typeof(ObnoDex.Hub4000Q), typeof(PrinoMex.CTs4200USPCN), typeof(BriteRa.PIPUSP3),
-			typeof(TestAmp), typeof(VALVAVEL.telvero.UberRack.DriveRack4800Node), typeof(DrivePack.DrivePackBase) })
+			typeof(GarveFen.CEquelDSi), typeof(VALVAVEL.telvero.UberRack.DriveRack4800Node), typeof(DrivePack.DrivePackBase) })
 		{
 			foreach (Type t in part.Assembly.GetTypes())
 			{
@@ -59,12 +59,12 @@ public class FormResourceTests
 			case "005": return new PresetStoreRecallDialog((CyriTix.IBradeLin)NewNode(32), false);
 			case "006": return ProductForm(32);
 			case "007": return ProductForm(23);
-			case "008": return ProductForm(4781);
+			case "008": return ProductForm(48);
 			case "009": return ProductForm(128);
 			case "012": return new TELTANEX.VALRIBEX.Components.CustomizeWarningDialog();
 			case "013": return ProductForm(36);
 			case "017": return new TelneMex.FWGUI(Venue);
-			default: return new DefaultObjectEditor(NewNode(4781).VirtualDevices[0]);
+			default: return new DefaultObjectEditor(NewNode(48).VirtualDevices[0]);
 		}
 	}
 
