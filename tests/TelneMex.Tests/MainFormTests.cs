@@ -142,6 +142,20 @@ public class MainFormTests
 		Assert.Equal(declared.OrderBy(p => p), registered.OrderBy(p => p));
 	}
 
+	/// <summary>
+	/// The 8-channel amplifier and the three DSP amplifiers are products: the loader finds them
+	/// and their class ids make their nodes.
+	/// </summary>
+	[Fact]
+	public void TheLoaderFindsTheEightChannelAndTheDspAmplifiers()
+	{
+		WritePreferences();
+		List<string> found = Run("load-products", Path.GetFullPath(Path.Combine(Folder, "..", "..", "..", "bin")))
+			.Where(l => l.Key == "product").Select(l => l.Value.Split('|')).Where(p => new[] { "33", "46", "47", "48" }.Contains(p[2]))
+			.Select(p => p[2] + "|" + p[4]).ToList();
+		Assert.Equal(new[] { "33|PrinoMex.CTs8200USPCN", "46|GarveFen.CEquelXTi", "47|GarveFen.CEquelCDi", "48|GarveFen.CEquelDSi" }, found.OrderBy(p => p));
+	}
+
 	[Fact]
 	public void ADeviceOnTheNetworkGoesOnlineInTheVenue()
 	{
