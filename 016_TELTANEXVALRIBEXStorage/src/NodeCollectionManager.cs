@@ -999,8 +999,8 @@ namespace TELTANEX.VALRIBEX.Storage
 		}
 
 		/// <summary>
-		/// Gives a device the permission words of its four device roles (A..D in order) and
-		/// sends them. False while the node is busy.
+		/// Gives a device the names, passwords and permission words of its four device roles
+		/// (A..D in order) and sends them. False while the node is busy.
 		/// </summary>
 		public bool ChangeNodeRoleInformation(ushort address, List<DeviceRole> roles)
 		{
@@ -1014,7 +1014,13 @@ namespace TELTANEX.VALRIBEX.Storage
 			if (roles.Count > 1 && roles[1] != null) nm.DevFuncPermsB = (uint)roles[1].DevicePermissions;
 			if (roles.Count > 2 && roles[2] != null) nm.DevFuncPermsC = (uint)roles[2].DevicePermissions;
 			if (roles.Count > 3 && roles[3] != null) nm.DevFuncPermsD = (uint)roles[3].DevicePermissions;
+			if (roles.Count > 0 && roles[0] != null) { nm.UserNameA = roles[0].RoleName; nm.UserPasswordA = roles[0].RolePassword.PasswordHash; }
+			if (roles.Count > 1 && roles[1] != null) { nm.UserNameB = roles[1].RoleName; nm.UserPasswordB = roles[1].RolePassword.PasswordHash; }
+			if (roles.Count > 2 && roles[2] != null) { nm.UserNameC = roles[2].RoleName; nm.UserPasswordC = roles[2].RolePassword.PasswordHash; }
+			if (roles.Count > 3 && roles[3] != null) { nm.UserNameD = roles[3].RoleName; nm.UserPasswordD = roles[3].RolePassword.PasswordHash; }
+			nm.FireChangeNotification(this, (ulong)eNodeManagerChangeType.Send_SetAccessRights_Names);
 			nm.FireChangeNotification(this, (ulong)eNodeManagerChangeType.Send_SetAccessRights_DeviceFunctions);
+			nm.FireChangeNotification(this, (ulong)eNodeManagerChangeType.Send_SetAccessRights_Passwords);
 			if (NodeRoleInformationChanged != null)
 				NodeRoleInformationChanged(node);
 			return true;

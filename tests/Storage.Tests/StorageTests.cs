@@ -145,4 +145,23 @@ public class StorageTests
 		Assert.True(mgr.IsDeviceLocked(30));
 		Assert.False(nm.IsDoable(eNmPermissions.Store));
 	}
+
+	[Fact]
+	public void RoleNamesAndPasswordsGivenToADeviceAreKeptAndSavedInTheVenue()
+	{
+		NodeCollectionManager mgr = new NodeCollectionManager(null, new NetworkPreferences());
+		Node node = mgr.CreateProduct(4711, 31, false, "\\");
+		mgr.AddNode(node, "\\", true);
+		List<DeviceRole> roles = new List<DeviceRole>();
+		for (AccessControlInfo.RoleIndex i = AccessControlInfo.RoleIndex.OperatorRoleIndex; i <= AccessControlInfo.RoleIndex.FieldServiceRoleIndex; i++)
+			roles.Add(AccessControlManager.CurrentSession.GetDeviceRoleByDeviceAndRole(31, i));
+		roles[0].RoleName = "Front desk";
+		roles[0].RolePassword.SetPassword(MD5HashPassword.hashPassword("fd"));
+
+		Assert.True(mgr.ChangeNodeRoleInformation(31, roles));
+		DeviceRole kept = AccessControlManager.CurrentSession.GetDeviceRoleByDeviceAndRole(31, AccessControlInfo.RoleIndex.OperatorRoleIndex);
+		Assert.Equal("Front desk", kept.RoleName);
+		Assert.True(kept.RolePassword.CompareHash(MD5HashPassword.hashPassword("fd")));
+		Assert.Contains("UserNameA=\"Front desk\"", VenueXml(node));
+	}
 }
