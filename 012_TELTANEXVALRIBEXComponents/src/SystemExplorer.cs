@@ -23,7 +23,7 @@ namespace TELTANEX.VALRIBEX.Components
         private NodeCollectionManager _nodeManager;
         private bool _initialized = false;
         private TeltaNexTreeNode _draggingNode;
-        protected SortedPreferences _prefs;
+        protected SortedPreferences _prefs = new SortedPreferences();
         private UndoService _undoService = null;
 
 		private System.Windows.Forms.ToolBar toolBar;

@@ -253,4 +253,21 @@ public class VenueTests : IDisposable
 			DeskTopCollection.Instance["GetControlPanelForm"] = null;
 		}
 	}
+
+	[Fact]
+	public void SystemExplorerGivenItsSortPreferencesListsTheDevicesInThatOrder()
+	{
+		_host.AddAmp(9, "\\", new Point(10, 10));
+		_host.AddAmp(30, "\\", new Point(10, 100));
+		SortedPreferences byAddress = new SortedPreferences();
+		byAddress.SortNodes = SortedPreferences.SORT_ADDRESS;
+		using (SystemExplorer explorer = new SystemExplorer())
+		{
+			// As the detailed rights page does: the preferences first, then Initialize with them.
+			explorer.Preferences = byAddress;
+			explorer.Initialize(_host.Manager, explorer.Preferences, _undo, null);
+			explorer.AddAllNodes();
+			Assert.Equal(new[] { "Amp 9 [9]", "Amp 30 [30]" }, explorer.Tree.Nodes[0].Nodes.Cast<TreeNode>().Select(t => t.Text));
+		}
+	}
 }
