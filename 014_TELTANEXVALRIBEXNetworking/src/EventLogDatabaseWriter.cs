@@ -402,10 +402,11 @@ namespace TELTANEX.VALRIBEX.Networking
                 dbcmd.Connection = DBConnection;
                 dbcmd.ExecuteNonQuery();
 
-                // @@IDENTITY is read on the same connection straight after the insert, which is
-                // what ties it to this row.
-                dbcmd.CommandText = "SELECT @@IDENTITY";
-                currentIdent = (int)dbcmd.ExecuteScalar();
+                // The identity is read on the same connection straight after the insert, which is
+                // what ties it to this row. Jet's SELECT @@IDENTITY in SQLite's words; the rowid
+                // comes back as a 64-bit value.
+                dbcmd.CommandText = "SELECT last_insert_rowid()";
+                currentIdent = (int)(long)dbcmd.ExecuteScalar();
 
             }
             catch (Exception e)

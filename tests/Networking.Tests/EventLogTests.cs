@@ -1,0 +1,69 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using TELTANEX.VALRIBEX.Networking;
+using Xunit;
+
+/// <summary>
+/// Runs the event log as the program does (TeltaNexLog started, entries logged, the writer thread
+/// filling EventLog\EventLog.mdb beside the executable) in a process of its own started from the
+/// tests' output folder, then given a maximum of records and growth "new at maximum". It prints
+/// how many archives were made and how often the log said it changed.
+/// </summary>
+public static class LogScenario
+{
+	public static int Main(string[] args)
+	{
+		if (Directory.Exists(EventLogDatabase.databasePath))
+			Directory.Delete(EventLogDatabase.databasePath, true);
+		// The log starts as on a first start (its file made from the template), then the growth
+		// and maximum are set, as in Options.
+		LogPrefs prefs = new LogPrefs();
+		TeltaNexLog.Preferences = prefs;
+		int changed = 0;
+		EventLogDatabaseWriter.LogChanged += delegate { changed++; };
+		TeltaNexLog.Start("EventLog", Application.StartupPath, "1.0");
+		Thread.Sleep(1000);
+		prefs.GrowthType = eLogGrowthType.NewAtMax;
+		prefs.MaxSize = int.Parse(args[1]);
+		for (int i = 0; i < int.Parse(args[0]); i++)
+			TeltaNexLog.Log(0, logType.Error, logCategory.Application, logPriority.High, "Test", "entry " + i);
+		Thread.Sleep(5000);
+		TeltaNexLog.Stop();
+
+		Console.WriteLine("archives=" + (Directory.Exists(EventLogDatabase.ArchivePath) ? Directory.GetFiles(EventLogDatabase.ArchivePath).Length : 0));
+		Console.WriteLine("changed=" + changed);
+		return 0;
+	}
+}
+
+public class EventLogTests
+{
+	/// <summary>The scenario's "name=value" lines for that many entries and that maximum.</summary>
+	private static string[] Run(int entries, int maximum)
+	{
+		string folder = AppDomain.CurrentDomain.BaseDirectory;
+		ProcessStartInfo start = new ProcessStartInfo("mono", "\"" + Path.Combine(folder, "Networking.Tests.exe") + "\" " + entries + " " + maximum);
+		start.UseShellExecute = false;
+		start.RedirectStandardOutput = true;
+		start.WorkingDirectory = folder;
+		start.EnvironmentVariables["MONO_IOMAP"] = "all";
+		using (Process process = Process.Start(start))
+		{
+			string output = process.StandardOutput.ReadToEnd();
+			Assert.True(process.WaitForExit(60000));
+			return output.Split('\n').Select(l => l.Trim()).Where(l => l.Contains("=")).ToArray();
+		}
+	}
+
+	[Fact]
+	public void LogPastItsMaximumIsArchivedDuringTheRunAndSaysItChanged()
+	{
+		string[] lines = Run(126, 100);
+		Assert.Contains("archives=1", lines);
+		Assert.DoesNotContain("changed=0", lines);
+	}
+}
