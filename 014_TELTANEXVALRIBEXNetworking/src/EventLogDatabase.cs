@@ -176,5 +176,13 @@ namespace TELTANEX.VALRIBEX.Networking
 				sb.Append(char.IsControl(c) ? ' ' : c);
 			return sb.ToString().Trim();
 		}
+
+		/// <summary>
+		/// The texts the log stores and mails for a type, category and priority: the names of their
+		/// values (the enums' later members are other spellings of the same values).
+		/// </summary>
+		public static string Text(logType type) { return new string[] { "Error", "Warning", "Info" }[(int)type]; }
+		public static string Text(logCategory category) { return new string[] { "Device", "Protocol", "Application" }[(int)category]; }
+		public static string Text(logPriority priority) { return new string[] { "High", "Medium", "Low" }[(int)priority]; }
 	}
 }

@@ -393,7 +393,7 @@ namespace TELTANEX.VALRIBEX.Networking
 		EVENT_TABLE_NAME,
 		logEntry.DateTime.ToString("yyyy-MM-dd HH:mm:ss.ff"),
                 logEntry.Node.ToString(),
-                logEntry.Type, logEntry.Category, logEntry.Priority, eventName,
+                Text(logEntry.Type), Text(logEntry.Category), Text(logEntry.Priority), eventName,
                 logEntry.EventDetail.Replace("'", "''"));
 
             try

@@ -522,7 +522,7 @@ namespace TELTANEX.VALRIBEX.Networking
 
               StringBuilder body = new StringBuilder();
               body.AppendFormat("Time:{0}\r\nAddress:{1}\r\nType:{2}\r\nPriority:{3}\r\nCategory:{4}\r\nName:{5}\r\nDetail:{6}\r\n",
-                  li.DateTime, li.Node, li.Type, li.Priority, li.Category, EventLogDatabase.Clean(li.EventName), EventLogDatabase.Clean(li.EventDetail));
+                  li.DateTime, li.Node, EventLogDatabase.Text(li.Type), EventLogDatabase.Text(li.Priority), EventLogDatabase.Text(li.Category), EventLogDatabase.Clean(li.EventName), EventLogDatabase.Clean(li.EventDetail));
 
               System.Net.Mail.MailMessage myMessage = new System.Net.Mail.MailMessage(mailFrom, mailTo, subject, body.ToString());
 

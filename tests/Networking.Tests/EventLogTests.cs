@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
@@ -11,7 +12,8 @@ using Xunit;
 /// Runs the event log as the program does (TeltaNexLog started, entries logged, the writer thread
 /// filling EventLog\EventLog.mdb beside the executable) in a process of its own started from the
 /// tests' output folder, then given a maximum of records and growth "new at maximum". It prints
-/// how many archives were made and how often the log said it changed.
+/// how many archives were made, how often the log said it changed, and the type, category and
+/// priority texts of the rows in the log, as the Event Log pane reads them.
 /// </summary>
 public static class LogScenario
 {
@@ -34,8 +36,11 @@ public static class LogScenario
 		Thread.Sleep(5000);
 		TeltaNexLog.Stop();
 
+		DataSet rows = null;
+		new EventLogDatabaseReader(TeltaNexLog.logMutex).GetDataSource(EventLogDatabase.databasePathName, ref rows);
 		Console.WriteLine("archives=" + (Directory.Exists(EventLogDatabase.ArchivePath) ? Directory.GetFiles(EventLogDatabase.ArchivePath).Length : 0));
 		Console.WriteLine("changed=" + changed);
+		Console.WriteLine("rows=" + string.Join(",", rows.Tables[0].Rows.Cast<DataRow>().Select(r => r["Type"] + "|" + r["Category"] + "|" + r["Priority"])));
 		return 0;
 	}
 }
@@ -65,5 +70,12 @@ public class EventLogTests
 		string[] lines = Run(126, 100);
 		Assert.Contains("archives=1", lines);
 		Assert.DoesNotContain("changed=0", lines);
+	}
+
+	[Fact]
+	public void LogStoresTheNamesOfTypeCategoryAndPriority()
+	{
+		string[] lines = Run(1, 100);
+		Assert.Contains("rows=Info|Application|Low,Error|Application|High", lines);
 	}
 }
