@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 
+using Infragistics.Win.UltraWinSchedule;
 using TELTANEX.VALRIBEX.Components;
 using TELTANEX.VALRIBEX.Components.Interfaces;
 using TELTANEX.VALRIBEX.Storage;
@@ -10,8 +11,8 @@ namespace TelneMex
 {
 	/// <summary>
 	/// Tools > Scheduler: the venue's scheduled events. A new event happens once at a date and
-	/// time and either recalls a preset of a custom panel or plays an audio file; events can be
-	/// switched off or removed.
+	/// time, or from then on every day, week, month or year, and either recalls a preset of a
+	/// custom panel or plays an audio file; events can be switched off or removed.
 	/// </summary>
 	public class TeltaNexScheduleCalendar : Form
 	{
@@ -20,6 +21,7 @@ namespace TelneMex
 		private ListView _Events = new ListView();
 		private TextBox _Subject = new TextBox();
 		private DateTimePicker _When = new DateTimePicker();
+		private ComboBox _Repeat = new ComboBox();
 		private ComboBox _Panel = new ComboBox();
 		private NumericUpDown _Preset = new NumericUpDown();
 		private TextBox _Audio = new TextBox();
@@ -51,6 +53,13 @@ namespace TelneMex
 			_When.CustomFormat = "yyyy-MM-dd HH:mm";
 			_When.Value = DateTime.Now.AddHours(1);
 			PageLayout.Field(this, "Time", _When, 195);
+			_Repeat.DropDownStyle = ComboBoxStyle.DropDownList;
+			_Repeat.Items.Add("Once");
+			foreach (RecurrencePatternFrequency frequency in Enum.GetValues(typeof(RecurrencePatternFrequency)))
+				_Repeat.Items.Add(frequency);
+			_Repeat.SelectedIndex = 0;
+			_Repeat.SetBounds(280, 195, 90, 20);
+			Controls.Add(_Repeat);
 			_Panel.DropDownStyle = ComboBoxStyle.DropDownList;
 			if (app is ISupportCustomPanels)
 				_Panel.Items.AddRange(((ISupportCustomPanels)app).GetPresetCustomPanelNames());
@@ -81,7 +90,7 @@ namespace TelneMex
 			_Events.Items.Clear();
 			foreach (TeltaNexScheduledEvent ev in _Scheduler.Events)
 			{
-				ListViewItem item = new ListViewItem(new string[] { ev.Subject, ev.CurrentTriggerTime.ToString("yyyy-MM-dd HH:mm"), "" });
+				ListViewItem item = new ListViewItem(new string[] { ev.Subject, ev.CurrentTriggerTime.ToString("yyyy-MM-dd HH:mm") + (ev.IsRecurring ? ", " + ev.Recurrence.PatternFrequency : ""), "" });
 				foreach (TeltaNexScheduledAction action in ev.ActionList.Values)
 				{
 					if (action is TeltaNexScheduledPanelPresetAction)
@@ -120,6 +129,13 @@ namespace TelneMex
 			TeltaNexScheduledEvent ev = new TeltaNexScheduledEvent();
 			ev.Subject = _Subject.Text.Length > 0 ? _Subject.Text : "Event " + (_Scheduler.Events.Count + 1);
 			ev.Description = "";
+			// The recurrence comes first: a start time already past disables an event that happens once.
+			if (_Repeat.SelectedItem is RecurrencePatternFrequency)
+			{
+				AppointmentRecurrence recurrence = new AppointmentRecurrence();
+				recurrence.PatternFrequency = (RecurrencePatternFrequency)_Repeat.SelectedItem;
+				ev.Recurrence = recurrence;
+			}
 			ev.StartDateTime = _When.Value;
 			ev.Add(action);
 			_Scheduler.Events.Add(ev);

@@ -113,6 +113,13 @@ public class MainFormTests
 	}
 
 	[Fact]
+	public void ADailyEventMadeInTheSchedulerFiresAndMovesToTheNextDay()
+	{
+		WritePreferences();
+		Assert.Equal("True|1.00:00:00|True", Value(Run("schedule"), "event"));
+	}
+
+	[Fact]
 	public void TheLoaderRegistersEveryProductOfTheDevicePartsInTheOutputFolder()
 	{
 		string bin = Path.GetFullPath(Path.Combine(Folder, "..", "..", "..", "bin"));

@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using Infragistics.Win.UltraWinSchedule;
 using TELTANEX.VALRIBEX.Components;
 using TELTANEX.VALRIBEX.Controls;
 using TELTANEX.VALRIBEX.Networking;
@@ -36,6 +37,8 @@ public static class Scenario
 				LoadProducts(form, commandLine[0]);
 			else if (args[0] == "online")
 				GoOnline(form, commandLine[0]);
+			else if (args[0] == "schedule")
+				Schedule(form);
 			else if (args[0] == "resize")
 			{
 				form.WindowState = FormWindowState.Normal;
@@ -84,6 +87,34 @@ public static class Scenario
 			Console.WriteLine("online=" + shown.Node.Address + "|" + shown.Node.GetType().Name + "|" + shown.Node.Name + "|" + shown.Node.Online + "|" + shown.Node.VirtualDevices.Count + "|" + !shown.InvokeRequired);
 		// Saved, so that closing does not ask about the changed venue.
 		form.SaveXml(System.IO.Path.Combine(Application.StartupPath, "Online.venue"));
+	}
+
+	/// <summary>
+	/// Makes an event in the Scheduler dialog of the window as a user does (a time a minute ago,
+	/// repeat daily, preset 1 of the custom panel "Stage", Add), lets the scheduler check its events
+	/// now and prints whether the event repeats, how far its next time lies and whether it is on.
+	/// </summary>
+	private static void Schedule(SystemArchitect form)
+	{
+		CustomControlPanel panel = new CustomControlPanel();
+		panel.PanelName = "Stage";
+		panel.FormId = form.CustomPanels.CreateNewCustomPanelFormId();
+		panel.PanelPresets.Add(Preset.FromControls("Stage", 1, "Preset 1", panel.Controls));
+		form.CustomPanels.AddCustomControlPanel(panel);
+		TeltaNexScheduler scheduler = new TeltaNexScheduler();
+		TeltaNexScheduleCalendar dialog = new TeltaNexScheduleCalendar(scheduler, form);
+		dialog.Show();
+		DateTime at = DateTime.Now.AddMinutes(-1);
+		dialog.Controls.OfType<DateTimePicker>().Single().Value = at;
+		dialog.Controls.OfType<ComboBox>().Single(c => c.Items.Contains("Once")).SelectedItem = RecurrencePatternFrequency.Daily;
+		dialog.Controls.OfType<ComboBox>().Single(c => c.Items.Contains("Stage")).SelectedItem = "Stage";
+		dialog.Controls.OfType<Button>().Single(b => b.Text == "Add").PerformClick();
+		dialog.Close();
+		scheduler.CheckEvents(DateTime.Now);
+		TeltaNexScheduledEvent ev = scheduler.Events.Single();
+		Console.WriteLine("event=" + ev.IsRecurring + "|" + (ev.CurrentTriggerTime - at) + "|" + ev.Enabled);
+		// so that closing does not ask about the changed venue
+		form.IsDirty = false;
 	}
 
 	/// <summary>
