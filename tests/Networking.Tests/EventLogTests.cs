@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Threading;
@@ -50,18 +49,7 @@ public class EventLogTests
 	/// <summary>The scenario's "name=value" lines for that many entries and that maximum.</summary>
 	private static string[] Run(int entries, int maximum)
 	{
-		string folder = AppDomain.CurrentDomain.BaseDirectory;
-		ProcessStartInfo start = new ProcessStartInfo("mono", "\"" + Path.Combine(folder, "Networking.Tests.exe") + "\" " + entries + " " + maximum);
-		start.UseShellExecute = false;
-		start.RedirectStandardOutput = true;
-		start.WorkingDirectory = folder;
-		start.EnvironmentVariables["MONO_IOMAP"] = "all";
-		using (Process process = Process.Start(start))
-		{
-			string output = process.StandardOutput.ReadToEnd();
-			Assert.True(process.WaitForExit(60000));
-			return output.Split('\n').Select(l => l.Trim()).Where(l => l.Contains("=")).ToArray();
-		}
+		return ScenarioProcess.Run("Networking.Tests.exe", entries + " " + maximum).Split('\n').Select(l => l.Trim()).Where(l => l.Contains("=")).ToArray();
 	}
 
 	[Fact]

@@ -50,20 +50,9 @@ public class MainFormTests
 	/// </summary>
 	private static List<KeyValuePair<string, string>> Run(params string[] args)
 	{
-		ProcessStartInfo start = new ProcessStartInfo("mono", "\"" + InFolder("TelneMex.Tests.exe") + "\" "
-			+ string.Join(" ", args.Select(a => "\"" + a + "\"")));
-		start.UseShellExecute = false;
-		start.RedirectStandardOutput = true;
-		start.WorkingDirectory = Folder;
-		start.EnvironmentVariables["MONO_IOMAP"] = "all";
-		using (Process process = Process.Start(start))
-		{
-			string output = process.StandardOutput.ReadToEnd();
-			Assert.True(process.WaitForExit(120000));
-			Assert.True(process.ExitCode == 0, output);
-			return output.Split('\n').Select(l => l.Trim()).Where(l => l.Contains("="))
-				.Select(l => new KeyValuePair<string, string>(l.Substring(0, l.IndexOf('=')), l.Substring(l.IndexOf('=') + 1))).ToList();
-		}
+		string output = ScenarioProcess.Run("TelneMex.Tests.exe", string.Join(" ", args.Select(a => "\"" + a + "\"")));
+		return output.Split('\n').Select(l => l.Trim()).Where(l => l.Contains("="))
+			.Select(l => new KeyValuePair<string, string>(l.Substring(0, l.IndexOf('=')), l.Substring(l.IndexOf('=') + 1))).ToList();
 	}
 
 	private static string Value(List<KeyValuePair<string, string>> lines, string name)

@@ -1,0 +1,28 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using Xunit;
+
+/// <summary>
+/// Starts a test project's own executable (its scenario) under mono from the tests' output folder,
+/// with MONO_IOMAP=all, and returns what it printed once it has ended well.
+/// </summary>
+public static class ScenarioProcess
+{
+	public static string Run(string exe, string arguments)
+	{
+		string folder = AppDomain.CurrentDomain.BaseDirectory;
+		ProcessStartInfo start = new ProcessStartInfo("mono", "\"" + Path.Combine(folder, exe) + "\" " + arguments);
+		start.UseShellExecute = false;
+		start.RedirectStandardOutput = true;
+		start.WorkingDirectory = folder;
+		start.EnvironmentVariables["MONO_IOMAP"] = "all";
+		using (Process process = Process.Start(start))
+		{
+			string output = process.StandardOutput.ReadToEnd();
+			Assert.True(process.WaitForExit(120000));
+			Assert.True(process.ExitCode == 0, output);
+			return output;
+		}
+	}
+}
