@@ -393,7 +393,7 @@ namespace TELTANEX.VALRIBEX.Networking
 		EVENT_TABLE_NAME,
 		logEntry.DateTime.ToString("yyyy-MM-dd HH:mm:ss.ff"),
                 logEntry.Node.ToString(),
-                logEntry.Type, logEntry.Category, logEntry.Priority, eventName,
+                Text(logEntry.Type), Text(logEntry.Category), Text(logEntry.Priority), eventName,
                 logEntry.EventDetail.Replace("'", "''"));
 
             try
@@ -402,10 +402,11 @@ namespace TELTANEX.VALRIBEX.Networking
                 dbcmd.Connection = DBConnection;
                 dbcmd.ExecuteNonQuery();
 
-                // @@IDENTITY is read on the same connection straight after the insert, which is
-                // what ties it to this row.
-                dbcmd.CommandText = "SELECT @@IDENTITY";
-                currentIdent = (int)dbcmd.ExecuteScalar();
+                // The identity is read on the same connection straight after the insert, which is
+                // what ties it to this row. Jet's SELECT @@IDENTITY in SQLite's words; the rowid
+                // comes back as a 64-bit value.
+                dbcmd.CommandText = "SELECT last_insert_rowid()";
+                currentIdent = (int)(long)dbcmd.ExecuteScalar();
 
             }
             catch (Exception e)

@@ -58,22 +58,9 @@ public class MainFormTests
 	/// </summary>
 	private static List<KeyValuePair<string, string>> RunWithPath(string folder, params string[] args)
 	{
-		ProcessStartInfo start = new ProcessStartInfo("mono", "\"" + InFolder("TelneMex.Tests.exe") + "\" "
-			+ string.Join(" ", args.Select(a => "\"" + a + "\"")));
-		start.UseShellExecute = false;
-		start.RedirectStandardOutput = true;
-		start.WorkingDirectory = Folder;
-		start.EnvironmentVariables["MONO_IOMAP"] = "all";
-		if (folder != null)
-			start.EnvironmentVariables["PATH"] = folder + ":" + Environment.GetEnvironmentVariable("PATH");
-		using (Process process = Process.Start(start))
-		{
-			string output = process.StandardOutput.ReadToEnd();
-			Assert.True(process.WaitForExit(120000));
-			Assert.True(process.ExitCode == 0, output);
-			return output.Split('\n').Select(l => l.Trim()).Where(l => l.Contains("="))
-				.Select(l => new KeyValuePair<string, string>(l.Substring(0, l.IndexOf('=')), l.Substring(l.IndexOf('=') + 1))).ToList();
-		}
+		string output = ScenarioProcess.Run("TelneMex.Tests.exe", string.Join(" ", args.Select(a => "\"" + a + "\"")), folder);
+		return output.Split('\n').Select(l => l.Trim()).Where(l => l.Contains("="))
+			.Select(l => new KeyValuePair<string, string>(l.Substring(0, l.IndexOf('=')), l.Substring(l.IndexOf('=') + 1))).ToList();
 	}
 
 	private static string Value(List<KeyValuePair<string, string>> lines, string name)
@@ -158,6 +145,13 @@ public class MainFormTests
 			saved = (Preferences)new XmlSerializer(typeof(Preferences)).Deserialize(r);
 		Assert.Equal(new System.Drawing.Size(900, 700), saved.WindowSize);
 		Assert.Equal("Normal", saved.WindowState);
+	}
+
+	[Fact]
+	public void ADailyEventMadeInTheSchedulerFiresAndMovesToTheNextDay()
+	{
+		WritePreferences();
+		Assert.Equal("True|1.00:00:00|True", Value(Run("schedule"), "event"));
 	}
 
 	[Fact]
