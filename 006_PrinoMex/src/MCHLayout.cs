@@ -55,7 +55,9 @@ namespace PrinoMex
 					c.Text = item.Text;
 				Control parent = item.Parent == null ? form : Get<Control>(form, item.Parent);
 				parent.Controls.Add(c);
-				c.BringToFront();
+				// A selector counts its buttons in the order of its controls, so they keep the table's.
+				if (!(parent is TeltaNexSelectorPanel))
+					c.BringToFront();
 				if (c is TeltaNexSelectorButton && parent is TeltaNexSelectorPanel)
 				{
 					((TeltaNexSelectorButton)c).ParentPanel = (TeltaNexSelectorPanel)parent;

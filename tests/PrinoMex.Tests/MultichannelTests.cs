@@ -1,12 +1,14 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using System.Xml;
 using PelmeFen;
 using PrinoMex;
 using TELTANEX.VALRIBEX.Controls;
+using TELTANEX.VALRIBEX.Graphs;
 using TELTANEX.VALRIBEX.Networking;
 using TELTANEX.VALRIBEX.Storage;
 using Xunit;
@@ -288,6 +290,37 @@ public class MultichannelTests
 		{
 			product.Close();
 			master.Close();
+		}
+	}
+
+	/// <summary>
+	/// The 8-channel product's input processing window, opened from channel 2's icon, shows
+	/// channel 2 in its channel selector, and the selector's button 5 turns it to channel 5.
+	/// </summary>
+	[Fact]
+	public void InputProcessingChannelSelectorShowsTheChannelItWrites()
+	{
+		TelriTo amp = NewAmp(143, 33);
+		Form product = Open(amp, 0);
+		try
+		{
+			Shown.Clear();
+			Raise(Field<Control>(product, "piInEQ2"), "OnDoubleClick");
+			Form f = Shown[0].Form;
+			f.Show();
+			Application.DoEvents();
+			TeltaNexSelectorButton[] buttons = Field<TeltaNexSelectorPanel>(f, "ChannelSelector").Controls.OfType<TeltaNexSelectorButton>().ToArray();
+			Assert.Equal("2", buttons.Single(b => b.Selected).ButtonText);
+			typeof(Control).GetMethod("OnMouseClick", BindingFlags.Instance | BindingFlags.NonPublic)
+				.Invoke(buttons.Single(b => b.ButtonText == "5"), new object[] { new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0) });
+			Raise(Field<Control>(f, "btnBypass"), "OnClick");
+			Assert.Equal(1, SV(amp, 4, 16, 5, 48).UnitValue);
+			Assert.Equal("5", buttons.Single(b => b.Selected).ButtonText);
+			f.Close();
+		}
+		finally
+		{
+			product.Close();
 		}
 	}
 
