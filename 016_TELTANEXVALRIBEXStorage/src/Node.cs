@@ -925,7 +925,9 @@ namespace TELTANEX.VALRIBEX.Storage
 		private void Messaging_ReceiveGetAttributesInfo(ATTRIB_DATA[] Attributes, IQNetAddress Dest, IQNetAddress Src, ushort Flags)
 		{
 			Object o = SourceObject(Src);
-			if (o != null)
+			// A reply naming a class this node cannot be is from a device at its address that it
+			// is not bound to (its discovery answer comes before the node is bound or not).
+			if (o != null && !Array.Exists(Attributes, a => a.ID == (ushort)eNmAttributes.ClassName && a.Val is string && !IsClassCompatible((string)a.Val)))
 				o.ReceiveGetAttributesInfo(Attributes);
 		}
 

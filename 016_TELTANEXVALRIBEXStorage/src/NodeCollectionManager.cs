@@ -1213,7 +1213,7 @@ namespace TELTANEX.VALRIBEX.Storage
 		private void DiscoveryManager_NameChanged(ushort address, string name)
 		{
 			Node node = GetNodeByAddress(address);
-			if (node != null && node.Name != name)
+			if (node != null && node.Online && node.Name != name)
 				node.Name = name;
 		}
 

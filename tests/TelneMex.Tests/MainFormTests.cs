@@ -256,6 +256,8 @@ public class MainFormTests
 		List<KeyValuePair<string, string>> window = RunWithDevices(new[] { "-port 3880 -device 22 128 \"Rack\"" }, "class-mismatch", Bin);
 		Assert.NotEqual("Crown USP3", Value(window, "device"));
 		Assert.Equal("False", Value(window, "bound"));
+		// nor does it take the device's name and class name from the device's replies
+		Assert.Equal(Value(window, "venue"), Value(window, "node"));
 	}
 
 	[Fact]

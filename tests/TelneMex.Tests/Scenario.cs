@@ -247,18 +247,23 @@ public static class Scenario
 
 	/// <summary>
 	/// Offline, a venue node of class 23 at address 22; the network then finds another class at
-	/// 22. Prints whether the venue node went online.
+	/// 22. Prints the venue node's name and class name, whether it went online, and its name and
+	/// class name once the device has answered the network and the Network Wizard.
 	/// </summary>
 	private static void ClassMismatch(SystemArchitect form, string folder)
 	{
 		form.LoadProducts(new[] { folder });
 		Node node = form.NodeManager.CreateProduct(23, 22, false, "\\");
 		form.NodeManager.AddNode(node, "\\", true);
+		Console.WriteLine("venue=" + node.Name + "|" + node.ClassName);
 		Call(form, "ToggleNetworkActive", null, EventArgs.Empty);
 		Until(() => form.NodeManager.IsNodeOnline(22), 30);
 		Until(() => false, 12);
+		// Tools > Network Wizard asks the device for its name too; Cancel after its answer
+		WithDialog(form, () => Call(form, "ClickNetworkWizard", null, EventArgs.Empty), dialog => { Until(() => false, 5); dialog.DialogResult = DialogResult.Cancel; });
 		Console.WriteLine("device=" + form.NodeManager.DiscoveryManager.GetOnlineNode(22).ClassName);
 		Console.WriteLine("bound=" + node.Online);
+		Console.WriteLine("node=" + node.Name + "|" + node.ClassName);
 		form.SetDirty(false);
 	}
 
