@@ -572,6 +572,8 @@ public class UberRackTests : IDisposable
 
 				UberRackObject comp = Config(other).FindObject(5, 0);
 				comp.StateVariables[3].UnitValue = -12.5;
+				// the file names the device as it names itself, so the load asks no question
+				other.Name = rack.Name;
 				Assert.True(other.SaveXml(file));
 				Assert.True(rack.LoadXml(file));
 				string set = "set 1." + comp.Address + ".3 = " + comp.StateVariables[3].Value;
