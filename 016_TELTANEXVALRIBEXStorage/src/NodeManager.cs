@@ -988,8 +988,6 @@ namespace TELTANEX.VALRIBEX.Storage
 			switch (attr)
 			{
 				case (eNmAttributes.ClassName):
-				// The node's name goes with its GroupPath, which ends in it.
-				case (eNmAttributes.Name):
 				case (eNmAttributes.Flags):
 				case (eNmAttributes.SerialNumber):
 				case (eNmAttributes.SoftwareVersion):

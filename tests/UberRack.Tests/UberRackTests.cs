@@ -578,6 +578,7 @@ public class UberRackTests : IDisposable
 				Assert.True(rack.LoadXml(file));
 				string set = "set 1." + comp.Address + ".3 = " + comp.StateVariables[3].Value;
 				Assert.True(Until(() => { lock (log) return log.Any(l => l != null && l.EndsWith(set)); }, 10000), set);
+				lock (log) Assert.Contains(log, l => l != null && l.EndsWith("attribute 1 of 0.0 = " + rack.GroupPath));
 			}
 			finally
 			{
