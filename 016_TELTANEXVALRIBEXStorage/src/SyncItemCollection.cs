@@ -40,7 +40,7 @@ namespace TELTANEX.VALRIBEX.Storage
 		private bool _Suspended;
 
 		/// <summary>
-		/// The last answer of the sync dialog; Cancel stops the requests queued so far.
+		/// The last answer of the sync dialog; a venue opened sets it back to Cancel (no answer yet).
 		/// </summary>
 		public SyncDeviceResult _SyncDialogResult = SyncDeviceResult.None;
 
@@ -85,11 +85,6 @@ namespace TELTANEX.VALRIBEX.Storage
 			{
 				work = new List<KeyValuePair<ushort, SyncRequestType>>(_Pending);
 				_Pending.Clear();
-			}
-			if (_SyncDialogResult == SyncDeviceResult.Cancel)
-			{
-				_SyncDialogResult = SyncDeviceResult.None;
-				return;
 			}
 			foreach (KeyValuePair<ushort, SyncRequestType> item in work)
 			{

@@ -200,4 +200,26 @@ public class StorageTests
 		Assert.True(kept.RolePassword.CompareHash(MD5HashPassword.hashPassword("fd")));
 		Assert.Contains("UserNameA=\"Front desk\"", VenueXml(node));
 	}
+
+	/// <summary>A device whose reads are counted.</summary>
+	private class ReadCountingAmp : TestAmp
+	{
+		public int Reads;
+		public ReadCountingAmp(ushort address) : base(address, false, null) { }
+		public override void RequestData() { Reads++; }
+	}
+
+	[Fact]
+	public void ASyncAskedForRightAfterAVenueIsOpenedRuns()
+	{
+		NodeCollectionManager mgr = new NodeCollectionManager(null, new NetworkPreferences());
+		ReadCountingAmp node = new ReadCountingAmp(33);
+		mgr.AddNode(node, "\\", true);
+		node.Online = true;
+		// As File > Open sets it once the venue is in.
+		mgr.SyncRequest._SyncDialogResult = SyncDeviceResult.Cancel;
+
+		mgr.SyncRequest.Add(33, SyncRequestType.AutoSync);
+		Assert.Equal(1, node.Reads);
+	}
 }
