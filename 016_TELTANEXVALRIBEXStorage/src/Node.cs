@@ -769,8 +769,9 @@ namespace TELTANEX.VALRIBEX.Storage
 		}
 
 		/// <summary>
-		/// Asks the device for the values of every state variable, then for its venue table: the
-		/// node is busy until that last answer is in.
+		/// Asks the device for the values of every state variable, its role and admin passwords
+		/// (which access control checks a login against), then for its venue table: the node is
+		/// busy until that last answer is in.
 		/// </summary>
 		public virtual void RequestData()
 		{
@@ -781,7 +782,10 @@ namespace TELTANEX.VALRIBEX.Storage
 				RequestObject(vd);
 			}
 			if (NodeManager != null)
+			{
+				NodeManager.SendGetUserPasswords();
 				NodeManager.SendGetVenuTable();
+			}
 		}
 
 		private static void RequestObject(Object o)

@@ -251,6 +251,15 @@ public class MainFormTests
 	}
 
 	[Fact]
+	public void ALockedDeviceLogsInWithTheAdminPasswordTheSetupSentItOnly()
+	{
+		List<KeyValuePair<string, string>> window = RunWithDevices(new[] { "-port 3881 -device 22 23 \"Amp B\"" }, "device-login", Bin);
+		Assert.Equal("True", Value(window, "locked"));
+		Assert.Equal("False|True", Value(window, "wrong"));
+		Assert.Equal("True|False", Value(window, "secret"));
+	}
+
+	[Fact]
 	public void AVenueNodeOfAnotherClassIsNotBoundToTheDevice()
 	{
 		List<KeyValuePair<string, string>> window = RunWithDevices(new[] { "-port 3880 -device 22 128 \"Rack\"" }, "class-mismatch", Bin);

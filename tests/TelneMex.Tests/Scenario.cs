@@ -56,6 +56,8 @@ public static class Scenario
 				Configure(form, commandLine[0]);
 			else if (args[0] == "open-online")
 				OpenOnline(form, commandLine[0]);
+			else if (args[0] == "device-login")
+				DeviceLogin(form, commandLine[0]);
 			else if (args[0] == "class-mismatch")
 				ClassMismatch(form, commandLine[0]);
 			else if (args[0] == "search")
@@ -242,6 +244,31 @@ public static class Scenario
 		Console.WriteLine("title=" + form.Text);
 		foreach (Node n in form.NodeManager.RootNodeCollection.AllNodes)
 			Console.WriteLine("device=" + n.Address + "|" + n.ClassName + "|" + n.Online);
+		form.SetDirty(false);
+	}
+
+	/// <summary>
+	/// Access control is enabled with an admin password, which the setup sends to the online
+	/// device, then File > New (access control off) takes the device into the venue again; that
+	/// venue is saved and opened again. Prints whether the device is locked, then the venue's Login
+	/// with a wrong and with the right password and whether the device is locked after each.
+	/// </summary>
+	private static void DeviceLogin(SystemArchitect form, string folder)
+	{
+		Online(form, folder, 1);
+		AccessControlManager.EnableAccessControl("secret");
+		Call(form, "DoFileNew");
+		Until(() => form.NodeManager.RootNodeCollection.AllNodes.Cast<Node>().Any(n => n.Online && !n.Busy), 30);
+		Until(() => false, 2);
+		string file = System.IO.Path.Combine(Application.StartupPath, "Login.venue");
+		form.SaveXml(file);
+		Call(form, "LoadFile", file);
+		Until(() => false, 3);
+		Node node = form.NodeManager.RootNodeCollection.AllNodes.Cast<Node>().Single();
+		VenueView view = form.MdiChildren.OfType<VenueView>().First();
+		Console.WriteLine("locked=" + form.NodeManager.IsDeviceLocked(node.Address));
+		foreach (string password in new[] { "wrong", "secret" })
+			Console.WriteLine(password + "=" + Call(view, "RoleLoginCheck", new[] { node }, password) + "|" + form.NodeManager.IsDeviceLocked(node.Address));
 		form.SetDirty(false);
 	}
 
