@@ -230,6 +230,40 @@ public class PanelToolTests : IDisposable
 		}
 	}
 
+	[Fact]
+	public void TabPanelTakesPagesAndAControlInTheDesignerAndKeepsThemSavedAndRun()
+	{
+		TestAmp amp = _host.AddAmp(54, "\\", new Point(10, 10));
+		ControlPanelForm designer = OpenDesigner(NewPanel("Tabs", 13), new TestUIService());
+		try
+		{
+			// Insert > Tab Panel, its Add Tab verb, and a fader inserted into the second page.
+			designer.InsertControl(typeof(TeltaNexTabControl));
+			TeltaNexTabControl tabs = (TeltaNexTabControl)designer.CustomForm.Controls[0];
+			Assert.Single(tabs.TabPages);
+			designer.Host.GetDesigner(tabs).Verbs.Cast<DesignerVerb>().Single(v => v.Text == "Add Tab").Invoke();
+			TeltaNexTabPage page = (TeltaNexTabPage)tabs.TabPages[1];
+			designer.InsertControl(typeof(TeltaNexSliderV), new Point(5, 5), page);
+			((TeltaNexSliderV)page.Controls[0]).StateVariableItems = new StateVariableItem[] { new StateVariableItem(amp.VirtualDevices[1].Objects[1], 1, 0) };
+
+			// The panel as saved and read back, run as Activate runs it.
+			CustomControlPanel saved = new CustomControlPanel();
+			saved.FromStringData(designer.CustomForm.ToStringData());
+			CustomControlPanel run = new CustomPanelsView().CopyForm(saved, ControlLinkManager.Instance, true);
+			TeltaNexTabControl runTabs = Assert.IsType<TeltaNexTabControl>(Assert.Single(run.Controls.Cast<Control>()));
+			Assert.Equal(tabs.Bounds, runTabs.Bounds);
+			Assert.Equal(2, runTabs.TabPages.Count);
+			Assert.Equal(((IHProContainer)page).ParentID, ((IHProContainer)runTabs.TabPages[1]).ParentID);
+			TeltaNexSliderV fader = Assert.IsType<TeltaNexSliderV>(Assert.Single(runTabs.TabPages[1].Controls.Cast<Control>()));
+			Assert.Same(amp.VirtualDevices[1].Objects[1].StateVariables[1], fader.SV);
+		}
+		finally
+		{
+			designer.Close();
+			DeskTopCollection.Instance["IUIService"] = null;
+		}
+	}
+
 	private static CustomControlPanel NewPanel(string name, uint id)
 	{
 		CustomControlPanel panel = new CustomControlPanel();

@@ -372,6 +372,17 @@ namespace TELTANEX.VALRIBEX.Components.CustomPanels
 			popupMenuCtrl.Items.Add(parentBarItemInsert);
 
 			ISelectionService ss = (ISelectionService)host.GetService(typeof(ISelectionService));
+			// The selected component's designer verbs (a tab panel's Add Tab and Remove Tab).
+			IDesigner designer = ss.PrimarySelection is IComponent ? host.GetDesigner((IComponent)ss.PrimarySelection) : null;
+			if (designer != null)
+			{
+				foreach (DesignerVerb verb in designer.Verbs)
+				{
+					ToolStripMenuItem mi = new ToolStripMenuItem(verb.Text, null, delegate(object sender, EventArgs e) { ((DesignerVerb)((ToolStripItem)sender).Tag).Invoke(); });
+					mi.Tag = verb;
+					popupMenuCtrl.Items.Add(mi);
+				}
+			}
 			ArrayList selected = new ArrayList();
 			foreach (object o in ss.GetSelectedComponents())
 			{

@@ -270,15 +270,18 @@ namespace TELTANEX.VALRIBEX.Controls
 
 	/// <summary>
 	/// A tab control whose tabs show ActiveTabColor for the selected page and InactiveTabColor for
-	/// the others.
+	/// the others. On a custom panel it holds controls in its pages, and it is saved with its pages
+	/// and their controls.
 	/// </summary>
-	[ToolboxName("Tab Panel"), TeltaNexContainer]
-	public class TeltaNexTabControl : TabControl, ISupportInitialize
+	[ToolboxName("Tab Panel"), TeltaNexContainer, Designer(typeof(TeltaNexTabControlDesigner))]
+	public class TeltaNexTabControl : TabControl, ISupportInitialize, IXMLSerializableControl, IHProContainer
 	{
 		private Color _ActiveTabColor = SystemColors.Control;
 		private Color _InactiveTabColor = SystemColors.ControlDark;
 		private Color _TabPanelBackColor = SystemColors.Control;
 		private bool _FixedVerbs;
+		private Guid _ParentID = Guid.NewGuid();
+		private bool _LiveControl = true;
 
 		public TeltaNexTabControl()
 		{
@@ -324,6 +327,98 @@ namespace TELTANEX.VALRIBEX.Controls
 		public void BeginInit() { }
 		public void EndInit() { }
 
+		#region IHProContainer
+
+		/// <summary>
+		/// Names the tab panel in the designer's undo records; the panel's file keeps it.
+		/// </summary>
+		[Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+		public Guid ParentID { get { return _ParentID; } }
+
+		[Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+		public bool LiveControl { get { return _LiveControl; } set { _LiveControl = value; } }
+
+		public IHProContainer FindChildContainer(string parentID) { return HProContainer.FindChildContainer(this, parentID); }
+		public Control FindChildControl(string name) { return HProContainer.FindChildControl(this, name); }
+		public void AttachControls(TELTANEX.VALRIBEX.Storage.Object obj) { HProContainer.AttachControls(this, obj); }
+		public void UpdateControls() { HProContainer.UpdateControls(this); }
+
+		#endregion
+
+		#region Custom panel persistence
+
+		/// <summary>
+		/// Writes the tab panel into the Control element the caller opened, and a TabPage element
+		/// for each page with the controls it holds.
+		/// </summary>
+		public void ToXml(XmlTextWriter w)
+		{
+			ColorConverter cc = new ColorConverter();
+			w.WriteAttributeString("Name", Name);
+			w.WriteAttributeString("Assembly", GetType().Assembly.FullName);
+			w.WriteAttributeString("Type", GetType().FullName);
+			w.WriteAttributeString("ParentID", _ParentID.ToString());
+			w.WriteAttributeString("Bounds", string.Format(CultureInfo.InvariantCulture, "{0},{1},{2},{3}", Left, Top, Width, Height));
+			w.WriteAttributeString("ActiveTabColor", cc.ConvertToInvariantString(_ActiveTabColor));
+			w.WriteAttributeString("InactiveTabColor", cc.ConvertToInvariantString(_InactiveTabColor));
+			w.WriteAttributeString("TabPanelBackColor", cc.ConvertToInvariantString(_TabPanelBackColor));
+			foreach (TabPage page in TabPages)
+			{
+				if (page is TeltaNexTabPage)
+					((TeltaNexTabPage)page).ToXml(w);
+			}
+		}
+
+		public void FromXml(XmlTextReader r)
+		{
+			ReadXml(r, true);
+		}
+
+		/// <summary>
+		/// Like FromXml, but the tab panel and its pages keep their own names and ParentIDs (a copy
+		/// next to the original).
+		/// </summary>
+		public void CopyFromXml(XmlTextReader r)
+		{
+			ReadXml(r, false);
+		}
+
+		private void ReadXml(XmlTextReader r, bool withName)
+		{
+			if (withName)
+			{
+				Name = r.GetAttribute("Name");
+				if (r.GetAttribute("ParentID") != null)
+					_ParentID = new Guid(r.GetAttribute("ParentID"));
+			}
+			string[] b = (r.GetAttribute("Bounds") ?? "").Split(',');
+			if (b.Length == 4)
+				Bounds = new Rectangle(Safe.ToInt(b[0]), Safe.ToInt(b[1]), Safe.ToInt(b[2]), Safe.ToInt(b[3]));
+			if (r.GetAttribute("ActiveTabColor") != null)
+				ActiveTabColor = Safe.ToColor(r.GetAttribute("ActiveTabColor"));
+			if (r.GetAttribute("InactiveTabColor") != null)
+				InactiveTabColor = Safe.ToColor(r.GetAttribute("InactiveTabColor"));
+			if (r.GetAttribute("TabPanelBackColor") != null)
+				TabPanelBackColor = Safe.ToColor(r.GetAttribute("TabPanelBackColor"));
+			if (r.IsEmptyElement)
+				return;
+			int depth = r.Depth;
+			while (r.Read() && !(r.NodeType == XmlNodeType.EndElement && r.Depth == depth))
+			{
+				if (r.NodeType != XmlNodeType.Element || r.Name != "TabPage")
+					continue;
+				bool named;
+				TeltaNexTabPage page = (TeltaNexTabPage)TeltaNexControlHelper.CreateControl(typeof(TeltaNexTabPage), r.GetAttribute("Name"), this, out named);
+				if (withName && named)
+					page.FromXml(r);
+				else
+					page.CopyFromXml(r);
+				TabPages.Add(page);
+			}
+		}
+
+		#endregion
+
 		private void ApplyPageColor(TabPage p)
 		{
 			TeltaNexTabPage tp = p as TeltaNexTabPage;
@@ -351,14 +446,18 @@ namespace TELTANEX.VALRIBEX.Controls
 	}
 
 	/// <summary>
-	/// A page of a TeltaNexTabControl; TabVisible hides its tab.
+	/// A page of a TeltaNexTabControl; TabVisible hides its tab. On a custom panel the controls
+	/// put into the page are saved with it.
 	/// </summary>
-	public class TeltaNexTabPage : TabPage, IControlInfo, ISupportInitialize
+	[Designer(typeof(TeltaNexTabPageDesigner))]
+	public class TeltaNexTabPage : TabPage, IControlInfo, ISupportInitialize, IXMLSerializableControl, IHProContainer
 	{
 		private bool _IsTransparent;
 		private bool _TabVisible = true;
 		private TabControl _HiddenFrom;
 		private int _HiddenIndex;
+		private Guid _ParentID = Guid.NewGuid();
+		private bool _LiveControl = true;
 
 		public TeltaNexTabPage()
 		{
@@ -431,26 +530,59 @@ namespace TELTANEX.VALRIBEX.Controls
 			set { Name = value; }
 		}
 
+		[Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+		public Guid ParentID { get { return _ParentID; } }
+
+		[Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+		public bool LiveControl { get { return _LiveControl; } set { _LiveControl = value; } }
+
+		public IHProContainer FindChildContainer(string parentID) { return HProContainer.FindChildContainer(this, parentID); }
+		public Control FindChildControl(string name) { return HProContainer.FindChildControl(this, name); }
+		public void AttachControls(TELTANEX.VALRIBEX.Storage.Object obj) { HProContainer.AttachControls(this, obj); }
+		public void UpdateControls() { HProContainer.UpdateControls(this); }
+
 		/// <summary>
-		/// Writes the page's own settings into the element the caller opened.
+		/// Writes the page as a TabPage element of its own (its tab panel, and the designer's undo
+		/// of a deleted page, write it so), with a Control element for each control it holds.
 		/// </summary>
 		public void ToXml(XmlTextWriter w)
 		{
+			w.WriteStartElement("TabPage");
 			w.WriteAttributeString("Name", Name);
 			w.WriteAttributeString("Text", Text);
 			w.WriteAttributeString("BackColor", new ColorConverter().ConvertToInvariantString(BackColor));
 			w.WriteAttributeString("IsTransparent", _IsTransparent.ToString());
+			w.WriteAttributeString("ParentID", _ParentID.ToString());
+			TeltaNexControlHelper.WriteControls(w, Controls);
+			w.WriteEndElement();
 		}
 
+		/// <summary>
+		/// Reads a TabPage element with its controls; the reader is left on its end element.
+		/// </summary>
 		public void FromXml(XmlTextReader r)
 		{
-			if (r.GetAttribute("Name") != null)
+			ReadXml(r, true);
+		}
+
+		public void CopyFromXml(XmlTextReader r)
+		{
+			ReadXml(r, false);
+		}
+
+		private void ReadXml(XmlTextReader r, bool withName)
+		{
+			if (withName && r.GetAttribute("Name") != null)
 				Name = r.GetAttribute("Name");
+			if (withName && r.GetAttribute("ParentID") != null)
+				_ParentID = new Guid(r.GetAttribute("ParentID"));
 			if (r.GetAttribute("Text") != null)
 				Text = r.GetAttribute("Text");
 			if (r.GetAttribute("BackColor") != null)
 				BackColor = Safe.ToColor(r.GetAttribute("BackColor"));
 			IsTransparent = Safe.ToBool(r.GetAttribute("IsTransparent"));
+			foreach (Control ctrl in TeltaNexControlHelper.ReadControls(r, this))
+				Controls.Add(ctrl);
 		}
 	}
 }

@@ -62,6 +62,8 @@ namespace TELTANEX.VALRIBEX.Controls
 
 			if (attach && target is IHProSVControl)
 				((IHProSVControl)target).Attach();
+			else if (attach && target is IHProContainer)
+				((IHProContainer)target).AttachControls(null);
 			ControlLinkManager.Instance.Add((Control)target);
 		}
 
@@ -105,7 +107,7 @@ namespace TELTANEX.VALRIBEX.Controls
 		/// <summary>
 		/// Writes a Control element for every XML serializable control of the collection.
 		/// </summary>
-		public static void WriteControls(XmlTextWriter w, Control.ControlCollection controls)
+		public static void WriteControls(XmlTextWriter w, System.Collections.IEnumerable controls)
 		{
 			foreach (Control ctrl in controls)
 			{
@@ -119,16 +121,60 @@ namespace TELTANEX.VALRIBEX.Controls
 		}
 
 		/// <summary>
+		/// Reads the Control elements inside the element the reader stands on (see ReadControl), up
+		/// to its end element; the controls are owner's.
+		/// </summary>
+		public static System.Collections.Generic.List<Control> ReadControls(XmlTextReader r, IComponent owner)
+		{
+			System.Collections.Generic.List<Control> controls = new System.Collections.Generic.List<Control>();
+			if (r.IsEmptyElement)
+				return controls;
+			int depth = r.Depth;
+			while (r.Read() && !(r.NodeType == XmlNodeType.EndElement && r.Depth == depth))
+			{
+				if (r.NodeType == XmlNodeType.Element && r.Name == "Control")
+					controls.Add(ReadControl(r, owner));
+			}
+			return controls;
+		}
+
+		/// <summary>
+		/// A new control of type t that owner holds. While owner is in a designer, the designer makes
+		/// it, under name if the designer has no other component of that name (named tells whether
+		/// the control may take the name it was saved under).
+		/// </summary>
+		public static Control CreateControl(Type t, string name, IComponent owner, out bool named)
+		{
+			IDesignerHost host = owner != null && owner.Site != null ? (IDesignerHost)owner.Site.GetService(typeof(IDesignerHost)) : null;
+			named = host == null || (!string.IsNullOrEmpty(name) && host.Container.Components[name] == null);
+			if (host == null)
+				return (Control)Activator.CreateInstance(t);
+			return (Control)(named ? host.CreateComponent(t, name) : host.CreateComponent(t));
+		}
+
+		/// <summary>
 		/// Creates the control a Control element describes and reads it. The reader stands on the
 		/// Control start element and is left on its end element.
 		/// </summary>
 		public static Control ReadControl(XmlTextReader r)
 		{
+			return ReadControl(r, null);
+		}
+
+		/// <summary>
+		/// Like ReadControl, for a control that owner holds (see CreateControl).
+		/// </summary>
+		public static Control ReadControl(XmlTextReader r, IComponent owner)
+		{
 			int depth = r.Depth;
 			bool empty = r.IsEmptyElement;
 			Type t = Assembly.Load(r.GetAttribute("Assembly")).GetType(r.GetAttribute("Type"), true);
-			Control ctrl = (Control)Activator.CreateInstance(t);
-			((IXMLSerializableControl)ctrl).FromXml(r);
+			bool named;
+			Control ctrl = CreateControl(t, r.GetAttribute("Name"), owner, out named);
+			if (named)
+				((IXMLSerializableControl)ctrl).FromXml(r);
+			else
+				((IXMLSerializableControl)ctrl).CopyFromXml(r);
 			if (!empty)
 			{
 				while (!r.EOF && !(r.NodeType == XmlNodeType.EndElement && r.Depth == depth))
