@@ -10,6 +10,7 @@ using TELTANEX.VALRIBEX.Components.CustomPanels;
 using TELTANEX.VALRIBEX.Components.Services;
 using TELTANEX.VALRIBEX.Controls;
 using TELTANEX.VALRIBEX.Controls.SystemControlFunctions;
+using TELTANEX.VALRIBEX.Graphs;
 using TELTANEX.VALRIBEX.Networking;
 using TELTANEX.VALRIBEX.Storage;
 using Xunit;
@@ -262,6 +263,48 @@ public class PanelToolTests : IDisposable
 			designer.Close();
 			DeskTopCollection.Instance["IUIService"] = null;
 		}
+	}
+
+	[Fact]
+	public void EqGraphBoundInTheDesignerIsSavedAndItsDraggedCurveSetsTheDeviceWhileRunning()
+	{
+		TestAmp amp = _host.AddAmp(55, "\\", new Point(10, 10));
+		TELTANEX.VALRIBEX.Storage.Object input = amp.VirtualDevices[1].Objects[1];
+		input.StateVariables.Add(new LevelSV(input, 3));
+		ControlPanelForm designer = OpenDesigner(NewPanel("EQ", 14), new TestUIService());
+		try
+		{
+			// Insert > EQ Graph; in the property grid Channels > Add, the channel's Curves > Add (a
+			// parametric EQ curve), and the curve's gain item on the device's level.
+			designer.InsertControl(typeof(TeltaNexEQGraph));
+			TeltaNexEQGraph graph = (TeltaNexEQGraph)designer.CustomForm.Controls[0];
+			EQChannel channel = (EQChannel)designer.Host.CreateComponent(typeof(EQChannel));
+			TeltaNexParametricEQCurve curve = (TeltaNexParametricEQCurve)designer.Host.CreateComponent(typeof(TeltaNexParametricEQCurve));
+			curve.StateVariableItems = new StateVariableItem[] { new StateVariableItem(input, 3, (int)TeltaNexParametricEQCurve.GAIN_INDEX) };
+			channel.Curves = new TeltaNexEQCurve[] { curve };
+			graph.Channels = new EQChannel[] { channel };
+
+			// Saved, read back and run; the user drags the curve's nub 20 pixels up.
+			CustomControlPanel saved = new CustomControlPanel();
+			saved.FromStringData(designer.CustomForm.ToStringData());
+			TeltaNexEQGraph running = (TeltaNexEQGraph)new CustomPanelsView().CopyForm(saved, ControlLinkManager.Instance, true).Controls[0];
+			Point nub = Point.Round(running.Channels.Single().Curves.Single().NubLocation);
+			Mouse(running, "OnMouseDown", nub);
+			Mouse(running, "OnMouseMove", new Point(nub.X, nub.Y - 20));
+			Mouse(running, "OnMouseUp", new Point(nub.X, nub.Y - 20));
+			Assert.True(input.StateVariables[3].UnitValue > 0);
+		}
+		finally
+		{
+			designer.Close();
+			DeskTopCollection.Instance["IUIService"] = null;
+		}
+	}
+
+	private static void Mouse(Control control, string handler, Point at)
+	{
+		control.GetType().GetMethod(handler, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+			.Invoke(control, new object[] { new MouseEventArgs(MouseButtons.Left, 1, at.X, at.Y, 0) });
 	}
 
 	private static CustomControlPanel NewPanel(string name, uint id)

@@ -1,6 +1,8 @@
 using System;
 using System.ComponentModel;
 using System.Drawing;
+using System.Drawing.Design;
+using System.Xml;
 using TELTANEX.VALRIBEX.Controls;
 using TELTANEX.VALRIBEX.Storage;
 
@@ -65,6 +67,7 @@ namespace TELTANEX.VALRIBEX.Graphs
 		/// <summary>
 		/// The filter curves of the channel; each becomes a curve of this channel.
 		/// </summary>
+		[Editor(typeof(EQCurvesEditor), typeof(UITypeEditor))]
 		public TeltaNexEQCurve[] Curves
 		{
 			get { return curves; }
@@ -135,6 +138,23 @@ namespace TELTANEX.VALRIBEX.Graphs
 				list[list.Length - 1] = curve;
 				curves = list;
 			}
+		}
+
+		/// <summary>
+		/// A custom panel keeps the channel's curves with it.
+		/// </summary>
+		public override void WriteComplexProperties(XmlTextWriter w)
+		{
+			base.WriteComplexProperties(w);
+			TeltaNexControlHelper.WriteControls(w, "EQChannel", curves);
+		}
+
+		public override void ReadComplexProperties(XmlTextReader r, string tag)
+		{
+			if (tag == "EQChannel")
+				Curves = TeltaNexControlHelper.ReadControls(r, this).ConvertAll(c => (TeltaNexEQCurve)c).ToArray();
+			else
+				base.ReadComplexProperties(r, tag);
 		}
 
 		public override void StateVariableValueChanged(TELTANEX.VALRIBEX.Storage.Object o, ushort svid)

@@ -2,8 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Drawing.Design;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
+using System.Xml;
 using CyriTix;
 using TELTANEX.VALRIBEX.Controls;
 
@@ -56,7 +58,7 @@ namespace TELTANEX.VALRIBEX.Graphs
 			set { channelNumber = value; }
 		}
 
-		[DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+		[DesignerSerializationVisibility(DesignerSerializationVisibility.Content), Editor(typeof(DynGraphItemsEditor), typeof(UITypeEditor))]
 		public List<TeltaNexDynProcessorCurve> Curves
 		{
 			get { return curves; }
@@ -72,6 +74,29 @@ namespace TELTANEX.VALRIBEX.Graphs
 		{
 			get { return sumCurveStale; }
 			set { sumCurveStale = value; }
+		}
+
+		/// <summary>
+		/// A custom panel keeps the channel's curves with it.
+		/// </summary>
+		public override void WriteComplexProperties(XmlTextWriter w)
+		{
+			base.WriteComplexProperties(w);
+			TeltaNexControlHelper.WriteControls(w, "TeltaNexDynChannel", curves);
+		}
+
+		public override void ReadComplexProperties(XmlTextReader r, string tag)
+		{
+			if (tag != "TeltaNexDynChannel")
+			{
+				base.ReadComplexProperties(r, tag);
+				return;
+			}
+			foreach (Control c in TeltaNexControlHelper.ReadControls(r, this))
+			{
+				((TeltaNexDynProcessorCurve)c).ParentChannel = this;
+				curves.Add((TeltaNexDynProcessorCurve)c);
+			}
 		}
 	}
 
@@ -110,7 +135,7 @@ namespace TELTANEX.VALRIBEX.Graphs
 			BackColor = Color.Black;
 		}
 
-		[DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+		[DesignerSerializationVisibility(DesignerSerializationVisibility.Content), Editor(typeof(DynGraphItemsEditor), typeof(UITypeEditor))]
 		public List<TeltaNexDynChannel> Channels
 		{
 			get { return channels; }
@@ -231,6 +256,43 @@ namespace TELTANEX.VALRIBEX.Graphs
 			// The curves are drawn by the graph; as controls they would hide it from the mouse.
 			if (e.Control is TeltaNexDynProcessorCurve)
 				e.Control.Visible = false;
+		}
+
+		/// <summary>
+		/// Binding the graph binds its channels' curves to their own items too (a custom panel's
+		/// graph, whose curves were bound in the property grid).
+		/// </summary>
+		public override void Attach()
+		{
+			base.Attach();
+			foreach (TeltaNexDynChannel channel in channels)
+			{
+				foreach (TeltaNexDynProcessorCurve curve in channel.Curves)
+					curve.Attach();
+			}
+		}
+
+		/// <summary>
+		/// A custom panel keeps the graph's channels (and their curves) with it.
+		/// </summary>
+		public override void WriteComplexProperties(XmlTextWriter w)
+		{
+			base.WriteComplexProperties(w);
+			TeltaNexControlHelper.WriteControls(w, "TeltaNexDynProcessorGraph", channels);
+		}
+
+		public override void ReadComplexProperties(XmlTextReader r, string tag)
+		{
+			if (tag != "TeltaNexDynProcessorGraph")
+			{
+				base.ReadComplexProperties(r, tag);
+				return;
+			}
+			foreach (Control c in TeltaNexControlHelper.ReadControls(r, this))
+			{
+				((TeltaNexDynChannel)c).ParentGraph = this;
+				channels.Add((TeltaNexDynChannel)c);
+			}
 		}
 
 		/// <summary>

@@ -4,6 +4,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
+using System.Xml;
 using CyriTix;
 using TELTANEX.VALRIBEX.Controls;
 using TELTANEX.VALRIBEX.Storage;
@@ -94,10 +95,22 @@ namespace TELTANEX.VALRIBEX.Graphs
 
 		#region Properties
 
+		/// <summary>
+		/// Setting the channels also gives each of them this graph.
+		/// </summary>
 		public EQChannel[] Channels
 		{
 			get { return channels; }
-			set { channels = value != null ? value : new EQChannel[0]; Invalidate(); }
+			set
+			{
+				channels = value != null ? value : new EQChannel[0];
+				foreach (EQChannel channel in channels)
+				{
+					if (channel != null && channel.ParentGraph != this)
+						channel.ParentGraph = this;
+				}
+				Invalidate();
+			}
 		}
 
 		[Browsable(false)]
@@ -496,6 +509,43 @@ namespace TELTANEX.VALRIBEX.Graphs
 			foreach (EQChannel channel in joining)
 				AddChannel(channel);
 			joining.Clear();
+		}
+
+		/// <summary>
+		/// Binding the graph binds its channels and their curves to their own items too (a custom
+		/// panel's graph, whose channels and curves were bound in the property grid).
+		/// </summary>
+		public override void Attach()
+		{
+			base.Attach();
+			foreach (EQChannel channel in channels)
+			{
+				if (channel == null)
+					continue;
+				channel.Attach();
+				foreach (TeltaNexEQCurve curve in channel.Curves)
+				{
+					if (curve != null)
+						curve.Attach();
+				}
+			}
+		}
+
+		/// <summary>
+		/// A custom panel keeps the graph's channels (and their curves) with it.
+		/// </summary>
+		public override void WriteComplexProperties(XmlTextWriter w)
+		{
+			base.WriteComplexProperties(w);
+			TeltaNexControlHelper.WriteControls(w, "TeltaNexEQGraph", channels);
+		}
+
+		public override void ReadComplexProperties(XmlTextReader r, string tag)
+		{
+			if (tag == "TeltaNexEQGraph")
+				Channels = TeltaNexControlHelper.ReadControls(r, this).ConvertAll(c => (EQChannel)c).ToArray();
+			else
+				base.ReadComplexProperties(r, tag);
 		}
 
 		private EQChannel ChannelAt(int index)

@@ -121,6 +121,18 @@ namespace TELTANEX.VALRIBEX.Controls
 		}
 
 		/// <summary>
+		/// Writes the controls a control is made of (a graph's channels, a channel's curves) as a
+		/// ComplexProperties element with this tag; ReadControls reads them back.
+		/// </summary>
+		public static void WriteControls(XmlTextWriter w, string tag, System.Collections.IEnumerable controls)
+		{
+			w.WriteStartElement("ComplexProperties");
+			w.WriteAttributeString("Tag", tag);
+			WriteControls(w, controls);
+			w.WriteEndElement();
+		}
+
+		/// <summary>
 		/// Reads the Control elements inside the element the reader stands on (see ReadControl), up
 		/// to its end element; the controls are owner's.
 		/// </summary>
