@@ -10,6 +10,7 @@ using TELTANEX.VALRIBEX.Components.CustomPanels;
 using TELTANEX.VALRIBEX.Components.Services;
 using TELTANEX.VALRIBEX.Controls;
 using TELTANEX.VALRIBEX.Controls.SystemControlFunctions;
+using TELTANEX.VALRIBEX.Graphs;
 using TELTANEX.VALRIBEX.Networking;
 using TELTANEX.VALRIBEX.Storage;
 using Xunit;
@@ -228,6 +229,82 @@ public class PanelToolTests : IDisposable
 			designer.Close();
 			DeskTopCollection.Instance["IUIService"] = null;
 		}
+	}
+
+	[Fact]
+	public void TabPanelTakesPagesAndAControlInTheDesignerAndKeepsThemSavedAndRun()
+	{
+		TestAmp amp = _host.AddAmp(54, "\\", new Point(10, 10));
+		ControlPanelForm designer = OpenDesigner(NewPanel("Tabs", 13), new TestUIService());
+		try
+		{
+			// Insert > Tab Panel, its Add Tab verb, and a fader inserted into the second page.
+			designer.InsertControl(typeof(TeltaNexTabControl));
+			TeltaNexTabControl tabs = (TeltaNexTabControl)designer.CustomForm.Controls[0];
+			Assert.Single(tabs.TabPages);
+			designer.Host.GetDesigner(tabs).Verbs.Cast<DesignerVerb>().Single(v => v.Text == "Add Tab").Invoke();
+			TeltaNexTabPage page = (TeltaNexTabPage)tabs.TabPages[1];
+			designer.InsertControl(typeof(TeltaNexSliderV), new Point(5, 5), page);
+			((TeltaNexSliderV)page.Controls[0]).StateVariableItems = new StateVariableItem[] { new StateVariableItem(amp.VirtualDevices[1].Objects[1], 1, 0) };
+
+			// The panel as saved and read back, run as Activate runs it.
+			CustomControlPanel saved = new CustomControlPanel();
+			saved.FromStringData(designer.CustomForm.ToStringData());
+			CustomControlPanel run = new CustomPanelsView().CopyForm(saved, ControlLinkManager.Instance, true);
+			TeltaNexTabControl runTabs = Assert.IsType<TeltaNexTabControl>(Assert.Single(run.Controls.Cast<Control>()));
+			Assert.Equal(tabs.Bounds, runTabs.Bounds);
+			Assert.Equal(2, runTabs.TabPages.Count);
+			Assert.Equal(((IHProContainer)page).ParentID, ((IHProContainer)runTabs.TabPages[1]).ParentID);
+			TeltaNexSliderV fader = Assert.IsType<TeltaNexSliderV>(Assert.Single(runTabs.TabPages[1].Controls.Cast<Control>()));
+			Assert.Same(amp.VirtualDevices[1].Objects[1].StateVariables[1], fader.SV);
+		}
+		finally
+		{
+			designer.Close();
+			DeskTopCollection.Instance["IUIService"] = null;
+		}
+	}
+
+	[Fact]
+	public void EqGraphBoundInTheDesignerIsSavedAndItsDraggedCurveSetsTheDeviceWhileRunning()
+	{
+		TestAmp amp = _host.AddAmp(55, "\\", new Point(10, 10));
+		TELTANEX.VALRIBEX.Storage.Object input = amp.VirtualDevices[1].Objects[1];
+		input.StateVariables.Add(new LevelSV(input, 3));
+		ControlPanelForm designer = OpenDesigner(NewPanel("EQ", 14), new TestUIService());
+		try
+		{
+			// Insert > EQ Graph; in the property grid Channels > Add, the channel's Curves > Add (a
+			// parametric EQ curve), and the curve's gain item on the device's level.
+			designer.InsertControl(typeof(TeltaNexEQGraph));
+			TeltaNexEQGraph graph = (TeltaNexEQGraph)designer.CustomForm.Controls[0];
+			EQChannel channel = (EQChannel)designer.Host.CreateComponent(typeof(EQChannel));
+			TeltaNexParametricEQCurve curve = (TeltaNexParametricEQCurve)designer.Host.CreateComponent(typeof(TeltaNexParametricEQCurve));
+			curve.StateVariableItems = new StateVariableItem[] { new StateVariableItem(input, 3, (int)TeltaNexParametricEQCurve.GAIN_INDEX) };
+			channel.Curves = new TeltaNexEQCurve[] { curve };
+			graph.Channels = new EQChannel[] { channel };
+
+			// Saved, read back and run; the user drags the curve's nub 20 pixels up.
+			CustomControlPanel saved = new CustomControlPanel();
+			saved.FromStringData(designer.CustomForm.ToStringData());
+			TeltaNexEQGraph running = (TeltaNexEQGraph)new CustomPanelsView().CopyForm(saved, ControlLinkManager.Instance, true).Controls[0];
+			Point nub = Point.Round(running.Channels.Single().Curves.Single().NubLocation);
+			Mouse(running, "OnMouseDown", nub);
+			Mouse(running, "OnMouseMove", new Point(nub.X, nub.Y - 20));
+			Mouse(running, "OnMouseUp", new Point(nub.X, nub.Y - 20));
+			Assert.True(input.StateVariables[3].UnitValue > 0);
+		}
+		finally
+		{
+			designer.Close();
+			DeskTopCollection.Instance["IUIService"] = null;
+		}
+	}
+
+	private static void Mouse(Control control, string handler, Point at)
+	{
+		control.GetType().GetMethod(handler, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+			.Invoke(control, new object[] { new MouseEventArgs(MouseButtons.Left, 1, at.X, at.Y, 0) });
 	}
 
 	private static CustomControlPanel NewPanel(string name, uint id)
