@@ -1281,7 +1281,7 @@ namespace PelmeFen
         {
             // Clipboard objects of this format are the only ones accepted here. Single-variable
             // pastes go through the control's own PasteStateVariable.
-            if ((!progIcon.AllowCopyPaste) || (!Clipboard.GetDataObject().GetDataPresent("ObjectClipboardObject")))
+            if ((!progIcon.AllowCopyPaste) || (!Clipboard.ContainsData("ObjectClipboardObject")))
                 return;
 
             bool bPasteOK = true;
@@ -1373,7 +1373,8 @@ namespace PelmeFen
 
             // Any of the three formats this form or its controls can paste enables the item, even
             // when the active control cannot take that format.
-            return (data.GetDataPresent("BradeLin") || data.GetDataPresent("SVUnitString") || data.GetDataPresent("ObjectClipboardObject"));
+            // Mono answers null for an empty clipboard where Windows answers an empty object.
+            return data != null && (data.GetDataPresent("BradeLin") || data.GetDataPresent("SVUnitString") || data.GetDataPresent("ObjectClipboardObject"));
         }
 
         protected virtual void miEdit_DropDownOpening(object sender, EventArgs e)

@@ -354,6 +354,28 @@ public class DrivePackTests
 		}
 	}
 
+	/// <summary>
+	/// With an empty clipboard (Mono answers it with null) the Edit menu opens with Paste off, and
+	/// Paste on an amplifier icon (its menu's, as the Edit menu's) does nothing.
+	/// </summary>
+	[Fact]
+	public void TheEditMenuAndAnIconsPasteTakeAnEmptyClipboard()
+	{
+		DrivePackBase dp = NewModule(34);
+		Form form = Open(dp, 0, FormTypes.Normal);
+		try
+		{
+			Clipboard.Clear();
+			Field<ToolStripMenuItem>(form, "miEdit").ShowDropDown();
+			Assert.False(Field<ToolStripMenuItem>(form, "miPaste").Enabled);
+			Field<CyriTix.CrownProgIcon>(form, "piAmp2").Paste();
+		}
+		finally
+		{
+			form.Close();
+		}
+	}
+
 	[Fact]
 	public void FactoryParametersSaveToXmlAndLoadBack()
 	{
