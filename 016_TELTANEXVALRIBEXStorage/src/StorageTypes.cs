@@ -77,7 +77,6 @@ namespace TELTANEX.VALRIBEX.Storage
 		Restore,
 		Structure,
 		NodeOnly,
-		ControlInputOnly,
 		SvEcho,
 
 		// Other names of a value change.
@@ -110,6 +109,7 @@ namespace TELTANEX.VALRIBEX.Storage
 		SVCHANGE_INTERNAL = Value,
 		AppNotification = Value,
 		Input = Value,
+		ControlInputOnly = Value,
 		Moved = Value,
 		All = Value,
 		kSend = Value,

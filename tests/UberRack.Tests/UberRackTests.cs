@@ -535,21 +535,69 @@ public class UberRackTests : IDisposable
 	}
 
 	/// <summary>
-	/// A device file opened onto a rack that is online reaches the device: the stand-in device,
-	/// started here on a port of its own, reports the file's threshold of the compressor as set.
+	/// A device file opened onto a rack that is online reaches the device: the stand-in device
+	/// reports the file's threshold of the compressor as set.
 	/// </summary>
 	[Fact]
 	public void ADeviceFileOpenedOntoAnOnlineRackReachesTheDevice()
 	{
+		string file = Path.GetTempFileName();
+		try
+		{
+			OnlineRack(3890, delegate(UberRackNode rack, List<string> log)
+			{
+				UberRackNode other = NewNode(128);
+				UberRackObject comp = Config(other).FindObject(5, 0);
+				comp.StateVariables[3].UnitValue = -12.5;
+				Assert.True(other.SaveXml(file));
+				Assert.True(rack.LoadXml(file));
+				string set = "set 1." + comp.Address + ".3 = " + comp.StateVariables[3].Value;
+				Assert.True(Until(() => { lock (log) return log.Any(l => l != null && l.EndsWith(set)); }, 10000), set);
+			});
+		}
+		finally
+		{
+			File.Delete(file);
+		}
+	}
+
+	/// <summary>
+	/// A module copied and pasted onto another of its kind on a rack that is online reaches the
+	/// device: the stand-in device reports the copied threshold as set on the other compressor.
+	/// </summary>
+	[Fact]
+	public void AModulePastedOnAnOnlineRackReachesTheDevice()
+	{
+		OnlineRack(3891, delegate(UberRackNode rack, List<string> log)
+		{
+			Assert.True(Until(() => !rack.Busy, 30000));
+			ProductForm form = Open<ProductForm>(rack.FormFactory(new FormId(rack.Address, 0, 0), FormTypes.Normal));
+			telveroObjectIconPanel panel = (telveroObjectIconPanel)All(form).First(c => c is telveroObjectIconPanel);
+			UberRackObject from = Config(rack).FindObject(5, 0), to = Config(rack).FindObject(5, 1);
+			from.StateVariables[3].UnitValue = -12.5;
+			panel.ActiveControl = panel.Controls.OfType<telveroObjectIcon>().First(i => i.Object == from);
+			panel.CopyActiveIcon();
+			panel.ActiveControl = panel.Controls.OfType<telveroObjectIcon>().First(i => i.Object == to);
+			panel.PasteActiveIcon();
+			string set = "set 1." + to.Address + ".3 = " + from.StateVariables[3].Value;
+			Assert.True(Until(() => { lock (log) return log.Any(l => l != null && l.EndsWith(set)); }, 10000), set);
+		});
+	}
+
+	/// <summary>
+	/// Starts the stand-in device with a rack (class 128) on a port of its own, brings the venue's
+	/// rack online through it and runs job with the rack and the lines the device logs.
+	/// </summary>
+	static void OnlineRack(int port, Action<UberRackNode, List<string>> job)
+	{
 		string bin = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "bin"));
-		ProcessStartInfo start = new ProcessStartInfo("mono", "\"" + Path.Combine(bin, "StandInDevice.exe") + "\" -port 3890 -device 7 128 Rack");
+		ProcessStartInfo start = new ProcessStartInfo("mono", "\"" + Path.Combine(bin, "StandInDevice.exe") + "\" -port " + port + " -device 7 128 Rack");
 		start.UseShellExecute = false;
 		start.RedirectStandardOutput = true;
 		start.RedirectStandardInput = true;
 		List<string> log = new List<string>();
-		string file = Path.GetTempFileName();
 		NetworkPreferences prefs = new NetworkPreferences();
-		prefs.ProxyInfo.Add("127.0.0.2:3890");
+		prefs.ProxyInfo.Add("127.0.0.2:" + port);
 		prefs.AppIQNetAddrInfo = 64000;
 		NodeCollectionManager venue = new NodeCollectionManager(null, prefs);
 		// the network reports to this thread, as to the program's window
@@ -562,26 +610,19 @@ public class UberRackTests : IDisposable
 			device.BeginOutputReadLine();
 			try
 			{
-				UberRackNode other = NewNode(128);
+				NodeCollectionManager.RegisterProductType(typeof(DriveRack4800Node));
 				UberRackNode rack = (UberRackNode)venue.CreateProduct(128, 7, false, "\\");
 				venue.AddNode(rack, "\\", true);
 				// the program connects once the device listens
 				Assert.True(Until(() => { lock (log) return log.Any(l => l != null && l.Contains("on TCP")); }, 30000));
 				venue.StartNetwork();
 				Assert.True(Until(() => rack.Online, 30000));
-
-				UberRackObject comp = Config(other).FindObject(5, 0);
-				comp.StateVariables[3].UnitValue = -12.5;
-				Assert.True(other.SaveXml(file));
-				Assert.True(rack.LoadXml(file));
-				string set = "set 1." + comp.Address + ".3 = " + comp.StateVariables[3].Value;
-				Assert.True(Until(() => { lock (log) return log.Any(l => l != null && l.EndsWith(set)); }, 10000), set);
+				job(rack, log);
 			}
 			finally
 			{
 				venue.StopNetwork();
 				device.Kill();
-				File.Delete(file);
 			}
 		}
 	}
