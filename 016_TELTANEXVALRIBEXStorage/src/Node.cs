@@ -769,8 +769,9 @@ namespace TELTANEX.VALRIBEX.Storage
 		}
 
 		/// <summary>
-		/// Asks the device for the values of every state variable, then for its venue table: the
-		/// node is busy until that last answer is in.
+		/// Asks the device for the values of every state variable, its role and admin passwords
+		/// (which access control checks a login against), then for its venue table: the node is
+		/// busy until that last answer is in.
 		/// </summary>
 		public virtual void RequestData()
 		{
@@ -781,7 +782,10 @@ namespace TELTANEX.VALRIBEX.Storage
 				RequestObject(vd);
 			}
 			if (NodeManager != null)
+			{
+				NodeManager.SendGetUserPasswords();
 				NodeManager.SendGetVenuTable();
+			}
 		}
 
 		private static void RequestObject(Object o)
@@ -925,7 +929,9 @@ namespace TELTANEX.VALRIBEX.Storage
 		private void Messaging_ReceiveGetAttributesInfo(ATTRIB_DATA[] Attributes, IQNetAddress Dest, IQNetAddress Src, ushort Flags)
 		{
 			Object o = SourceObject(Src);
-			if (o != null)
+			// A reply naming a class this node cannot be is from a device at its address that it
+			// is not bound to (its discovery answer comes before the node is bound or not).
+			if (o != null && !Array.Exists(Attributes, a => a.ID == (ushort)eNmAttributes.ClassName && a.Val is string && !IsClassCompatible((string)a.Val)))
 				o.ReceiveGetAttributesInfo(Attributes);
 		}
 

@@ -56,6 +56,8 @@ public static class Scenario
 				Configure(form, commandLine[0]);
 			else if (args[0] == "open-online")
 				OpenOnline(form, commandLine[0]);
+			else if (args[0] == "device-login")
+				DeviceLogin(form, commandLine[0]);
 			else if (args[0] == "class-mismatch")
 				ClassMismatch(form, commandLine[0]);
 			else if (args[0] == "search")
@@ -246,19 +248,49 @@ public static class Scenario
 	}
 
 	/// <summary>
+	/// Access control is enabled with an admin password, which the setup sends to the online
+	/// device, then File > New (access control off) takes the device into the venue again; that
+	/// venue is saved and opened again. Prints whether the device is locked, then the venue's Login
+	/// with a wrong and with the right password and whether the device is locked after each.
+	/// </summary>
+	private static void DeviceLogin(SystemArchitect form, string folder)
+	{
+		Online(form, folder, 1);
+		AccessControlManager.EnableAccessControl("secret");
+		Call(form, "DoFileNew");
+		Until(() => form.NodeManager.RootNodeCollection.AllNodes.Cast<Node>().Any(n => n.Online && !n.Busy), 30);
+		Until(() => false, 2);
+		string file = System.IO.Path.Combine(Application.StartupPath, "Login.venue");
+		form.SaveXml(file);
+		Call(form, "LoadFile", file);
+		Until(() => false, 3);
+		Node node = form.NodeManager.RootNodeCollection.AllNodes.Cast<Node>().Single();
+		VenueView view = form.MdiChildren.OfType<VenueView>().First();
+		Console.WriteLine("locked=" + form.NodeManager.IsDeviceLocked(node.Address));
+		foreach (string password in new[] { "wrong", "secret" })
+			Console.WriteLine(password + "=" + Call(view, "RoleLoginCheck", new[] { node }, password) + "|" + form.NodeManager.IsDeviceLocked(node.Address));
+		form.SetDirty(false);
+	}
+
+	/// <summary>
 	/// Offline, a venue node of class 23 at address 22; the network then finds another class at
-	/// 22. Prints whether the venue node went online.
+	/// 22. Prints the venue node's name and class name, whether it went online, and its name and
+	/// class name once the device has answered the network and the Network Wizard.
 	/// </summary>
 	private static void ClassMismatch(SystemArchitect form, string folder)
 	{
 		form.LoadProducts(new[] { folder });
 		Node node = form.NodeManager.CreateProduct(23, 22, false, "\\");
 		form.NodeManager.AddNode(node, "\\", true);
+		Console.WriteLine("venue=" + node.Name + "|" + node.ClassName);
 		Call(form, "ToggleNetworkActive", null, EventArgs.Empty);
 		Until(() => form.NodeManager.IsNodeOnline(22), 30);
 		Until(() => false, 12);
+		// Tools > Network Wizard asks the device for its name too; Cancel after its answer
+		WithDialog(form, () => Call(form, "ClickNetworkWizard", null, EventArgs.Empty), dialog => { Until(() => false, 5); dialog.DialogResult = DialogResult.Cancel; });
 		Console.WriteLine("device=" + form.NodeManager.DiscoveryManager.GetOnlineNode(22).ClassName);
 		Console.WriteLine("bound=" + node.Online);
+		Console.WriteLine("node=" + node.Name + "|" + node.ClassName);
 		form.SetDirty(false);
 	}
 

@@ -549,10 +549,13 @@ public class UberRackTests : IDisposable
 				UberRackNode other = NewNode(128);
 				UberRackObject comp = Config(other).FindObject(5, 0);
 				comp.StateVariables[3].UnitValue = -12.5;
+				// the file names the device as it names itself, so the load asks no question
+				other.Name = rack.Name;
 				Assert.True(other.SaveXml(file));
 				Assert.True(rack.LoadXml(file));
 				string set = "set 1." + comp.Address + ".3 = " + comp.StateVariables[3].Value;
 				Assert.True(Until(() => { lock (log) return log.Any(l => l != null && l.EndsWith(set)); }, 10000), set);
+				lock (log) Assert.Contains(log, l => l != null && l.EndsWith("attribute 1 of 0.0 = " + rack.GroupPath));
 			});
 		}
 		finally
