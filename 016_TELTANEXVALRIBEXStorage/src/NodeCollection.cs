@@ -17,9 +17,10 @@ namespace TELTANEX.VALRIBEX.Storage
 		public const int VENUE_SIZE_DEFAULT = 2000;
 
 		/// <summary>
-		/// The grid new items are placed on when no place is given.
+		/// The grid new items are placed on when no place is given: wider than a device's venue
+		/// picture (220x40), so that items on it do not cover each other.
 		/// </summary>
-		internal const int PLACEMENT_STEP = 120;
+		internal const int PLACEMENT_STEP = 240;
 
 		private string _Name = "";
 		private ArrayList _Collection = new ArrayList();
@@ -292,9 +293,9 @@ namespace TELTANEX.VALRIBEX.Storage
 		}
 
 		/// <summary>
-		/// The next grid place inside the view that no node or group of this group takes.
+		/// The next grid place inside the view that no other node or group of this group takes.
 		/// </summary>
-		internal Point GetOpenLocation(Rectangle view)
+		internal Point GetOpenLocation(Rectangle view, object placed)
 		{
 			int columns = Math.Max(1, (view.Width > 0 ? view.Width : _Size.Width) / PLACEMENT_STEP);
 			while (true)
@@ -302,17 +303,17 @@ namespace TELTANEX.VALRIBEX.Storage
 				Point p = new Point(view.X + (_OpenLocation % columns) * PLACEMENT_STEP,
 					view.Y + (_OpenLocation / columns) * PLACEMENT_STEP);
 				_OpenLocation++;
-				if (!IsTaken(p))
+				if (!IsTaken(p, placed))
 					return p;
 			}
 		}
 
-		private bool IsTaken(Point p)
+		private bool IsTaken(Point p, object placed)
 		{
 			foreach (object o in _Collection)
 			{
 				Point q = (o is Node) ? ((Node)o).Location : ((NodeCollection)o).Location;
-				if (Math.Abs(q.X - p.X) < PLACEMENT_STEP && Math.Abs(q.Y - p.Y) < PLACEMENT_STEP)
+				if (o != placed && Math.Abs(q.X - p.X) < PLACEMENT_STEP && Math.Abs(q.Y - p.Y) < PLACEMENT_STEP)
 					return true;
 			}
 			return false;

@@ -607,7 +607,7 @@ namespace TELTANEX.VALRIBEX.Storage
 			if (!useLocation)
 			{
 				NodeCollection nc = FindCollectionHolding(node) ?? _Root;
-				location = nc.GetOpenLocation(viewRect);
+				location = nc.GetOpenLocation(viewRect, node);
 			}
 			ChangeNodeLocation(node, location);
 		}
@@ -619,7 +619,7 @@ namespace TELTANEX.VALRIBEX.Storage
 			if (!useLocation)
 			{
 				NodeCollection parent = FindNodeCollectionByPath(nc.ParentPath) ?? _Root;
-				location = parent.GetOpenLocation(viewRect);
+				location = parent.GetOpenLocation(viewRect, nc);
 			}
 			ChangeNodeCollectionLocation(nc, location);
 		}

@@ -299,9 +299,9 @@ namespace TelneMex
                 // product name alone, not loaded from saved XML.
                 Node node = _nodeManager.CreateProduct("", productName, (XmlTextReader)null, workgroup);
                 _nodeManager.AddNode(node, workgroup, false);
-                // The node is placed at the top left of the visible area, with the view rectangle
-                // as its bounds, so the new device appears where the user is looking.
-                _nodeManager.PlaceNode(node, venueView.ViewRectangle.Location, true, venueView.ViewRectangle);
+                // The node is placed at the first free place from the top left of the visible area,
+                // within the view rectangle, so the new device appears where the user is looking.
+                _nodeManager.PlaceNode(node, venueView.ViewRectangle.Location, false, venueView.ViewRectangle);
             }
         }
         #endregion

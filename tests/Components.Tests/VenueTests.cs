@@ -44,6 +44,22 @@ public class TestAmp : Node
 	}
 }
 
+/// <summary>A device with a venue picture of the parts' size (Resources/device.png, 220x40).</summary>
+[ProductDefinitionNode(0x0104, "TEST Rack Amp", "TEST", "Rack Amp", "", "")]
+public class RackAmp : TestAmp
+{
+	public RackAmp(ushort address, bool online, IQMessaging msg) : base(address, online, msg)
+	{
+	}
+
+	private static readonly Image Picture = new Bitmap(220, 40);
+
+	public override Image SystemViewImage
+	{
+		get { return Picture; }
+	}
+}
+
 public class TestObject : TELTANEX.VALRIBEX.Storage.Object
 {
 	public TestObject(ushort classID, uint address, object parent) : base(classID, address, parent)
@@ -314,6 +330,22 @@ public class VenueTests : IDisposable
 		{
 			DeskTopCollection.Instance["GetControlPanelForm"] = null;
 		}
+	}
+
+	[Fact]
+	public void DevicesAddedFromTheDevicesPaneEachTakeAFreePlace()
+	{
+		NodeCollectionManager.RegisterProductType(typeof(RackAmp));
+		VenueView view = _host.OpenView<VenueView>();
+		// As a double-click in the Devices pane does (the main window's AddProductToVenue).
+		for (int i = 0; i < 3; i++)
+			view.VenueView_DragDrop(_host, new DragEventArgs(new VenueNodeDataObject("Rack Amp"), 0x40, 0, 0, DragDropEffects.Copy, DragDropEffects.Copy));
+
+		Rectangle[] shown = view.Controls.OfType<VenueNode>().Select(v => v.Bounds).ToArray();
+		Assert.Equal(3, shown.Length);
+		Assert.DoesNotContain(shown, a => shown.Count(b => a.IntersectsWith(b)) > 1);
+		// The first takes the top left of the view.
+		Assert.Contains(view.ViewRectangle.Location, _host.Manager.RootNodeCollection.AllNodes.Cast<Node>().Select(n => n.Location));
 	}
 
 	[Fact]
