@@ -510,7 +510,7 @@ namespace TELTANEX.VALRIBEX.Components
 
             NodeCollection newCollection =
                 this._nodeManager.CreateNodeCollectionFromGroup(uniqueName, controlsToMove, this._Workgroup);
-            this._ProcessingUndo = true;
+            this._ProcessingUndo = false;
             // A null collection ends the command with no placement, no undo entry and no view
             // refresh.
             if (newCollection == null)

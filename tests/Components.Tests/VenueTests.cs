@@ -5,6 +5,7 @@ using System.ComponentModel.Design;
 using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using System.Xml;
 using Infragistics.Win.UltraWinToolbars;
@@ -346,6 +347,26 @@ public class VenueTests : IDisposable
 		Assert.DoesNotContain(shown, a => shown.Count(b => a.IntersectsWith(b)) > 1);
 		// The first takes the top left of the view.
 		Assert.Contains(view.ViewRectangle.Location, _host.Manager.RootNodeCollection.AllNodes.Cast<Node>().Select(n => n.Location));
+	}
+
+	[Fact]
+	public void UndoAfterCreateFolderTakesBackTheDeviceAddedNext()
+	{
+		_host.AddAmp(71, "\\", new Point(10, 10));
+		_host.AddAmp(72, "\\", new Point(300, 10));
+		VenueView view = _host.OpenView<VenueView>();
+		view.OnSelectAll(null, EventArgs.Empty);
+		// A click on the venue menu's Create Folder.
+		ContextMenuStrip menu = (ContextMenuStrip)typeof(VenueView).GetField("contextMenu", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(view);
+		typeof(ToolStrip).GetMethod("OnItemClicked", BindingFlags.NonPublic | BindingFlags.Instance)
+			.Invoke(menu, new object[] { new ToolStripItemClickedEventArgs(menu.Items["menuCreateDeviceGroup"]) });
+		Assert.NotNull(_host.Manager.FindNodeCollectionByPath("\\Folder1\\"));
+		// As Insert does: the device added to the view's group.
+		TestAmp added = _host.AddAmp(73, "\\", new Point(10, 200));
+
+		_undo.Undo();
+		Assert.DoesNotContain(added, _host.Manager.RootNodeCollection.AllNodes.Cast<Node>());
+		Assert.NotNull(_host.Manager.FindNodeCollectionByPath("\\Folder1\\"));
 	}
 
 	[Fact]
