@@ -5,6 +5,7 @@ using System.ComponentModel.Design;
 using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using System.Xml;
 using Infragistics.Win.UltraWinToolbars;
@@ -37,6 +38,22 @@ public class TestAmp : Node
 	}
 
 	private static readonly Image Picture = new Bitmap(48, 32);
+
+	public override Image SystemViewImage
+	{
+		get { return Picture; }
+	}
+}
+
+/// <summary>A device with a venue picture of the parts' size (Resources/device.png, 220x40).</summary>
+[ProductDefinitionNode(0x0104, "TEST Rack Amp", "TEST", "Rack Amp", "", "")]
+public class RackAmp : TestAmp
+{
+	public RackAmp(ushort address, bool online, IQMessaging msg) : base(address, online, msg)
+	{
+	}
+
+	private static readonly Image Picture = new Bitmap(220, 40);
 
 	public override Image SystemViewImage
 	{
@@ -314,6 +331,42 @@ public class VenueTests : IDisposable
 		{
 			DeskTopCollection.Instance["GetControlPanelForm"] = null;
 		}
+	}
+
+	[Fact]
+	public void DevicesAddedFromTheDevicesPaneEachTakeAFreePlace()
+	{
+		NodeCollectionManager.RegisterProductType(typeof(RackAmp));
+		VenueView view = _host.OpenView<VenueView>();
+		// As a double-click in the Devices pane does (the main window's AddProductToVenue).
+		for (int i = 0; i < 3; i++)
+			view.VenueView_DragDrop(_host, new DragEventArgs(new VenueNodeDataObject("Rack Amp"), 0x40, 0, 0, DragDropEffects.Copy, DragDropEffects.Copy));
+
+		Rectangle[] shown = view.Controls.OfType<VenueNode>().Select(v => v.Bounds).ToArray();
+		Assert.Equal(3, shown.Length);
+		Assert.DoesNotContain(shown, a => shown.Count(b => a.IntersectsWith(b)) > 1);
+		// The first takes the top left of the view.
+		Assert.Contains(view.ViewRectangle.Location, _host.Manager.RootNodeCollection.AllNodes.Cast<Node>().Select(n => n.Location));
+	}
+
+	[Fact]
+	public void UndoAfterCreateFolderTakesBackTheDeviceAddedNext()
+	{
+		_host.AddAmp(71, "\\", new Point(10, 10));
+		_host.AddAmp(72, "\\", new Point(300, 10));
+		VenueView view = _host.OpenView<VenueView>();
+		view.OnSelectAll(null, EventArgs.Empty);
+		// A click on the venue menu's Create Folder.
+		ContextMenuStrip menu = (ContextMenuStrip)typeof(VenueView).GetField("contextMenu", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(view);
+		typeof(ToolStrip).GetMethod("OnItemClicked", BindingFlags.NonPublic | BindingFlags.Instance)
+			.Invoke(menu, new object[] { new ToolStripItemClickedEventArgs(menu.Items["menuCreateDeviceGroup"]) });
+		Assert.NotNull(_host.Manager.FindNodeCollectionByPath("\\Folder1\\"));
+		// As Insert does: the device added to the view's group.
+		TestAmp added = _host.AddAmp(73, "\\", new Point(10, 200));
+
+		_undo.Undo();
+		Assert.DoesNotContain(added, _host.Manager.RootNodeCollection.AllNodes.Cast<Node>());
+		Assert.NotNull(_host.Manager.FindNodeCollectionByPath("\\Folder1\\"));
 	}
 
 	[Fact]
