@@ -5,7 +5,8 @@ using Xunit;
 
 /// <summary>
 /// Starts a test project's own executable (its scenario) under mono from the tests' output folder,
-/// with MONO_IOMAP=all (and a folder first on its PATH), and returns what it printed once it has ended well.
+/// with MONO_IOMAP=all (and a folder first on its PATH), and returns what it printed once it has ended well;
+/// one that has not ended in two minutes is stopped and fails with what it printed so far.
 /// </summary>
 public static class ScenarioProcess
 {
@@ -21,10 +22,14 @@ public static class ScenarioProcess
 			start.EnvironmentVariables["PATH"] = pathFolder + ":" + Environment.GetEnvironmentVariable("PATH");
 		using (Process process = Process.Start(start))
 		{
-			string output = process.StandardOutput.ReadToEnd();
-			Assert.True(process.WaitForExit(120000));
-			Assert.True(process.ExitCode == 0, output);
-			return output;
+			System.Threading.Tasks.Task<string> output = process.StandardOutput.ReadToEndAsync();
+			if (!process.WaitForExit(120000))
+			{
+				process.Kill();
+				Assert.True(false, "no end in two minutes: " + arguments + "\n" + output.Result);
+			}
+			Assert.True(process.ExitCode == 0, output.Result);
+			return output.Result;
 		}
 	}
 }
