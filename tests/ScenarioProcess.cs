@@ -26,7 +26,7 @@ public static class ScenarioProcess
 			if (!process.WaitForExit(120000))
 			{
 				process.Kill();
-				Assert.True(false, "no end in two minutes: " + arguments + "\n" + output.Result);
+				Assert.Fail("no end in two minutes: " + arguments + "\n" + output.Result);
 			}
 			Assert.True(process.ExitCode == 0, output.Result);
 			return output.Result;
