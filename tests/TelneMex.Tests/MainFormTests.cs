@@ -287,7 +287,7 @@ public class MainFormTests
 	public void TheLoaderFindsTheEightChannelAndTheDspAmplifiers()
 	{
 		WritePreferences();
-		List<string> found = Run("load-products", Path.GetFullPath(Path.Combine(Folder, "..", "..", "..", "bin")))
+		List<string> found = Run("load-products", Bin)
 			.Where(l => l.Key == "product").Select(l => l.Value.Split('|')).Where(p => new[] { "33", "46", "47", "48" }.Contains(p[2]))
 			.Select(p => p[2] + "|" + p[4]).ToList();
 		Assert.Equal(new[] { "33|PrinoMex.CTs8200USPCN", "46|GarveFen.CEquelXTi", "47|GarveFen.CEquelCDi", "48|GarveFen.CEquelDSi" }, found.OrderBy(p => p));
@@ -312,11 +312,10 @@ public class MainFormTests
 	[Fact]
 	public void PrintHandsThePageToTheDesktopOpenerAndTheWindowGoesOn()
 	{
-		string bin = Path.GetFullPath(Path.Combine(Folder, "..", "..", "..", "bin"));
 		WritePreferences();
 		string opener = FakeCommand("xdg-open");
 
-		List<KeyValuePair<string, string>> window = RunWithPath(opener, "print", bin);
+		List<KeyValuePair<string, string>> window = RunWithPath(opener, "print", Bin);
 
 		Assert.Equal("True", Value(window, "printed"));
 		Assert.Equal("True", Value(window, "closed"));
