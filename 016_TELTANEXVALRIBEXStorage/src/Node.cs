@@ -816,7 +816,8 @@ namespace TELTANEX.VALRIBEX.Storage
 		/// <summary>
 		/// Opens a document in the program the desktop has for it. Mono hands no document to one
 		/// (Process.Start fails with "Access denied"): there it goes to xdg-open (Debian's
-		/// xdg-utils). On Windows the document is started as it is.
+		/// xdg-utils), its path in '/' form, as MONO_IOMAP maps '\' only inside Mono. On Windows
+		/// the document is started as it is.
 		/// </summary>
 		public static void OpenDocument(string file)
 		{
@@ -826,7 +827,7 @@ namespace TELTANEX.VALRIBEX.Storage
 			}
 			catch (Win32Exception) when (Environment.OSVersion.Platform == PlatformID.Unix)
 			{
-				System.Diagnostics.ProcessStartInfo open = new System.Diagnostics.ProcessStartInfo("xdg-open", "\"" + file + "\"");
+				System.Diagnostics.ProcessStartInfo open = new System.Diagnostics.ProcessStartInfo("xdg-open", "\"" + file.Replace('\\', '/') + "\"");
 				open.UseShellExecute = false;
 				System.Diagnostics.Process.Start(open);
 			}

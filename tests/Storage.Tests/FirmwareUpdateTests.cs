@@ -74,4 +74,29 @@ public class FirmwareUpdateTests
 			}
 		}
 	}
+
+	[Fact]
+	public void AReleaseNotesFileNamedWithBackslashesReachesXdgOpenWithSlashes()
+	{
+		// A logging xdg-open first on PATH, as the bundle's notes go to it under Mono.
+		string dir = Path.Combine(Path.GetTempPath(), "open" + Guid.NewGuid().ToString("N"));
+		Directory.CreateDirectory(dir);
+		string log = Path.Combine(dir, "log");
+		File.WriteAllText(Path.Combine(dir, "notes.txt"), "notes");
+		File.WriteAllText(Path.Combine(dir, "xdg-open"), "#!/bin/sh\necho \"$1\" > " + log + "\n");
+		Process.Start("chmod", "+x " + Path.Combine(dir, "xdg-open")).WaitForExit();
+		string path = Environment.GetEnvironmentVariable("PATH");
+		Environment.SetEnvironmentVariable("PATH", dir + ":" + path);
+		try
+		{
+			Node.OpenDocument(dir + "\\notes.txt");
+			for (int i = 0; i < 100 && !(File.Exists(log) && new FileInfo(log).Length > 0); i++)
+				Thread.Sleep(100);
+		}
+		finally
+		{
+			Environment.SetEnvironmentVariable("PATH", path);
+		}
+		Assert.Equal(dir + "/notes.txt\n", File.ReadAllText(log));
+	}
 }
