@@ -110,6 +110,7 @@ namespace TELTANEX.VALRIBEX.Components
 		{
 			Stop();
 			_player = new SoundPlayer(fileName);
+			_player.Load();
 			if (loop)
 				_player.PlayLooping();
 			else

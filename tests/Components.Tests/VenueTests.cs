@@ -385,4 +385,13 @@ public class VenueTests : IDisposable
 			Assert.Equal(new[] { "Amp 9 [9]", "Amp 30 [30]" }, explorer.Tree.Nodes[0].Nodes.Cast<TreeNode>().Select(t => t.Text));
 		}
 	}
+
+	[Fact]
+	public void AScheduledSoundOfAMissingFileFailsWhereTheSchedulerCanLogIt()
+	{
+		TeltaNexScheduledPlayAudioAction sound = new TeltaNexScheduledPlayAudioAction();
+		sound.AudioFileName = Path.Combine(Path.GetTempPath(), "missing" + Guid.NewGuid().ToString("N") + ".wav");
+		// The scheduler catches and logs what the action throws on its own thread.
+		Assert.ThrowsAny<Exception>(() => sound.PerformAction());
+	}
 }
