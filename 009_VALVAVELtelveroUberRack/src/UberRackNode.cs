@@ -268,8 +268,7 @@ namespace VALVAVEL.telvero.UberRack
 				ProductForm form = (formType == FormTypes.Tablet) ? new ProductFormTablet(this) : new ProductForm(this);
 				_ProductForms.Add(form);
 				form.Closed += new EventHandler(ProductForm_Closed);
-				return new FormProxy(form, formId, new FormsAvailable((byte)(FormTypes.Normal | FormTypes.Tablet)),
-					(formType == FormTypes.Tablet) ? FormTypes.Tablet : FormTypes.Normal);
+				return new FormProxy(form, formId, new FormsAvailable((byte)(FormTypes.Normal | FormTypes.Tablet)), formType);
 			}
 			UberRackObject o = GetObject(formId.vd, formId.obj) as UberRackObject;
 			return (o == null) ? null : o.Edit(formType);

@@ -108,9 +108,24 @@ public class UberRackTests : IDisposable
 				Assert.Equal(new System.Drawing.Size(36, 36 + 50 * (((telveroObjectIcon)c).IconHeight - 1)), c.Size);
 			}
 		Assert.Equal(Config(node).Objects.Count - 1, shown);
+		// the RTA's icon beside the grid has the module border of one row too (42 pixels on the tablet form)
+		Assert.Equal(new System.Drawing.Size(36, 36), All(form).First(c => c.Name == "RTAIcon").Size);
 
 		ProductFormTablet tablet = Open<ProductFormTablet>(node.FormFactory(new FormId(node.Address, 0, 0), FormTypes.Tablet));
-		Assert.NotNull(tablet);
+		Assert.Equal(new System.Drawing.Size(42, 42), All(tablet).First(c => c.Name == "RTAIcon").Size);
+	}
+
+	[Fact]
+	public void TheProductFormReopensAfterTabletModeOnAndOff()
+	{
+		UberRackNode node = NewNode(128);
+		FormId id = new FormId(node.Address, 0, 0);
+		Open<ProductFormTablet>(node.FormFactory(id, FormTypes.Tablet)).Close();
+		// tablet mode off asks the node for a home screen form; the window set reopens a form of another
+		// type only as a home screen, tablet or forms-only form, so the proxy carries the type asked for
+		FormProxy home = node.FormFactory(id, FormTypes.HomeScreen);
+		Assert.IsNotType<ProductFormTablet>(Open<ProductForm>(home));
+		Assert.Equal(FormTypes.HomeScreen, home.FormType);
 	}
 
 	/// <summary>
