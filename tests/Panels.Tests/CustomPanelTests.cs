@@ -233,6 +233,18 @@ public class CustomPanelTests
 	}
 
 	[Fact]
+	public void AReaddressedItemIsSavedWithTheClassOfItsDevice()
+	{
+		MakeVenue(24);
+		CustomControlPanel panel = NewPanel("Moved", 9);
+		TeltaNexSliderV fader = new TeltaNexSliderV();
+		// Panel > Readdress binds the control again by the new address alone.
+		fader.StateVariableItems = new StateVariableItem[] { new StateVariableItem(new TELTANEX.VALRIBEX.Networking.IQNetAddress(24, 0, 0), 5, 0) };
+		panel.Controls.Add(fader);
+		Assert.Contains("ClassID=\"4711\"", SavePanels(panel));
+	}
+
+	[Fact]
 	public void StoredPresetSurvivesThePanelXmlAndTheSchedulerRecallsIt()
 	{
 		TestAmp node = MakeVenue(16);

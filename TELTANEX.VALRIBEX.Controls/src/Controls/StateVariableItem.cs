@@ -242,7 +242,7 @@ namespace TELTANEX.VALRIBEX.Controls
 			w.WriteAttributeString("Object", ObjectAddrStr);
 			w.WriteAttributeString("SV", _ParamID.ToString(CultureInfo.InvariantCulture));
 			w.WriteAttributeString("Nub", _NubID.ToString(CultureInfo.InvariantCulture));
-			w.WriteAttributeString("ClassID", _nodeClassID.ToString(CultureInfo.InvariantCulture));
+			w.WriteAttributeString("ClassID", nodeClassID.ToString(CultureInfo.InvariantCulture));
 			w.WriteEndElement();
 		}
 
