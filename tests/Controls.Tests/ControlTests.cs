@@ -190,7 +190,7 @@ public class ControlTests
 	}
 
 	[Fact]
-	public void TextBoxWritesWhatIsTypedOnEnterWithinTheVariablesRange()
+	public void TextBoxWritesWhatIsTypedOnEnterWithinTheVariablesRangeAndShowsTheValueForTextItRefuses()
 	{
 		Node node = NewDesk(49);
 		TeltaNexTextBox box = new TeltaNexTextBox();
@@ -207,6 +207,37 @@ public class ControlTests
 
 		FromDevice(node, TestDesk.Gain, -7);
 		Assert.StartsWith("-7", box.Text);
+
+		// Text the variable refuses leaves its value, and the box shows the value again.
+		typed.Text = "abc";
+		Raise(typed, "OnKeyDown", new KeyEventArgs(Keys.Enter));
+		Assert.Equal(-7, Value(node, TestDesk.Gain));
+		Assert.StartsWith("-7", box.Text);
+	}
+
+	[Fact]
+	public void DelayFeetAndMetresBoxesShowTheirSecondsAsTheDistanceSoundTravels()
+	{
+		Node node = NewDesk(51);
+		StateVariable delay = node.NodeManager.StateVariables[TestDesk.Delay];
+		delay.UnitValue = 0.01;
+		TeltaNexSpinner feet = new TeltaNexSpinner();
+		TeltaNexTextBox metres = new TeltaNexTextBox();
+		feet.ValueUnit = "ft";
+		feet.SVID = metres.SVID = TestDesk.Delay;
+		feet.Attach(node.NodeManager);
+		metres.Attach(node.NodeManager);
+		// A form may give the unit after it attached the box.
+		metres.ValueUnit = "m";
+		Assert.Equal("11.25 ft", feet.ValueText);
+		Assert.Equal("3.43 m", metres.Text);
+
+		// Typed in the box's editor, as the user does: a double-click, "10 ft", Enter.
+		Raise(feet, "OnDoubleClick", EventArgs.Empty);
+		Control typed = feet.Controls[0];
+		typed.Text = "10 ft";
+		Raise(typed, "OnKeyDown", new KeyEventArgs(Keys.Enter));
+		Assert.Equal(10 / 1125.33, delay.UnitValue, 6);
 	}
 
 	[Fact]

@@ -287,14 +287,15 @@ namespace TELTANEX.VALRIBEX.Controls
 		}
 
 		/// <summary>
-		/// Writes a value the user typed (in the variable's units), kept inside the range.
+		/// Writes a value the user typed (in the variable's units, or a distance in a feet or
+		/// metres box), kept inside the range.
 		/// </summary>
 		protected void TypeByUser(string text)
 		{
 			if (Greyed || string.IsNullOrEmpty(text))
 				return;
 			StateVariable sv = GetPrimarySV();
-			if (sv != null && sv.UnitStrings != null)
+			if (sv != null && sv.UnitStrings != null && SoundSpeed(_ValueUnit) == 0)
 			{
 				WriteString(0, text);
 				return;
@@ -302,7 +303,7 @@ namespace TELTANEX.VALRIBEX.Controls
 			if (!string.IsNullOrEmpty(_ValueUnit) && text.EndsWith(_ValueUnit))
 				text = text.Substring(0, text.Length - _ValueUnit.Length);
 			double lo = Math.Min(RangeMin, RangeMax), hi = Math.Max(RangeMin, RangeMax);
-			double v = Math.Max(lo, Math.Min(hi, SVStrToVal(text.Trim())));
+			double v = Math.Max(lo, Math.Min(hi, SVStrToVal(text.Trim(), _ValueUnit)));
 			_RelativePos = ValueToRelative(v);
 			WriteUnitValue(0, v);
 			Invalidate();
@@ -549,8 +550,15 @@ namespace TELTANEX.VALRIBEX.Controls
 			if (ed == null)
 				return;
 			_Editor = null;
-			if (commit)
-				TypeByUser(ed.Text);
+			try
+			{
+				if (commit)
+					TypeByUser(ed.Text);
+			}
+			catch (svException)
+			{
+				// Text the variable refuses leaves its value, which the control shows again.
+			}
 			Controls.Remove(ed);
 			ed.Dispose();
 		}

@@ -165,7 +165,7 @@ namespace TELTANEX.VALRIBEX.Controls
 		/// Units shown after a number value, instead of the variable's own.
 		/// </summary>
 		[Category("Appearance")]
-		public string ValueUnit { get { return _ValueUnit; } set { _ValueUnit = value; } }
+		public string ValueUnit { get { return _ValueUnit; } set { _ValueUnit = value; StateVariableValueChanged(); } }
 
 		public override void StateVariableValueChanged(Storage.Object o, ushort svid)
 		{
@@ -198,7 +198,8 @@ namespace TELTANEX.VALRIBEX.Controls
 		}
 
 		/// <summary>
-		/// Writes the typed text to the state variable; a number variable reads it in its units.
+		/// Writes the typed text to the state variable; a number variable reads it in its units, a
+		/// feet or metres box (ValueUnit "ft", "m") as a distance.
 		/// </summary>
 		public void Commit()
 		{
@@ -208,7 +209,17 @@ namespace TELTANEX.VALRIBEX.Controls
 			string s = _Box.Text;
 			if (!string.IsNullOrEmpty(_ValueUnit) && s.EndsWith(_ValueUnit))
 				s = s.Substring(0, s.Length - _ValueUnit.Length).Trim();
-			WriteString(0, s);
+			try
+			{
+				if (SoundSpeed(_ValueUnit) != 0)
+					WriteUnitValue(0, SVStrToVal(s, _ValueUnit));
+				else
+					WriteString(0, s);
+			}
+			catch (svException)
+			{
+				// Text the variable refuses leaves its value, which the box shows again.
+			}
 			StateVariableValueChanged();
 		}
 

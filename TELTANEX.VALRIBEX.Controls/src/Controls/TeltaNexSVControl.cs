@@ -660,6 +660,27 @@ namespace TELTANEX.VALRIBEX.Controls
 		}
 
 		/// <summary>
+		/// The unit value of a number typed in unit: a distance ("m" or "ft") is the seconds sound
+		/// takes to travel it.
+		/// </summary>
+		protected double SVStrToVal(string s, string unit)
+		{
+			StateVariable sv = GetPrimarySV();
+			if (SoundSpeed(unit) == 0)
+				return SVStrToVal(s);
+			return (sv == null ? Safe.ToDouble(s) : sv.UnitStringToNumber(s, sv.UnitType)) / SoundSpeed(unit);
+		}
+
+		/// <summary>
+		/// The distance sound travels in a second (343 m/s) in unit "m" or "ft"; 0 for any other
+		/// unit. A control with such a ValueUnit shows its seconds variable as that distance.
+		/// </summary>
+		protected static double SoundSpeed(string unit)
+		{
+			return unit == "m" ? 343.0 : (unit == "ft" ? 343.0 / 0.3048 : 0.0);
+		}
+
+		/// <summary>
 		/// Writes a unit value to every writable variable of the slot and sends it. Returns false
 		/// when nothing was written.
 		/// </summary>
@@ -773,14 +794,17 @@ namespace TELTANEX.VALRIBEX.Controls
 
 		/// <summary>
 		/// Text for a unit value of sv: the variable's own text, or the value in format with the
-		/// units appended when asked.
+		/// units appended when asked; in "m" or "ft" a value in seconds as the distance sound
+		/// travels in that time.
 		/// </summary>
 		protected static string FormatValue(StateVariable sv, double value, string format, bool units, string unitText)
 		{
 			if (sv != null && sv.DataType == eSvValueTypes.STRING)
 				return sv.Value == null ? "" : sv.Value.ToString();
-			if (sv != null && (string.IsNullOrEmpty(format) || sv.UnitStrings != null))
+			if (sv != null && SoundSpeed(unitText) == 0 && (string.IsNullOrEmpty(format) || sv.UnitStrings != null))
 				return sv.ValueToUnitString(value);
+			if (SoundSpeed(unitText) != 0)
+				value *= SoundSpeed(unitText);
 			string s = value.ToString(string.IsNullOrEmpty(format) ? "0.##" : format, CultureInfo.CurrentCulture);
 			if (units)
 			{
