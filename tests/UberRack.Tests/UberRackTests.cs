@@ -143,7 +143,7 @@ public class UberRackTests : IDisposable
 				if (sv == null || sv.Parent != o || ((ushort)sv.Flags & (ushort)eSvFlags.SvfList) != 0 || !sv.IsWriteable || !control.Visible)
 					continue;
 				double before = sv.UnitValue;
-				if (text && control is TeltaNexTextBox)
+				if (text && control is TeltaNexTextBox && ((TeltaNexTextBox)control).ValueUnit != "m" && ((TeltaNexTextBox)control).ValueUnit != "ft")
 				{
 					double next = (sv.UnitValues != null && sv.UnitValues.Length > 1)
 						? sv.UnitValues[(Array.IndexOf(sv.UnitValues, before) + 1) % sv.UnitValues.Length]
