@@ -236,7 +236,7 @@ namespace TELTANEX.VALRIBEX.Components
 				_Form.Close();
 				IsSerializing = false;
 			}
-			_Form = newForm;
+			Form = newForm;
 		}
 		#endregion
 

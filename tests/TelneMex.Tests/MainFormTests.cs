@@ -270,6 +270,13 @@ public class MainFormTests
 	}
 
 	[Fact]
+	public void AVenueOpensAfterTabletModeOnAndOffWithADockedDevicePanel()
+	{
+		WritePreferences();
+		Assert.EndsWith("Tablet.venue", Value(Run("tablet-open", Bin), "title"));
+	}
+
+	[Fact]
 	public void TheParameterSearchListsFiltersAndSelects()
 	{
 		WritePreferences();

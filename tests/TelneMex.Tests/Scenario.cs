@@ -64,6 +64,8 @@ public static class Scenario
 				Search(form, commandLine[0]);
 			else if (args[0] == "schedule")
 				Schedule(form);
+			else if (args[0] == "tablet-open")
+				TabletOpen(form, commandLine[0]);
 			else if (args[0] == "resize")
 			{
 				form.WindowState = FormWindowState.Normal;
@@ -320,6 +322,27 @@ public static class Scenario
 		Console.WriteLine("selection=" + ((TextBox)Field(explorer, "_svSelection")).Text);
 		explorer.Close();
 		form.SetDirty(false);
+	}
+
+	/// <summary>
+	/// An amplifier's panel opened docked from the venue, tablet mode on and off, then a saved
+	/// venue opened as File > Open does; prints the window title.
+	/// </summary>
+	private static void TabletOpen(SystemArchitect form, string folder)
+	{
+		form.LoadProducts(new[] { folder });
+		form.Prefs.DockDevicePanel = true;
+		Node amp = form.NodeManager.CreateProduct(46, 22, false, "\\");
+		form.NodeManager.AddNode(amp, "\\", false);
+		VenueView view = form.MdiChildren.OfType<VenueView>().First();
+		Application.DoEvents();
+		Call(view, "OpenFactoryPanel", view.Controls.OfType<VenueNode>().Single());
+		Call(form, "ToggleTabletMode", null, EventArgs.Empty);
+		Call(form, "ToggleTabletMode", null, EventArgs.Empty);
+		string file = Path.Combine(Application.StartupPath, "Tablet.venue");
+		form.SaveXml(file);
+		Call(form, "LoadFile", file);
+		Console.WriteLine("title=" + form.Text);
 	}
 
 	/// <summary>
