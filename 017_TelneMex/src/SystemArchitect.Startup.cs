@@ -71,6 +71,9 @@ namespace TelneMex
 
 			SplashScreen.SetStatus("Setting up the views...");
 			systemExplorer.Initialize(_nodeManager, _sortedPrefs, _UndoService, propertyEditor);
+			// The pane's handle is made before its tab is first shown, so its handlers see the
+			// network threads as other threads and hand their work to the window's thread.
+			IntPtr explorerHandle = lanraVelExplorer.Handle;
 			lanraVelExplorer.Initialize(_nodeManager);
 			navWindow.Initialize(_nodeManager);
 			deviceToolbar.Initialize(this, this);

@@ -277,6 +277,15 @@ public class MainFormTests
 	}
 
 	[Fact]
+	public void TheExplorerListsTheDevicesAfterReaddressVenueWithItsTabNeverShown()
+	{
+		List<KeyValuePair<string, string>> window = RunWithDevices(new[] { "-port 3920 -device 22 46 A", "-port 3921 -device 23 47 B", "-port 3922 -device 24 48 C" }, "readdress-venue", Bin);
+		Assert.Equal("30,31,32", Value(window, "explorer"));
+		// its list changes on the window's thread, not on the network's
+		Assert.Equal("0", Value(window, "offthread"));
+	}
+
+	[Fact]
 	public void TheParameterSearchListsFiltersAndSelects()
 	{
 		WritePreferences();

@@ -64,6 +64,8 @@ public static class Scenario
 				Search(form, commandLine[0]);
 			else if (args[0] == "schedule")
 				Schedule(form);
+			else if (args[0] == "readdress-venue")
+				ReaddressVenue(form, commandLine[0]);
 			else if (args[0] == "tablet-open")
 				TabletOpen(form, commandLine[0]);
 			else if (args[0] == "resize")
@@ -321,6 +323,37 @@ public static class Scenario
 		Application.DoEvents();
 		Console.WriteLine("selection=" + ((TextBox)Field(explorer, "_svSelection")).Text);
 		explorer.Close();
+		form.SetDirty(false);
+	}
+
+	/// <summary>
+	/// The devices of the proxy list online, the LanraVel Explorer's tab never shown, then Network
+	/// Wizard > Readdress Venue from address 30; prints the addresses the explorer lists once all
+	/// are back, and how often its count changed off the window's thread.
+	/// </summary>
+	private static void ReaddressVenue(SystemArchitect form, string folder)
+	{
+		int devices = form.Prefs.ProxyInfo.Count;
+		LanraVelExplorer explorer = (LanraVelExplorer)Field(form, "lanraVelExplorer");
+		System.Threading.Thread window = System.Threading.Thread.CurrentThread;
+		int offThread = 0;
+		explorer.deviceCountchanged += count => { if (System.Threading.Thread.CurrentThread != window) offThread++; };
+		Online(form, folder, devices);
+		WithDialog(form, () => Call(form, "ClickNetworkWizard", null, EventArgs.Empty), wizard =>
+		{
+			Until(() => ((NetworkWizardForm)wizard).lvDevices.Items.Count == devices, 20);
+			WithDialog(form, () => Call(wizard, "bReaddressVenue_Click", null, EventArgs.Empty), dialog =>
+			{
+				((NumericUpDown)Field(dialog, "_Start")).Value = 30;
+				Call(dialog, "ClickReaddress", null, EventArgs.Empty);
+			});
+			wizard.DialogResult = DialogResult.Cancel;
+		});
+		ListView list = (ListView)Field(explorer, "listView");
+		Func<int[]> listed = () => list.Items.Cast<ListViewItem>().Select(i => int.Parse(i.Text)).OrderBy(a => a).ToArray();
+		Until(() => listed().Count(a => a >= 30) == devices, 60);
+		Console.WriteLine("explorer=" + string.Join(",", listed()));
+		Console.WriteLine("offthread=" + offThread);
 		form.SetDirty(false);
 	}
 
