@@ -665,10 +665,11 @@ namespace TELTANEX.VALRIBEX.Controls
 		/// </summary>
 		protected double SVStrToVal(string s, string unit)
 		{
-			StateVariable sv = GetPrimarySV();
-			if (SoundSpeed(unit) == 0)
+			double speed = SoundSpeed(unit);
+			if (speed == 0)
 				return SVStrToVal(s);
-			return (sv == null ? Safe.ToDouble(s) : sv.UnitStringToNumber(s, sv.UnitType)) / SoundSpeed(unit);
+			StateVariable sv = GetPrimarySV();
+			return (sv == null ? Safe.ToDouble(s) : sv.UnitStringToNumber(s, sv.UnitType)) / speed;
 		}
 
 		/// <summary>
@@ -801,10 +802,11 @@ namespace TELTANEX.VALRIBEX.Controls
 		{
 			if (sv != null && sv.DataType == eSvValueTypes.STRING)
 				return sv.Value == null ? "" : sv.Value.ToString();
-			if (sv != null && SoundSpeed(unitText) == 0 && (string.IsNullOrEmpty(format) || sv.UnitStrings != null))
+			double speed = SoundSpeed(unitText);
+			if (sv != null && speed == 0 && (string.IsNullOrEmpty(format) || sv.UnitStrings != null))
 				return sv.ValueToUnitString(value);
-			if (SoundSpeed(unitText) != 0)
-				value *= SoundSpeed(unitText);
+			if (speed != 0)
+				value *= speed;
 			string s = value.ToString(string.IsNullOrEmpty(format) ? "0.##" : format, CultureInfo.CurrentCulture);
 			if (units)
 			{
