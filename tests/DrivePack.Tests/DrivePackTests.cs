@@ -8,6 +8,7 @@ using System.Windows.Forms;
 using DrivePack;
 using PelmeFen;
 using TELTANEX.VALRIBEX.Controls;
+using TELTANEX.VALRIBEX.Graphs;
 using TELTANEX.VALRIBEX.Networking;
 using TELTANEX.VALRIBEX.Storage;
 using Xunit;
@@ -291,6 +292,25 @@ public class DrivePackTests
 		try
 		{
 			double[] values = Operate(dp, Ctl(form, control), svid);
+			Assert.NotEqual(values[0], values[1]);
+		}
+		finally
+		{
+			form.Close();
+		}
+	}
+
+	[Fact]
+	public void InputProcessingFrequencyBoxEditsTheSelectedFilter()
+	{
+		DrivePackBase dp = NewModule(34);
+		Form form = Open(dp, (uint)DRADETIAForms.InputEQ, FormTypes.Control);
+		try
+		{
+			TeltaNexEQGraph graph = Field<TeltaNexEQGraph>(form, "teltaNexFiltersGraph");
+			graph.SetSelectedCurve(2, 0);
+			StateVariable freq = ((TeltaNexParametricEQCurve)graph.SelectedCurve).Parameters[0]._FrequencySVI.SV;
+			double[] values = Operate(dp, Ctl(form, "spFilterFreq"), freq.ID);
 			Assert.NotEqual(values[0], values[1]);
 		}
 		finally
