@@ -183,7 +183,7 @@ namespace TELTANEX.VALRIBEX.Storage
             {
                 // Falls back to the enum name when no display name is set, so Parse can match
                 // either form.
-                if (_Name != null && _Name.Length > 0)
+                if (_Name != null)
                     return _Name;
                 return Type.ToString();
             }

@@ -507,6 +507,9 @@ namespace TELTANEX.VALRIBEX.Storage
 			c[eSvUnits.percent].Name = "%";
 			c[eSvUnits.millisecond].Name = "ms";
 			c[eSvUnits.none].Name = "";
+			c[eSvUnits.Float].Name = c[eSvUnits.Hexadecimal].Name = c[eSvUnits.Enumerated].Name = "";
+			c[eSvUnits.MicLevel].Name = "dB";
+			c[eSvUnits.AudioLevel].Name = "dBu";
 			c[eSvUnits.none].Collapsible = eCollapseType.None;
 			foreach (FromUnit f in c.Collection)
 			{

@@ -222,4 +222,16 @@ public class StorageTests
 		mgr.SyncRequest.Add(33, SyncRequestType.AutoSync);
 		Assert.Equal(1, node.Reads);
 	}
+
+	[Fact]
+	public void AMicLevelReadsInDecibelsAndAFloatWithNoUnit()
+	{
+		// Units are kept per class, so classes no other test uses.
+		TestSV mic = new TestSV(null, 4800, 1);
+		mic.UnitType = eSvUnits.MicLevel;
+		TestSV band = new TestSV(null, 4801, 1);
+		band.UnitType = eSvUnits.Float;
+		Assert.Equal("30dB", mic.ValueToUnitString(30));
+		Assert.Equal("30", band.ValueToUnitString(30));
+	}
 }
