@@ -211,6 +211,25 @@ public class CustomPanelTests
 	}
 
 	[Fact]
+	public void ConvertedFaderKeepsTheFormsRangeThroughASaveAndOpen()
+	{
+		TestAmp node = MakeVenue(17);
+		TeltaNexControlForm form = new TeltaNexControlForm();
+		TeltaNexSliderV fader = new TeltaNexSliderV();
+		fader.Name = "fader";
+		fader.SVID = 5;
+		fader.SVMin = "-80";
+		fader.SVMax = "0";
+		fader.Attach(node.NodeManager);
+		form.Controls.Add(fader);
+
+		TeltaNexSliderV copy = (TeltaNexSliderV)LoadPanels(SavePanels(form.ConvertToCustom()), false)[0].Controls["fader"];
+
+		Assert.Equal("-80", copy.SVMin);
+		Assert.Equal("0", copy.SVMax);
+	}
+
+	[Fact]
 	public void PanelControlsFollowAMovedDeviceOnlyWhenTheMoveIsPropagated()
 	{
 		TestAmp node = MakeVenue(20);

@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
@@ -344,6 +345,35 @@ namespace TELTANEX.VALRIBEX.Controls
 		}
 
 		#endregion
+
+		public override void WriteProperties(Hashtable h)
+		{
+			base.WriteProperties(h);
+			h.Add("SVMin", _SVMin ?? "");
+			h.Add("SVMax", _SVMax ?? "");
+			h.Add("Format", _Format ?? "");
+			h.Add("Increment", _Increment.ToString(CultureInfo.InvariantCulture));
+			h.Add("ValueUnit", _ValueUnit ?? "");
+			h.Add("DisplayUnits", _DisplayUnits.ToString());
+		}
+
+		public override void ReadProperties(Hashtable h)
+		{
+			base.ReadProperties(h);
+			if (h["SVMin"] != null)
+				_SVMin = Safe.ToString(h["SVMin"]);
+			if (h["SVMax"] != null)
+				_SVMax = Safe.ToString(h["SVMax"]);
+			// An empty Format stays none, so tick labels keep their own.
+			if (!string.IsNullOrEmpty(Safe.ToString(h["Format"])))
+				_Format = Safe.ToString(h["Format"]);
+			if (h["Increment"] != null)
+				_Increment = Safe.ToDouble(h["Increment"]);
+			if (h["ValueUnit"] != null)
+				_ValueUnit = Safe.ToString(h["ValueUnit"]);
+			if (h["DisplayUnits"] != null)
+				_DisplayUnits = Safe.ToBool(h["DisplayUnits"]);
+		}
 
 		/// <summary>
 		/// Draws tick marks along a line from a (value 0) to b (value 1) on the side given by dir,

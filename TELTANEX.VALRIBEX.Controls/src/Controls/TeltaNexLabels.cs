@@ -182,6 +182,19 @@ namespace TELTANEX.VALRIBEX.Controls
 			_Box.ReadOnly = IsBound && !IsWriteable;
 		}
 
+		public override void WriteProperties(Hashtable h)
+		{
+			base.WriteProperties(h);
+			h.Add("ValueUnit", _ValueUnit ?? "");
+		}
+
+		public override void ReadProperties(Hashtable h)
+		{
+			base.ReadProperties(h);
+			if (h["ValueUnit"] != null)
+				_ValueUnit = Safe.ToString(h["ValueUnit"]);
+		}
+
 		private void Box_KeyDown(object sender, KeyEventArgs e)
 		{
 			if (e.KeyCode == Keys.Enter)
