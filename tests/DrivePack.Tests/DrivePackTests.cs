@@ -320,6 +320,27 @@ public class DrivePackTests
 	}
 
 	[Fact]
+	public void InputProcessingGraphShowsAnEnabledFilterUnlessTheEQIsBypassed()
+	{
+		DrivePackBase dp = NewModule(34);
+		Form form = Open(dp, (uint)DRADETIAForms.InputEQ, FormTypes.Control);
+		try
+		{
+			EQChannel system = Field<TeltaNexEQGraph>(form, "teltaNexFiltersGraph").Channels[0];
+			dp.NodeManager.StateVariables[5100].UnitValue = 1;
+			dp.NodeManager.StateVariables[5103].UnitValue = 6;
+			dp.NodeManager.StateVariables[500].UnitValue = 0;
+			Assert.NotEqual(0.0, system.ComputeSumDB(100));
+			dp.NodeManager.StateVariables[500].UnitValue = 1;
+			Assert.Equal(0.0, system.ComputeSumDB(100));
+		}
+		finally
+		{
+			form.Close();
+		}
+	}
+
+	[Fact]
 	public void SignalGeneratorShowsTheModulesGenerator()
 	{
 		DrivePackBase dp = NewModule(71);

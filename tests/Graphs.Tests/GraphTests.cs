@@ -141,10 +141,10 @@ public class GraphTests
 
 		Receive(band, 1, 1);
 		channel.Attach(new StateVariableItem[] { new StateVariableItem(amp.NodeManager, 0, 0) });
-		Receive(amp.NodeManager, 0, 0);
+		Receive(amp.NodeManager, 0, 1);
 		Assert.Equal(0.0, curve.ComputeGainDB(1000));
 
-		Receive(amp.NodeManager, 0, 1);
+		Receive(amp.NodeManager, 0, 0);
 		band.StateVariables.Remove(band.StateVariables[6]);
 		band.StateVariables.Add(new KindSV(band, FilterType.NotAFilter));
 		curve.Attach();

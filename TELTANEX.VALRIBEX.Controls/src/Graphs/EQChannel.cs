@@ -32,7 +32,7 @@ namespace TELTANEX.VALRIBEX.Graphs
 			get
 			{
 				StateVariable bypass = GetPrimarySV(BYPASS_INDEX);
-				return active && (bypass == null || TeltaNexEQCurve.IsActive(bypass));
+				return active && (bypass == null || bypass.UnitValue == 0);
 			}
 			set { active = value; Redraw(); }
 		}
