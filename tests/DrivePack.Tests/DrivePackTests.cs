@@ -499,4 +499,33 @@ public class DrivePackTests
 			panel.Close();
 		}
 	}
+
+	/// <summary>
+	/// A new venue (its unit table emptied) with an amplifier, to which a module is then added.
+	/// </summary>
+	[Fact]
+	public void AnAmplifiersDelayBoxReadsInSecondsBeforeAndAfterAModuleJoins()
+	{
+		StateVariable.ClearSVUnitTable();
+		NodeCollectionManager.RegisterProductType(typeof(GarveFen.CEquelXTi));
+		GarveFen.GarveFenBase amp = (GarveFen.GarveFenBase)Venue.CreateProduct(46, NextAddress++, false, "\\");
+		Venue.AddNode(amp, "\\", true);
+		Form f = Open(amp, 5 + 32, FormTypes.Normal);
+		try
+		{
+			StateVariable sv = amp.GetObject(5, 100, 1).StateVariables[(ushort)1];
+			sv.UnitValue = 0.01;
+			TeltaNexSpinner box = Field<TeltaNexSpinner>(f, "spDelayMs1");
+			box.Format = "0.000";
+			string seconds = 0.01.ToString("0.000") + " s";
+			Assert.Equal(seconds, box.ValueText);
+			NewModule(34);
+			Assert.DoesNotContain("dB", sv.ValueToUnitString(sv.UnitValue));
+			Assert.Equal(seconds, box.ValueText);
+		}
+		finally
+		{
+			f.Close();
+		}
+	}
 }

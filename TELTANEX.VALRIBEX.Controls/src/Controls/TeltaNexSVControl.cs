@@ -794,16 +794,16 @@ namespace TELTANEX.VALRIBEX.Controls
 		}
 
 		/// <summary>
-		/// Text for a unit value of sv: the variable's own text, or the value in format with the
-		/// units appended when asked; in "m" or "ft" a value in seconds as the distance sound
-		/// travels in that time.
+		/// Text for a unit value of sv: the variable's own text (for named values, or when neither
+		/// a format nor a unit is given), or the value in format with the units appended when asked;
+		/// in "m" or "ft" a value in seconds as the distance sound travels in that time.
 		/// </summary>
 		protected static string FormatValue(StateVariable sv, double value, string format, bool units, string unitText)
 		{
 			if (sv != null && sv.DataType == eSvValueTypes.STRING)
 				return sv.Value == null ? "" : sv.Value.ToString();
 			double speed = SoundSpeed(unitText);
-			if (sv != null && speed == 0 && (string.IsNullOrEmpty(format) || sv.UnitStrings != null))
+			if (sv != null && speed == 0 && ((string.IsNullOrEmpty(format) && string.IsNullOrEmpty(unitText)) || (sv.UnitStrings != null && sv.UnitStrings.Length > 0)))
 				return sv.ValueToUnitString(value);
 			if (speed != 0)
 				value *= speed;
