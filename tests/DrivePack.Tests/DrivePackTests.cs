@@ -555,9 +555,13 @@ public class DrivePackTests
 		try
 		{
 			StateVariable sv = amp.GetObject(5, 100, 1).StateVariables[(ushort)1];
-			sv.UnitValue = 0.01;
 			TeltaNexSpinner box = Field<TeltaNexSpinner>(f, "spDelayMs1");
 			box.Format = "0.000";
+			// Typed in the unit the box shows, as the user does: a double-click, "0.01 s", Enter.
+			Raise(box, "OnDoubleClick");
+			box.Controls[0].Text = "0.01 s";
+			typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic)
+				.Invoke(box.Controls[0], new object[] { new KeyEventArgs(Keys.Enter) });
 			string seconds = 0.01.ToString("0.000") + " s";
 			Assert.Equal(seconds, box.ValueText);
 			NewModule(34);
