@@ -320,6 +320,22 @@ public class DrivePackTests
 	}
 
 	[Fact]
+	public void InputProcessingQCaptionStaysACaptionWhenAFilterIsSelected()
+	{
+		DrivePackBase dp = NewModule(34);
+		Form form = Open(dp, (uint)DRADETIAForms.InputEQ, FormTypes.Control);
+		try
+		{
+			Field<TeltaNexEQGraph>(form, "teltaNexFiltersGraph").SetSelectedCurve(1, 0);
+			Assert.Equal("Q", Ctl(form, "teltaNexLabel4").Text);
+		}
+		finally
+		{
+			form.Close();
+		}
+	}
+
+	[Fact]
 	public void InputProcessingGraphShowsAnEnabledFilterUnlessTheEQIsBypassed()
 	{
 		DrivePackBase dp = NewModule(34);

@@ -37,7 +37,7 @@ namespace TELTANEX.VALRIBEX.Graphs
 		public const uint SLOPE_INDEX = 5;
 		public const uint FILTER_TYPE_INDEX = 6;
 		// Widget panel controls: 7 edits the Q or, for a second-order shelf with a slope, the slope;
-		// 8 is the label shown beside it.
+		// 8 is the caption shown beside it, which gives no variable and so keeps its text.
 		public const uint Q_OR_SLOPE_INDEX = 7;
 		public const uint Q_OR_SLOPE_LABEL_INDEX = 8;
 
@@ -142,7 +142,7 @@ namespace TELTANEX.VALRIBEX.Graphs
 
 		protected internal override StateVariable GetWidgetSV(uint paramNubIndex)
 		{
-			if (paramNubIndex == Q_OR_SLOPE_INDEX || paramNubIndex == Q_OR_SLOPE_LABEL_INDEX)
+			if (paramNubIndex == Q_OR_SLOPE_INDEX)
 			{
 				FilterTypes type;
 				return SV(GetFilterType(out type) && UsesSlope(type) ? SLOPE_INDEX : Q_INDEX);
