@@ -296,7 +296,7 @@ namespace TELTANEX.VALRIBEX.Controls
 			if (Greyed || string.IsNullOrEmpty(text))
 				return;
 			StateVariable sv = GetPrimarySV();
-			if (sv != null && sv.UnitStrings != null && sv.UnitStrings.Length > 0 && SoundSpeed(_ValueUnit) == 0)
+			if (sv != null && HasNamedValues(sv) && SoundSpeed(_ValueUnit) == 0)
 			{
 				WriteString(0, text);
 				return;

@@ -673,6 +673,15 @@ namespace TELTANEX.VALRIBEX.Controls
 		}
 
 		/// <summary>
+		/// Whether sv's values have names (unit strings), which its own text shows and parses. A
+		/// class without unit data gives an empty array, not null.
+		/// </summary>
+		protected static bool HasNamedValues(StateVariable sv)
+		{
+			return sv.UnitStrings != null && sv.UnitStrings.Length > 0;
+		}
+
+		/// <summary>
 		/// The distance sound travels in a second (343 m/s) in unit "m" or "ft"; 0 for any other
 		/// unit. A control with such a ValueUnit shows its seconds variable as that distance.
 		/// </summary>
@@ -803,7 +812,7 @@ namespace TELTANEX.VALRIBEX.Controls
 			if (sv != null && sv.DataType == eSvValueTypes.STRING)
 				return sv.Value == null ? "" : sv.Value.ToString();
 			double speed = SoundSpeed(unitText);
-			if (sv != null && speed == 0 && ((string.IsNullOrEmpty(format) && string.IsNullOrEmpty(unitText)) || (sv.UnitStrings != null && sv.UnitStrings.Length > 0)))
+			if (sv != null && speed == 0 && ((string.IsNullOrEmpty(format) && string.IsNullOrEmpty(unitText)) || HasNamedValues(sv)))
 				return sv.ValueToUnitString(value);
 			if (speed != 0)
 				value *= speed;
