@@ -241,9 +241,7 @@ public static class Scenario
 	private static void OpenOnline(SystemArchitect form, string folder)
 	{
 		Online(form, folder, 1);
-		string file = System.IO.Path.Combine(Application.StartupPath, "Online.venue");
-		form.SaveXml(file);
-		Call(form, "LoadFile", file);
+		SaveAndOpen(form, "Online.venue");
 		Until(() => false, 3);
 		Console.WriteLine("title=" + form.Text);
 		foreach (Node n in form.NodeManager.RootNodeCollection.AllNodes)
@@ -264,9 +262,7 @@ public static class Scenario
 		Call(form, "DoFileNew");
 		Until(() => form.NodeManager.RootNodeCollection.AllNodes.Cast<Node>().Any(n => n.Online && !n.Busy), 30);
 		Until(() => false, 2);
-		string file = System.IO.Path.Combine(Application.StartupPath, "Login.venue");
-		form.SaveXml(file);
-		Call(form, "LoadFile", file);
+		SaveAndOpen(form, "Login.venue");
 		Until(() => false, 3);
 		Node node = form.NodeManager.RootNodeCollection.AllNodes.Cast<Node>().Single();
 		VenueView view = form.MdiChildren.OfType<VenueView>().First();
@@ -372,9 +368,7 @@ public static class Scenario
 		Call(view, "OpenFactoryPanel", view.Controls.OfType<VenueNode>().Single());
 		Call(form, "ToggleTabletMode", null, EventArgs.Empty);
 		Call(form, "ToggleTabletMode", null, EventArgs.Empty);
-		string file = Path.Combine(Application.StartupPath, "Tablet.venue");
-		form.SaveXml(file);
-		Call(form, "LoadFile", file);
+		SaveAndOpen(form, "Tablet.venue");
 		Console.WriteLine("title=" + form.Text);
 	}
 
@@ -467,6 +461,16 @@ public static class Scenario
 		Console.WriteLine("event=" + ev.IsRecurring + "|" + (ev.CurrentTriggerTime - at) + "|" + ev.Enabled);
 		// so that closing does not ask about the changed venue
 		form.IsDirty = false;
+	}
+
+	/// <summary>
+	/// Saves the venue beside the program under name and opens it again as File > Open does.
+	/// </summary>
+	private static void SaveAndOpen(SystemArchitect form, string name)
+	{
+		string file = Path.Combine(Application.StartupPath, name);
+		form.SaveXml(file);
+		Call(form, "LoadFile", file);
 	}
 
 	/// <summary>
