@@ -336,6 +336,23 @@ public class DrivePackTests
 	}
 
 	[Fact]
+	public void InputProcessingTypeBoxListsTheFilterNames()
+	{
+		DrivePackBase dp = NewModule(34);
+		Form form = Open(dp, (uint)DRADETIAForms.InputEQ, FormTypes.Control);
+		try
+		{
+			Field<TeltaNexEQGraph>(form, "teltaNexFiltersGraph").SetSelectedCurve(1, 0);
+			ComboBox type = Find<ComboBox>(Ctl(form, "cbFilterType"), "");
+			Assert.Contains("Parametric EQ", type.Items.Cast<string>());
+		}
+		finally
+		{
+			form.Close();
+		}
+	}
+
+	[Fact]
 	public void InputProcessingGraphShowsAnEnabledFilterUnlessTheEQIsBypassed()
 	{
 		DrivePackBase dp = NewModule(34);
