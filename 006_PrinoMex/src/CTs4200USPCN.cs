@@ -67,6 +67,22 @@ namespace PrinoMex
 			new ObjectKind(10, 56, false, 1)                                  // out of range flags
 		};
 
+		// The input EQ (panel 4, class 16): filter n holds n * 6 + 0 enable, 1 frequency, 2 Q,
+		// 3 slope, 4 gain and 5 type (MCHInputEQForm.InitGraph); the type, range and default of
+		// each as 007's PIP description gives them, the type a byte of class 641 (PelmeFen.CrownSV).
+		// A filter starts off, a parametric EQ at 1000 Hz, Q 3.875 and 0 dB.
+		private static readonly string[][] FilterItems = new string[][]
+		{
+			new string[] { "LOGICAL", "0", "1", "0" },
+			new string[] { "FLOAT", "20", "20000", "1000" },
+			new string[] { "FLOAT", "0.1", "35", "3.875" },
+			new string[] { "FLOAT", "6", "48", "12" },
+			new string[] { "FLOAT", "-15", "15", "0" },
+			new string[] { "BYTE", "0", "44", "5" }
+		};
+		// The names of the filter types, device codes 0 to 44, as 007's PIP description lists them.
+		private const string FilterTypeNames = "None,LowShelf 1,HighShelf 1,LowPass B1,HighPass B1,Parametric EQ2,LowShelf 2,HighShelf 2,LowPass EQ2,HighPass EQ2,LowPass B2,LowPass Be2,LowPass B3,LowPass Be3,LowPass B4,LowPass Be4,LowPass LR4,LowPass B5,LowPass Be5,LowPass B6,LowPass Be6,LowPass LR6,LowPass B7,LowPass Be7,LowPass B8,LowPass Be8,LowPass LR8,HighPass B2,HighPass Be2,HighPass B3,HighPass Be3,HighPass B4,HighPass Be4,HighPass LR4,HighPass B5,HighPass Be5,HighPass B6,HighPass Be6,HighPass LR6,HighPass B7,HighPass Be7,HighPass B8,HighPass Be8,HighPass LR8,AllPass";
+
 		// Presets: names and data of each, the last recalled one and whether the settings still
 		// match it; all in the node manager.
 		private const ushort NumPresets = 10;
@@ -149,8 +165,31 @@ namespace PrinoMex
 		{
 			CrownBaseObj o = new CrownBaseObj(k.Class, address, parent);
 			for (ushort id = 0; id < k.Count; id++)
-				o.StateVariables.Add(NewSV(o, id, Array.IndexOf(k.Texts, id) >= 0 ? "STRING" : "FLOAT"));
+				o.StateVariables.Add(k.Panel == 4 && k.Class == 16 && id < 48 ? NewFilterSV(o, id)
+					: NewSV(o, id, Array.IndexOf(k.Texts, id) >= 0 ? "STRING" : "FLOAT"));
 			return o;
+		}
+
+		/// <summary>
+		/// Item id of an input EQ object: its filter's enable, frequency, Q, slope, gain or type.
+		/// </summary>
+		private static CrownSV NewFilterSV(object parent, ushort id)
+		{
+			string[] item = FilterItems[id % 6];
+			CrownSV sv = new CrownSV(parent);
+			sv.ID = id;
+			sv.Name = id.ToString();
+			sv.UCodeTypeString = item[0];
+			sv.MinString = item[1];
+			sv.MaxString = item[2];
+			sv.DefaultValString = item[3];
+			if (id % 6 == 5)
+			{
+				sv.SVClassID = 641;
+				sv.EnumValues = new System.Collections.ArrayList(FilterTypeNames.Split(','));
+			}
+			sv.LastCheck();
+			return sv;
 		}
 
 		/// <summary>

@@ -324,6 +324,17 @@ public class MultichannelTests
 		}
 	}
 
+	/// <summary>
+	/// The 8-channel product's input EQ: channel 3's filter 2 type (item 11) reads a
+	/// filter kind, so the graph has a curve to draw.
+	/// </summary>
+	[Fact]
+	public void InputEQFilterTypeReadsAFilterKind()
+	{
+		TelriTo amp = NewAmp(144, 33);
+		Assert.Equal(FilterType.ParametricEQ, ((IHProFilterTypeSV)SV(amp, 4, 16, 3, 11)).Filter);
+	}
+
 	[Fact]
 	public void VenueKeepsTheObjectValuesOfTheDevice()
 	{
