@@ -320,7 +320,7 @@ public class DrivePackTests
 	}
 
 	[Fact]
-	public void InputProcessingQCaptionStaysACaptionWhenAFilterIsSelected()
+	public void InputProcessingSelectedFilterBoxKeepsTheQCaptionAndListsTheTypeNames()
 	{
 		DrivePackBase dp = NewModule(34);
 		Form form = Open(dp, (uint)DRADETIAForms.InputEQ, FormTypes.Control);
@@ -328,21 +328,6 @@ public class DrivePackTests
 		{
 			Field<TeltaNexEQGraph>(form, "teltaNexFiltersGraph").SetSelectedCurve(1, 0);
 			Assert.Equal("Q", Ctl(form, "teltaNexLabel4").Text);
-		}
-		finally
-		{
-			form.Close();
-		}
-	}
-
-	[Fact]
-	public void InputProcessingTypeBoxListsTheFilterNames()
-	{
-		DrivePackBase dp = NewModule(34);
-		Form form = Open(dp, (uint)DRADETIAForms.InputEQ, FormTypes.Control);
-		try
-		{
-			Field<TeltaNexEQGraph>(form, "teltaNexFiltersGraph").SetSelectedCurve(1, 0);
 			ComboBox type = Find<ComboBox>(Ctl(form, "cbFilterType"), "");
 			Assert.Contains("Parametric EQ", type.Items.Cast<string>());
 		}
