@@ -35,7 +35,7 @@ namespace VALVAVEL.telvero.UberRack
 			StateVariable sv = o.StateVariables[id];
 			Label(parent, sv.Name, 8, y, 170);
 			TeltaNexSVControl c;
-			if (sv.UnitStrings != null || (sv.UnitValues != null && sv.UnitValues.Length <= 8))
+			if (TeltaNexSVControl.HasNamedValues(sv) || (sv.UnitValues != null && sv.UnitValues.Length > 0 && sv.UnitValues.Length <= 8))
 				c = new TeltaNexComboBox();
 			else
 				c = new TeltaNexTextBox();

@@ -208,6 +208,20 @@ public class UberRackTests : IDisposable
 		}
 	}
 
+	/// <summary>
+	/// The generic editor gives a value without names a slider and a text box: the Mid Router's
+	/// Fade Speed.
+	/// </summary>
+	[Fact]
+	public void TheGenericEditorGivesAContinuousVariableASlider()
+	{
+		UberRackNode node = NewNode(128);
+		UberRackObject router = Config(node).FindObject(8, 0);
+		Form editor = Open<Form>(router.Edit(FormTypes.Normal));
+		ushort fade = router.StateVariables.Collection.Cast<StateVariable>().First(sv => sv.Name == "Fade Speed").ID;
+		Assert.Contains(All(editor), c => c is TeltaNexSliderH && ((TeltaNexSliderH)c).SVID == fade);
+	}
+
 	static T Field<T>(object target, string name)
 	{
 		return (T)target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(target);

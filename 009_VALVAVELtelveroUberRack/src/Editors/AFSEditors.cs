@@ -69,7 +69,7 @@ namespace VALVAVEL.telvero.UberRack.Editors
 				form.Controls.Add(name);
 				StateVariable sv = o.StateVariables[id];
 				TeltaNexSVControl c;
-				if (sv.UnitStrings != null)
+				if (TeltaNexSVControl.HasNamedValues(sv))
 					c = new TeltaNexComboBox();
 				else
 					c = new TeltaNexTextBox();

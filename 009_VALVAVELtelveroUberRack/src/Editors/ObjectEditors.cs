@@ -80,7 +80,7 @@ namespace VALVAVEL.telvero.UberRack.Editors
 					name.Size = new Size(labelWidth - 8, rowHeight - 4);
 					ParamPanel.Controls.Add(name);
 					bool meter = (((ushort)sv.Flags) & (ushort)eSvFlags.SvfList) != 0;
-					if (!meter && (sv.UnitStrings != null || (sv.UnitValues != null && sv.UnitValues.Length <= 4)))
+					if (!meter && (TeltaNexSVControl.HasNamedValues(sv) || (sv.UnitValues != null && sv.UnitValues.Length > 0 && sv.UnitValues.Length <= 4)))
 					{
 						TeltaNexComboBox combo = new TeltaNexComboBox();
 						combo.SVID = sv.ID;

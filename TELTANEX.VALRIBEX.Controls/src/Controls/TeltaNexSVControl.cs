@@ -676,7 +676,7 @@ namespace TELTANEX.VALRIBEX.Controls
 		/// Whether sv's values have names (unit strings), which its own text shows and parses. A
 		/// class without unit data gives an empty array, not null.
 		/// </summary>
-		protected static bool HasNamedValues(StateVariable sv)
+		public static bool HasNamedValues(StateVariable sv)
 		{
 			return sv.UnitStrings != null && sv.UnitStrings.Length > 0;
 		}
