@@ -74,12 +74,12 @@ namespace TELTANEX.VALRIBEX.Storage
 		POLLED_READ_RES,
 		EXTERNAL_WRITE,
 		Recall,
-		Restore,
 		Structure,
 		NodeOnly,
 		SvEcho,
 
 		// Other names of a value change.
+		Restore = Value,
 		StateVariableValueChanged = Value,
 		newValue = Value,
 		ValueChanged = Value,

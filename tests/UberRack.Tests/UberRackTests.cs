@@ -617,6 +617,31 @@ public class UberRackTests : IDisposable
 	}
 
 	/// <summary>
+	/// Cancel in an editor of a rack that is online sends the values it puts back: the stand-in
+	/// device reports the threshold the editor opened with as set again.
+	/// </summary>
+	[Fact]
+	public void ACancelledEditorSendsTheValuesItPutsBack()
+	{
+		OnlineRack(3892, delegate(UberRackNode rack, List<string> log)
+		{
+			Assert.True(Until(() => !rack.Busy, 30000));
+			UberRackObject comp = Config(rack).FindObject(5, 0);
+			telveroControlForm editor = Open<telveroControlForm>(comp.Edit(FormTypes.Normal));
+			string set = "set 1." + comp.Address + ".3 = ";
+			string before = set + comp.StateVariables[3].Value;
+			TeltaNexTextBox box = All(editor).OfType<TeltaNexTextBox>().First(c => c.SVID == 3);
+			((TextBox)box.Controls[0]).Text = "-12.5";
+			box.Commit();
+			string changed = set + comp.StateVariables[3].Value;
+			int seen = 0;
+			Assert.True(Until(() => { lock (log) return (seen = log.FindIndex(l => l != null && l.EndsWith(changed))) >= 0; }, 10000), changed);
+			Call(editor, "OnCancel");
+			Assert.True(Until(() => { lock (log) return log.Skip(seen).Any(l => l != null && l.EndsWith(before)); }, 10000), before);
+		});
+	}
+
+	/// <summary>
 	/// Starts the stand-in device with a rack (class 128) on a port of its own, brings the venue's
 	/// rack online through it and runs job with the rack and the lines the device logs.
 	/// </summary>
