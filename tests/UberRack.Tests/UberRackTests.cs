@@ -208,6 +208,20 @@ public class UberRackTests : IDisposable
 		}
 	}
 
+	/// <summary>
+	/// The generic editor gives a value without names a slider and a text box: the Mid Router's
+	/// Fade Speed.
+	/// </summary>
+	[Fact]
+	public void TheGenericEditorGivesAContinuousVariableASlider()
+	{
+		UberRackNode node = NewNode(128);
+		UberRackObject router = Config(node).FindObject(8, 0);
+		Form editor = Open<Form>(router.Edit(FormTypes.Normal));
+		ushort fade = router.StateVariables.Collection.Cast<StateVariable>().First(sv => sv.Name == "Fade Speed").ID;
+		Assert.Contains(All(editor), c => c is TeltaNexSliderH && ((TeltaNexSliderH)c).SVID == fade);
+	}
+
 	static T Field<T>(object target, string name)
 	{
 		return (T)target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(target);
@@ -599,6 +613,31 @@ public class UberRackTests : IDisposable
 			panel.PasteActiveIcon();
 			string set = "set 1." + to.Address + ".3 = " + from.StateVariables[3].Value;
 			Assert.True(Until(() => { lock (log) return log.Any(l => l != null && l.EndsWith(set)); }, 10000), set);
+		});
+	}
+
+	/// <summary>
+	/// Cancel in an editor of a rack that is online sends the values it puts back: the stand-in
+	/// device reports the threshold the editor opened with as set again.
+	/// </summary>
+	[Fact]
+	public void ACancelledEditorSendsTheValuesItPutsBack()
+	{
+		OnlineRack(3892, delegate(UberRackNode rack, List<string> log)
+		{
+			Assert.True(Until(() => !rack.Busy, 30000));
+			UberRackObject comp = Config(rack).FindObject(5, 0);
+			telveroControlForm editor = Open<telveroControlForm>(comp.Edit(FormTypes.Normal));
+			string set = "set 1." + comp.Address + ".3 = ";
+			string before = set + comp.StateVariables[3].Value;
+			TeltaNexTextBox box = All(editor).OfType<TeltaNexTextBox>().First(c => c.SVID == 3);
+			((TextBox)box.Controls[0]).Text = "-12.5";
+			box.Commit();
+			string changed = set + comp.StateVariables[3].Value;
+			int seen = 0;
+			Assert.True(Until(() => { lock (log) return (seen = log.FindIndex(l => l != null && l.EndsWith(changed))) >= 0; }, 10000), changed);
+			Call(editor, "OnCancel");
+			Assert.True(Until(() => { lock (log) return log.Skip(seen).Any(l => l != null && l.EndsWith(before)); }, 10000), before);
 		});
 	}
 
