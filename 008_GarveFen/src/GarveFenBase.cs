@@ -61,6 +61,39 @@ namespace GarveFen
 		};
 
 		/// <summary>
+		/// The filter settings of the EQ objects (50, 200) and the crossover objects (60, 70), one
+		/// letter an id from 0: an EQ object holds eight filters of five, enable, frequency, Q or
+		/// slope, gain and type (CEquelEQForm.SetupCurve), and the channel's EQ enable at 40; a
+		/// crossover object the high pass's enable, frequency and type at 0, 1, 4 and the low pass's
+		/// at 5, 6, 9 (CEquelXOverForm.InitSVIDs).
+		/// </summary>
+		private const string EQ = "efqgtefqgtefqgtefqgtefqgtefqgtefqgtefqgte", XOver = "ef  hef  l";
+
+		/// <summary>
+		/// Each letter's class, range and first value (a blank: a float of the node's range, 0): a
+		/// filter starts off, at 1000 Hz, Q 3.875 and 0 dB. The types are bytes of
+		/// GalveVio.CrownSV's CEquel EQ, high and low pass classes, which name their values.
+		/// </summary>
+		private static readonly object[][] Filters =
+		{
+			new object[] { ' ', 0, null, null, 0f },
+			new object[] { 'e', 0, 0f, 1f, 0f },
+			new object[] { 'f', 0, 20f, 20000f, 1000f },
+			new object[] { 'q', 0, 0.1f, 35f, 3.875f },
+			new object[] { 'g', 0, -15f, 15f, 0f },
+			new object[] { 't', 673, (byte)0, (byte)8, (byte)0 },
+			new object[] { 'h', 683, (byte)0, (byte)6, (byte)0 },
+			new object[] { 'l', 674, (byte)0, (byte)6, (byte)0 },
+		};
+
+		private static object[] Filter(int cls, int id)
+		{
+			string layout = cls == 50 || cls == 200 ? EQ : cls == 60 || cls == 70 ? XOver : "";
+			char c = id < layout.Length ? layout[id] : ' ';
+			return Array.Find(Filters, f => (char)f[0] == c);
+		}
+
+		/// <summary>
 		/// The node manager takes the node's class id unless the product gave another, and holds
 		/// the channel titles, the presets and the objects.
 		/// </summary>
@@ -90,7 +123,7 @@ namespace GarveFen
 				Object o = nm.Objects[(uint)((d[0] << 16) | (d[1] << 8) | d[2])];
 				SV_LIST_DATA[] svs = new SV_LIST_DATA[d[3]];
 				for (int id = 0; id < d[3]; id++)
-					svs[id] = new SV_LIST_DATA((ushort)id, 0);
+					svs[id] = new SV_LIST_DATA((ushort)id, (ushort)(int)Filter(d[1], id)[1]);
 				foreach (object[] l in Lists)
 				{
 					if ((uint)l[0] == o.Address)
@@ -98,7 +131,17 @@ namespace GarveFen
 				}
 				o.ReceiveSetSvList(svs);
 				foreach (CrownBaseSV sv in o.StateVariables.Collection)
-					Describe(sv, eSvValueTypes.FLOAT_32, 0f);
+				{
+					object[] f = Filter(d[1], sv.ID);
+					sv.Min = f[2];
+					sv.Max = f[3];
+					// A list of any entry: the filter classes name their values themselves.
+					if (f[4] is byte)
+						sv.EnumValues = new System.Collections.ArrayList(new[] { "" });
+					Describe(sv, f[4] is byte ? eSvValueTypes.UByte : eSvValueTypes.FLOAT_32, f[4]);
+					sv.DefaultVal = f[4];
+					sv.IncludeInPreset = true;
+				}
 				foreach (object[] l in Lists)
 				{
 					if ((uint)l[0] != o.Address)
@@ -124,7 +167,7 @@ namespace GarveFen
 		private static void Describe(CrownBaseSV sv, eSvValueTypes type, object value)
 		{
 			sv.SVDataType = (byte)type;
-			if (type == eSvValueTypes.FLOAT_32)
+			if (type == eSvValueTypes.FLOAT_32 && sv.Min == null)
 			{
 				sv.Min = -100f;
 				sv.Max = 20000f;

@@ -265,6 +265,26 @@ public class CEquelTests
 		}
 	}
 
+	/// <summary>
+	/// A band of the input EQ is a filter the graph can draw, and its gain fader spans its 15 dB.
+	/// </summary>
+	[Fact]
+	public void EqBandIsAFilterAndItsFaderTopsAtFifteenDb()
+	{
+		GarveFenBase amp = NewAmp(48);
+		Form f = Open(amp, 3 + 32);
+		try
+		{
+			Assert.Equal(FilterType.ParametricEQ, ((IHProFilterTypeSV)SV(amp, 3, 50, 1, 14)).Filter);
+			Field<TeltaNexContinuousControl>(f, "slEQGain1").BumpByUser(100000);
+			Assert.Equal(15, SV(amp, 3, 50, 1, 13).UnitValue);
+		}
+		finally
+		{
+			f.Close();
+		}
+	}
+
 	[Fact]
 	public void CrossoverCurveFollowsAndSetsItsStateVariables()
 	{
