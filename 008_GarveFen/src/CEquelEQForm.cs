@@ -186,15 +186,15 @@ namespace GarveFen
             Object ch1 = ((GarveFenBase)this.Node).GetObject(0x03, 0x32, 0x01);
             if (ch1 != null)
             {
-                ch1.StateVariables[2].SvChanged += this.FilterTypeChanged;
-                ch1.StateVariables[7].SvChanged += this.FilterTypeChanged;
+                ch1.StateVariables[4].SvChanged += this.FilterTypeChanged;
+                ch1.StateVariables[9].SvChanged += this.FilterTypeChanged;
             }
 
             Object ch2 = ((GarveFenBase)this.Node).GetObject(0x03, 0x32, 0x02);
             if (ch2 != null)
             {
-                ch2.StateVariables[2].SvChanged += this.FilterTypeChanged;
-                ch2.StateVariables[7].SvChanged += this.FilterTypeChanged;
+                ch2.StateVariables[4].SvChanged += this.FilterTypeChanged;
+                ch2.StateVariables[9].SvChanged += this.FilterTypeChanged;
             }			
         }
 
@@ -213,15 +213,15 @@ namespace GarveFen
             Object ch1 = ((GarveFenBase)this.Node).GetObject(0x03, 0x32, 0x01);
             if (ch1 != null)
             {
-                ch1.StateVariables[2].SvChanged -= this.FilterTypeChanged;
-                ch1.StateVariables[7].SvChanged -= this.FilterTypeChanged;
+                ch1.StateVariables[4].SvChanged -= this.FilterTypeChanged;
+                ch1.StateVariables[9].SvChanged -= this.FilterTypeChanged;
             }
 
             Object ch2 = ((GarveFenBase)this.Node).GetObject(0x03, 0x32, 0x02);
             if (ch2 != null)
             {
-                ch2.StateVariables[2].SvChanged -= this.FilterTypeChanged;
-                ch2.StateVariables[7].SvChanged -= this.FilterTypeChanged;
+                ch2.StateVariables[4].SvChanged -= this.FilterTypeChanged;
+                ch2.StateVariables[9].SvChanged -= this.FilterTypeChanged;
             }
         }
 
@@ -569,10 +569,10 @@ namespace GarveFen
 
         private void FilterTypeChanged(object Sender, StateVariable sv, eSvChangeType type)
         {
-            // Only BackgroundLoad changes relabel the Q spinner. The state variable is matched by
-            // ID against the shelf type combo boxes. Type values 5 and 6 switch the label to
-            // "Slope", and every other value switches it to "Q".
-            if (type == eSvChangeType.BackgroundLoad)
+            // Only value changes (the device's or the user's) relabel the Q spinner. The state
+            // variable is matched by ID against the shelf type combo boxes. Type values 5 and 6
+            // switch the label to "Slope", and every other value switches it to "Q".
+            if (type == eSvChangeType.Value)
             {
                 if (sv.ID == this.cbLSType.SV.ID)
                 {
