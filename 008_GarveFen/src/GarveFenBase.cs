@@ -64,10 +64,10 @@ namespace GarveFen
 		/// The filter settings of the EQ objects (50, 200) and the crossover objects (60, 70), one
 		/// letter an id from 0: an EQ object holds eight filters of five, enable, frequency, Q or
 		/// slope, gain and type (CEquelEQForm.SetupCurve), and the channel's EQ enable at 40; a
-		/// crossover object the high pass's enable, frequency and type at 0, 1, 4 and the low pass's
-		/// at 5, 6, 9 (CEquelXOverForm.InitSVIDs).
+		/// crossover object the high pass's enable, frequency and type at 0, 1, 4, the low pass's at
+		/// 5, 6, 9 and the band pass gain at 10 (CEquelXOverForm.InitSVIDs).
 		/// </summary>
-		private const string EQ = "efqgtefqgtefqgtefqgtefqgtefqgtefqgtefqgte", XOver = "ef  hef  l";
+		private const string EQ = "efqgtefqgtefqgtefqgtefqgtefqgtefqgtefqgte", XOver = "ef  hef  lg";
 
 		/// <summary>
 		/// Each letter's class, range and first value (a blank: a float of the node's range, 0): a
