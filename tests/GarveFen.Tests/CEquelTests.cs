@@ -266,7 +266,8 @@ public class CEquelTests
 	}
 
 	/// <summary>
-	/// A band of the input EQ is a filter the graph can draw, and its gain fader spans its 15 dB.
+	/// A band of the input EQ is a filter the graph can draw, and its gain fader spans its 15 dB;
+	/// a shelf EQ type relabels the low shelf's Q "Slope".
 	/// </summary>
 	[Fact]
 	public void EqBandIsAFilterAndItsFaderTopsAtFifteenDb()
@@ -278,6 +279,8 @@ public class CEquelTests
 			Assert.Equal(FilterType.ParametricEQ, ((IHProFilterTypeSV)SV(amp, 3, 50, 1, 14)).Filter);
 			Field<TeltaNexContinuousControl>(f, "slEQGain1").BumpByUser(100000);
 			Assert.Equal(15, SV(amp, 3, 50, 1, 13).UnitValue);
+			Set(SV(amp, 3, 50, 1, 4), 5);
+			Assert.Equal("Slope", Field<Control>(f, "lblLSQ").Text);
 		}
 		finally
 		{
