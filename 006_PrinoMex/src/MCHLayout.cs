@@ -208,21 +208,14 @@ namespace PrinoMex
 			widgets.GraphName = graph.Name;
 			widgets.WidgetAssignments = new WidgetAssignment[]
 			{
-				Widget("btnFilterEnable", 1), Widget("cbFilterFreq", 2), Widget("cbFilterGain", 3),
-				Widget("spQSlope", 7), Widget("cbFilterType", 6)
+				new WidgetAssignment("btnFilterEnable", 1), new WidgetAssignment("cbFilterFreq", 2),
+				new WidgetAssignment("cbFilterGain", 3), new WidgetAssignment("spQSlope", 7),
+				new WidgetAssignment("cbFilterType", 6)
 			};
 
 			Get<Button>(form, "btnCompSlow").Tag = "1";
 			Get<Button>(form, "btnCompMid").Tag = "2";
 			Get<Button>(form, "btnCompFast").Tag = "3";
-		}
-
-		private static WidgetAssignment Widget(string control, uint nub)
-		{
-			WidgetAssignment w = new WidgetAssignment();
-			w.ControlName = control;
-			w.ParamNubIndex = nub;
-			return w;
 		}
 
 		#endregion

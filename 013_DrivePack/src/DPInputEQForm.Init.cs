@@ -104,16 +104,15 @@ namespace DrivePack
 				DPSectionLayout.Caption(this.teltaNexLabel17, "Enable"), this.btnFilterEnable,
 				DPSectionLayout.Caption(this.teltaNexLabel20, "Delete"), this.btnRestoreDefault);
 			// Each row's caption and value, tied to the selected filter's nubs as on the master input EQ panel.
-			string[] widgets = { "teltaNexLabel1", "cbFilterType", "teltaNexLabel2", "spFilterFreq", "teltaNexLabel3", "spFilterGain",
-				"teltaNexLabel4", "spFilterQ", "teltaNexLabel17", "btnFilterEnable", "teltaNexLabel20", "btnRestoreDefault" };
-			uint[] nubs = { 0, 6, 0, 2, 0, 3, 8, 7, 0, 1, 0, 0 };
-			this.WidgetPanel1.WidgetAssignments = new WidgetAssignment[nubs.Length];
-			for (int i = 0; i < nubs.Length; i++)
+			this.WidgetPanel1.WidgetAssignments = new WidgetAssignment[]
 			{
-				this.WidgetPanel1.WidgetAssignments[i] = new WidgetAssignment();
-				this.WidgetPanel1.WidgetAssignments[i].ControlName = widgets[i];
-				this.WidgetPanel1.WidgetAssignments[i].ParamNubIndex = nubs[i];
-			}
+				new WidgetAssignment("teltaNexLabel1", 0), new WidgetAssignment("cbFilterType", 6),
+				new WidgetAssignment("teltaNexLabel2", 0), new WidgetAssignment("spFilterFreq", 2),
+				new WidgetAssignment("teltaNexLabel3", 0), new WidgetAssignment("spFilterGain", 3),
+				new WidgetAssignment("teltaNexLabel4", 8), new WidgetAssignment("spFilterQ", 7),
+				new WidgetAssignment("teltaNexLabel17", 0), new WidgetAssignment("btnFilterEnable", 1),
+				new WidgetAssignment("teltaNexLabel20", 0), new WidgetAssignment("btnRestoreDefault", 0)
+			};
 			this.btnRestoreDefault.Click += new EventHandler(this.btnRestoreDefault_Click);
 
 			this.Closing += new System.ComponentModel.CancelEventHandler(this.PIPInputEQForm_Closing);

@@ -22,6 +22,12 @@ namespace TELTANEX.VALRIBEX.Graphs
 		{
 		}
 
+		public WidgetAssignment(string controlName, uint paramNubIndex)
+		{
+			_controlName = controlName;
+			this.paramNubIndex = paramNubIndex;
+		}
+
 		public WidgetAssignment(WidgetAssignment wa)
 		{
 			_controlName = wa._controlName;
