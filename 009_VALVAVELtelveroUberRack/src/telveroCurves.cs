@@ -81,6 +81,15 @@ namespace VALVAVEL.telvero.UberRack
 		{
 			_Selected = false;
 		}
+
+		/// <summary>
+		/// The response is computed from the values when drawn, so a changed value repaints the graph.
+		/// </summary>
+		public override void StateVariableValueChanged(TELTANEX.VALRIBEX.Storage.Object o, ushort svid)
+		{
+			if (Graph != null)
+				Graph.Invalidate();
+		}
 	}
 
 	/// <summary>

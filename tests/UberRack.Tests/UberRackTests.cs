@@ -424,6 +424,25 @@ public class UberRackTests : IDisposable
 		Assert.Equal(before, comp.StateVariables[3].UnitValue);
 	}
 
+	/// <summary>
+	/// The crossover editor's graph repaints when a band frequency is typed into it.
+	/// </summary>
+	[Fact]
+	public void TheCrossoverGraphRepaintsWhenABandFrequencyChanges()
+	{
+		UberRackNode node = NewNode(128);
+		Config(node).InsertObject((ushort)ObjType.ObjClassXover2x4, 9, 0);
+		UberRackObject xover = Config(node).FindObject(9, 0);
+		Form editor = Open<Form>(xover.Edit(FormTypes.Normal));
+		telveroGraph graph = Field<telveroGraph>(editor, "Graph");
+		int redraws = 0;
+		graph.Invalidated += delegate { redraws++; };
+		TeltaNexTextBox box = All(editor).OfType<TeltaNexTextBox>().First(c => c.GetPrimarySV() == xover.StateVariables[0]);
+		((TextBox)box.Controls[0]).Text = "2000";
+		box.Commit();
+		Assert.True(redraws > 0);
+	}
+
 	[Fact]
 	public void TheConfigurationWizardGivesTheRackTheChosenSignalPath()
 	{
