@@ -48,9 +48,20 @@ namespace TELTANEX.VALRIBEX.Networking
 		public abstract NETWORK_ID GetNetworkType();
 		protected abstract void OutboundPut(IQFRAME frame);
 
+		/// <summary>
+		/// A link that is down drops the frame (its reader opens it again), so that the router's
+		/// broadcast still reaches the connections after it.
+		/// </summary>
 		public void SendFrame(IQFRAME frame)
 		{
-			OutboundPut(frame);
+			try
+			{
+				OutboundPut(frame);
+			}
+			catch (NetworkException e)
+			{
+				TeltaNexLog.Trace(1, e, GetType().Name + ": send");
+			}
 		}
 
 		/// <summary>

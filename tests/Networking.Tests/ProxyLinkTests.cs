@@ -148,6 +148,41 @@ public class ProxyLinkTests : IDisposable
 	}
 
 	/// <summary>
+	/// Readdress Venue sends its set-address frames to every link: a link whose device has gone
+	/// (its socket reset, nothing listening to reconnect to) does not keep one from the links after it.
+	/// </summary>
+	[Fact]
+	public void ABroadcastReachesTheNextLinkWhenAnEarlierLinkIsGone()
+	{
+		TcpListener second = new TcpListener(IPAddress.Parse("127.0.0.2"), 0);
+		second.Start();
+		try
+		{
+			_router.AttemptTCPProxyConnection(3804, AppNode, "127.0.0.2", (ushort)((IPEndPoint)second.LocalEndpoint).Port, false, 5000, AppGuid);
+			Socket gone = AcceptAndAnnounce();
+			_listener.Stop();
+			gone.LingerState = new LingerOption(true, 0);
+			gone.Close();
+			Socket device = second.AcceptSocket();
+			WaitFor(device, f => f.Header.Method == (ushort)METHODS.M_SETPROXY);
+			Thread.Sleep(1000);
+
+			TCPIPNetworkInfo info = new TCPIPNetworkInfo(new byte[] { 2, 0, 0, 0, 0, 2 }, false, IPAddress.Parse("127.0.0.2"), IPAddress.Parse("255.0.0.0"), IPAddress.None);
+			for (ushort node = 30; node < 32; node++)
+			{
+				Assert.True(_messaging.SendSetAddress(DeviceGuid, node, NETWORK_ID.TCPIP, info, new IQNetAddress(IQNetDefinitions.BROADCAST_NODE)));
+				M_IQDATA_SETADDRESS set = new M_IQDATA_SETADDRESS();
+				set.FromByteArray(WaitFor(device, f => f.Header.Method == (ushort)METHODS.M_SETADDRESS).Payload);
+				Assert.Equal(node, set.Node);
+			}
+		}
+		finally
+		{
+			second.Stop();
+		}
+	}
+
+	/// <summary>
 	/// Takes the application's connection, waits for its set-proxy frame and answers with the
 	/// device's DISCO reply; returns once the application has the device online.
 	/// </summary>
