@@ -107,7 +107,7 @@ namespace ElvaVik
         public int FindIndex(T item)
         {
             for (int k = 0; k < m_count; ++k)
-                if (m_array[k].Equals(item))
+                if (object.Equals(m_array[k], item))
                     return k;
             return -1;
         }
@@ -254,6 +254,8 @@ namespace ElvaVik
             int n = (newcount + m_blocksize - 1) / (m_blocksize) * m_blocksize;
             if (k == n)
             {
+                if (newcount < m_count)
+                    Array.Clear(m_array, newcount, m_count - newcount);
                 m_count = newcount;
                 return;
             }
