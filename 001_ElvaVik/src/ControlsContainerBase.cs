@@ -136,7 +136,8 @@ namespace ElvaVik {
 		protected override void Dispose( bool disposing ) {
 			// Children are detached from their data before disposal, and this container is
 			// detached after them.
-			foreach (Control c in Controls) {
+			for (int i = Controls.Count - 1; i >= 0; i--) {
+				Control c = Controls [i];
 				if (c is TeltaNexSVControl) {
 					((TeltaNexSVControl) c).Detach ();
 				}
@@ -648,7 +649,7 @@ namespace ElvaVik {
 			}
 			int ctrlIndex = Controls.IndexOf (c);
 			// Invalidates the earlier children, from nearest to first, whose bounds overlap c.
-			if (ctrlIndex != -1 && ctrlIndex > 1) {
+			if (ctrlIndex != -1 && ctrlIndex > 0) {
 				for (int j=ctrlIndex-1;j>=0;j--) {
 					Control otherCtrl = Controls [j];
 					Rectangle rectOrg = new Rectangle (c.Left, c.Top, c.Width, c.Height);
