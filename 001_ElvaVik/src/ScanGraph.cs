@@ -245,7 +245,7 @@ using TELTANEX.VALRIBEX.Controls;
 					if (m_Settings.m_ptHorzAxisTextOffset.Y > 0)
 						sizTemp.Height += m_Settings.m_ptHorzAxisTextOffset.Y;
 					m_rectAxesNumberingBorders_CtrlSpace = RectangleCalculator.setLeft(m_Settings.m_rectAxesNumberingBorders_CtrlSpace, sizTemp.Width);
-					m_rectAxesNumberingBorders_CtrlSpace = RectangleCalculator.setBottom(m_Settings.m_rectAxesNumberingBorders_CtrlSpace, sizTemp.Height);
+					m_rectAxesNumberingBorders_CtrlSpace = RectangleCalculator.setBottom(m_rectAxesNumberingBorders_CtrlSpace, sizTemp.Height);
 
 					sizTemp = TextRenderer.MeasureText("1", m_Settings.FontBottomAreaCursorText);
 					m_nBottomAreaTextFontHeight = sizTemp.Height;
@@ -1511,6 +1511,8 @@ using TELTANEX.VALRIBEX.Controls;
 
 			if (idx == m_iActivePlot)
 				m_iActivePlot = -1;
+			else if (idx < m_iActivePlot)
+				m_iActivePlot--;
 
 			Invalidate();
 			return true;
@@ -1564,6 +1566,13 @@ using TELTANEX.VALRIBEX.Controls;
 			// and report to this graph.
 			RemoveAllPlots();
 			m_aPlots = src.ClonePlots();
+			foreach (Plot clone in m_aPlots)
+			{
+				clone.m_evChanged -= new System.EventHandler(src.onPlotChanged);
+				clone.m_evPointAdded -= new System.EventHandler(src.onPlotPointAdded);
+				clone.m_evChanged += new System.EventHandler(onPlotChanged);
+				clone.m_evPointAdded += new System.EventHandler(onPlotPointAdded);
+			}
 			Invalidate();
 		}
 
