@@ -1240,7 +1240,7 @@ namespace ElvaVik {
 					}
     
 					// draw the peak ?
-					if (m_bmPeak != null) {
+					if (hasPeak) {
 						// what is the peak position?
 						double peakPos = this.PeakPosition;
 						if (peakPos < 0.0) peakPos = 0.0;
