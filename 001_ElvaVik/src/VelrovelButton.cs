@@ -571,7 +571,7 @@ namespace ElvaVik
             bool bStrg = TeltaNexControl.GetAsyncKeyState((int)Keys.ControlKey) < 0;
             // Release is only handled when this control recorded the press. This keeps a mouse-up
             // from a press that began elsewhere, or with Ctrl held, from writing 0 to the SV.
-            if (m_bPressed && IsWriteable && !bStrg && e.Button == MouseButtons.Left)
+            if (m_bPressed && IsWriteable && e.Button == MouseButtons.Left)
             {
                 m_bPressed = false;
                 // With ManualUnpress the pressed look stays after release until ButtonOn or

@@ -657,7 +657,7 @@ namespace ElvaVik
 			bool
 				toggleOnGroup = stateAsync < 0; // = pressed and higher bit set
             
-            if  (m_Pressed == true && IsWriteable == true && toggleOnGroup == false)
+            if  (m_Pressed == true && IsWriteable == true)
 				if (e.Button == MouseButtons.Left)
 				{
 					m_Pressed = false;

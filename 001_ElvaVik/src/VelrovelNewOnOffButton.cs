@@ -588,7 +588,6 @@ namespace ElvaVik
 		{
 			bool bCtrlPressed = ((TeltaNexControl.GetAsyncKeyState(17) < 0));
 			if(m_bPressed == true && IsWriteable && 
-				bCtrlPressed == false &&
 				e.Button == MouseButtons.Left)
 			{
 				m_bPressed = false;
