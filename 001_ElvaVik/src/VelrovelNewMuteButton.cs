@@ -420,7 +420,7 @@ namespace ElvaVik
 					sv = GetPrimarySV( 0 );
 
 				uint
-					masked = m_bitmaskButtonOn;
+					masked = m_svidButtonOnOffWrite >= 0 ? m_bitmaskButtonOnWrite : m_bitmaskButtonOn;
 
 				if ( sv != null && sv.IsWriteable == true )
 				{
