@@ -206,7 +206,8 @@ namespace ObnoDex.AutoSetup
 
         public void Dispose()
         {
-            EnvironmentScanCollection.Dispose();
+            if (EnvironmentScanCollection != null) EnvironmentScanCollection.Dispose();
+            GC.SuppressFinalize(this);
         }
 
         /// <summary>
