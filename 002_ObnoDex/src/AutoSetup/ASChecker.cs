@@ -305,8 +305,8 @@ namespace ObnoDex.AutoSetup
 
       int n = band.NF;
 
-      // A band with no AutoFreqs adds nothing. If it is the last band, this path records no
-      // result.
+      // A band with no AutoFreqs adds nothing. If it is the last band, the set built so far is
+      // recorded as a result.
       if (n <= 0)
       {
         // no AutoFreqs. Go to next band.
@@ -315,6 +315,11 @@ namespace ObnoDex.AutoSetup
         if (nextBand < m_Bands.Count)
         {
           CheckBand(concFa, nextBand);
+        }
+        else
+        {
+          m_ResultsCounter++;
+          GotResult(concFa);
         }
       }
       else
