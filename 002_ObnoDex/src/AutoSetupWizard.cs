@@ -924,6 +924,11 @@ namespace ObnoDex
       ElvaVik.Imports.PostMessage(m_hWnd, WM__EVALUATIONTHREAD_GOTRESULT, IntPtr.Zero, IntPtr.Zero);
     }
 
+  void BtnStop_Click(object sender, EventArgs e)
+    {
+    StopEvaluationThread();
+    }
+
   void BtnTurnOffDevs_Click(object sender, EventArgs e)
     {
     if(m_Adapter != null) m_Adapter.TurnOffUnusedDevices();
@@ -1431,6 +1436,7 @@ namespace ObnoDex
     this.m_btnStop.TabIndex = 5;
     this.m_btnStop.Text = "Stop";
     this.m_btnStop.UseVisualStyleBackColor = true;
+    this.m_btnStop.Click += new EventHandler(this.BtnStop_Click);
     // 
     // label8
     // 
