@@ -1080,7 +1080,8 @@ namespace ObnoDex
 			// fill _DeviceInfos
 			Hub4000Q[] hubNodes = Hub4000Q.HubNodes;
 			if (hubNodes == null)
-			{	return;
+			{	this._Diff(devInfos);
+				return;
 			}
 
 			for (int iHubNode = 0; iHubNode < hubNodes.GetLength(0); iHubNode++)
