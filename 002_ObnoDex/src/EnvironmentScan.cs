@@ -570,6 +570,7 @@ namespace ObnoDex
 			public void ClearPoints() 
 			{
 				if(Points!=null) Points.Clear(); 
+				if(NewPointIndices!=null) NewPointIndices.Clear();
 			}
 
 			/// <summary>
