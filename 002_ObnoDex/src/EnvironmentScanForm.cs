@@ -739,7 +739,7 @@ namespace ObnoDex
       m_ScanGraph.DrawContents(gr, rect );
 
       // Geraetename und Zeitpunkt als Ueberschrift einzeichnen
-      DeviceItem diS =selectedDeviceItem;
+      DeviceItem diS =selectedDeviceItem ?? new DeviceItem( null, 0 );
 
       DateTime dtmNow =DateTime.Now;
       string s =diS.FullSRName + " - " + dtmNow.ToString();
@@ -871,7 +871,7 @@ namespace ObnoDex
       {
       e.HasMorePages =false;
 
-      DeviceItem diS =selectedDeviceItem;
+      DeviceItem diS =selectedDeviceItem ?? new DeviceItem( null, 0 );
 
       string s =diS.FullSRName + " - " + DateTime.Now.ToString();
 
