@@ -678,9 +678,9 @@ namespace ObnoDex
             }
             else
             {
-                // Here the zero based slot is passed to fromInternalSet, while
-                // createInitialPresetsFromInternalSets passes i + 1.
-                SRPresets newPresets = SRPresets.fromInternalSet(iSlot);
+                // Here, as in createInitialPresetsFromInternalSets, the one based slot
+                // number is passed to fromInternalSet.
+                SRPresets newPresets = SRPresets.fromInternalSet(iSlot + 1);
 
                 lock (this)
                 {
@@ -701,7 +701,7 @@ namespace ObnoDex
             }
             else
             {
-                SRSquelchTable newSquelchTable = SRSquelchTable.fromInternalSet(iSlot);
+                SRSquelchTable newSquelchTable = SRSquelchTable.fromInternalSet(iSlot + 1);
 
                 lock (this)
                 {
