@@ -60,7 +60,7 @@ namespace ObnoDex {
                 this.components.Dispose();
             }
             base.Dispose(disposing);
-            m_Node.NodeNameChanged -= this._Node_NodeNameChanged;
+            if (m_Node != null) m_Node.NodeNameChanged -= this._Node_NodeNameChanged;
         }
 
         #region Windows Form Designer generated code

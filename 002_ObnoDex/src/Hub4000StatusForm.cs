@@ -29,11 +29,12 @@ namespace ObnoDex {
                 this.m_Node.NodeOnlineStatusChanged += new TELTANEX.VALRIBEX.Storage.Node.NodeOnlineStatusChangedHandler(this.NodeSomethingChanged);
                 this.m_Node.NodeBusyStatusChanged += new TELTANEX.VALRIBEX.Storage.Node.NodeBusyStatusChangedHandler(this.NodeSomethingChanged);
             }
-            // This subscription is made even when the node is null, and Dispose removes it, so
-            // both assume a non-null node.
-            this.m_Node.NodeNameChanged += this._Node_NodeNameChanged;
+            // This subscription is made only for a non-null node, and Dispose removes it.
+            if (this.m_Node != null) {
+                this.m_Node.NodeNameChanged += this._Node_NodeNameChanged;
 
-            SetFormTitleText();
+                SetFormTitleText();
+            }
 
             Update_Controls();
         }
