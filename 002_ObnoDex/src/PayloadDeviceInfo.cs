@@ -186,9 +186,8 @@ namespace ObnoDex
 
                         int stringLen     = Endians.swapBytes(*((ushort*)pb)); pb += 2;
 
-                        // stringLen counts the zero terminator, so the decoded string ends with a
-                        // '\0' character that its Length includes.
-                        this.m_VersionNumber = System.Text.Encoding.BigEndianUnicode.GetString(ar, (int)(pb-b), stringLen); pb += stringLen;
+                        // stringLen counts the zero terminator, which is left out of the decoded string.
+                        this.m_VersionNumber = System.Text.Encoding.BigEndianUnicode.GetString(ar, (int)(pb-b), stringLen > 0 ? stringLen - 2 : 0); pb += stringLen;
 
                         this.m_SRProdYearMonth  = *((ushort*)pb);   pb += 2;
                         this.m_SRSerialNumber   = (*((uint*)pb)) & 0x0FFFFFFF;  pb += 4;

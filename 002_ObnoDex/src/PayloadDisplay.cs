@@ -157,8 +157,8 @@ namespace ObnoDex
 
                         int stringLen     = Endians.swapBytes(*((ushort*)pb));  pb += 2;
 
-                        // The decoded name keeps its terminating '\0' because stringLen counts it.
-                        this.m_Name = System.Text.Encoding.BigEndianUnicode.GetString(ar, (int)(pb-b), stringLen); 
+                        // stringLen counts the terminating '\0', which is left out of the decoded name.
+                        this.m_Name = System.Text.Encoding.BigEndianUnicode.GetString(ar, (int)(pb-b), stringLen > 0 ? stringLen - 2 : 0); 
                         pb += stringLen;
 
                         this.m_Symbols     = *((ushort*)pb);            pb += 2;
