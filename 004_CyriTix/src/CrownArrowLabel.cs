@@ -208,6 +208,7 @@ namespace CyriTix
                 Region = r;
                 p.Dispose();
                 bmGraphics.Dispose();
+                bm.Dispose();
                 return;
             }
             else if (fOrientation == meterOrientation.Right_to_Left)
@@ -267,6 +268,7 @@ namespace CyriTix
                 Region = r;
                 p.Dispose();
                 bmGraphics.Dispose();
+                bm.Dispose();
                 return;
             }
             else if (fOrientation == meterOrientation.Bottom_to_Top)
@@ -330,6 +332,7 @@ namespace CyriTix
                 Region = r;
                 p.Dispose();
                 bmGraphics.Dispose();
+                bm.Dispose();
                 return;
             }
             else if (fOrientation == meterOrientation.Top_to_Bottom)
@@ -390,6 +393,7 @@ namespace CyriTix
                 p.Dispose();
                 bmGraphics.Dispose();
             }
+            bm.Dispose();
         }
 
         /// <summary>
