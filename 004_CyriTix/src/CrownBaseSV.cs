@@ -130,10 +130,10 @@ namespace CyriTix
 				// Only the first four address bytes are read.
 				IPVal = IPAddress.Parse(sVal);
 				byteArray = IPVal.GetAddressBytes();
-				doubleVal = (uint)((uint)byteArray[3] << 24);
-				doubleVal += (uint)((uint)byteArray[2] << 16);
-				doubleVal += (uint)((uint)byteArray[1] << 8);
-				doubleVal += (uint)byteArray[0];
+				doubleVal = (uint)((uint)byteArray[0] << 24);
+				doubleVal += (uint)((uint)byteArray[1] << 16);
+				doubleVal += (uint)((uint)byteArray[2] << 8);
+				doubleVal += (uint)byteArray[3];
 
 				return doubleVal;
 			}
