@@ -970,7 +970,7 @@ namespace CyriTix
                 //if you want them to change with the Crestron Processors SV values and not just during user interaction.
                 
                 //On and hover
-                if (ButtonOn == true && fHoverState == true)
+                if (ButtonOn == true && fHoverState == true && stateHoverOn != null)
                 {
                     //Find the image for that state
                     base.DrawBackground(buffer, g);
@@ -981,7 +981,7 @@ namespace CyriTix
                     gp.DrawString(OnText, Font, OnTextBrush, fFullRect, stringformat);
                 }
                 //Off and hover
-                else if (ButtonOn == false && fHoverState == true)
+                else if (ButtonOn == false && fHoverState == true && stateHoverOff != null)
                 {
                     base.DrawBackground(buffer, g);
                     BackColor = Color.Transparent;
@@ -1189,6 +1189,14 @@ namespace CyriTix
 
             gpth.Dispose();
             gp.Dispose();
+            OnTextBrush.Dispose();
+            OffTextBrush.Dispose();
+            ShadeBrush.Dispose();
+            DarkPen.Dispose();
+            LightPen.Dispose();
+            stringformat.Dispose();
+            if (Array.IndexOf(ButtonImages, buffer) < 0)
+                buffer.Dispose();
         }
         /// <summary>
         /// ControlStyles.Opaque is set and this override is empty, so nothing erases the client
@@ -1629,6 +1637,9 @@ namespace CyriTix
             }
 
             //Redraw control
+            if (ButtonImages[(int)BtnStates.NormalOn] != null)
+                ButtonImages[(int)BtnStates.NormalOn].Dispose();
+            ButtonImages[(int)BtnStates.NormalOn] = null;
             Invalidate();
         }
         #endregion
