@@ -113,7 +113,7 @@ namespace CyriTix
 				this.Invalidate();
 			}
 		}
-		[DefaultValue(Border3DStyle.SunkenOuter), Category("Appearance"),
+		[DefaultValue(Border3DStyle.Flat), Category("Appearance"),
 			Description("This is the Border Style to be used.")]
 		public Border3DStyle BorderStyle
 		{
@@ -321,6 +321,7 @@ namespace CyriTix
 				this.Width,
 				this.Height);
 			BtmPG.Dispose();
+			bufferImage.Dispose();
 
 			// Border
 			if (fBorderDraw)
