@@ -98,11 +98,17 @@ namespace CyriTix
 				fileStream.Write(fontData, 0, readcount);
 				fontStream.Close();
 				fileStream.Close();
-				// FR_PRIVATE limits the GDI registration to this process. The file is deleted only
-				// after both GDI and GDI+ have been given it.
+				// FR_PRIVATE limits the GDI registration to this process. Deleting the file is tried only
+				// after both GDI and GDI+ have been given it; while they hold it open, it stays.
 				AddFontResourceEx(sFile, FR_PRIVATE, 0);
 				privateFonts.AddFontFile(sFile);
-				File.Delete(sFile);
+				try
+				{
+					File.Delete(sFile);
+				}
+				catch (IOException)
+				{
+				}
 			}
 		}
 
