@@ -297,8 +297,9 @@ namespace CyriTix
 			get { return fPixelCalcStep; }
 			set
 			{
-				UpdateControlSize();
 				fPixelCalcStep = value;
+				hardRefresh=true;
+				UpdateControlSize();
 				Invalidate();
 			}
 		}
@@ -628,6 +629,9 @@ namespace CyriTix
 			rect.Width = Width;
 			rect.Height = Height;
 			brushBackGround.Color=BackColor;
+			graphG.FillRectangle(brushBackGround, rect);
+			borderG.FillRectangle(brushBackGround, rect);
+			blockG.FillRectangle(brushBackGround, rect);
 			
 			// now set up the graph inner walls
 			Pen majorPen = new Pen(fMajorMarkColor, fMajorMarkThickness);
@@ -978,6 +982,11 @@ namespace CyriTix
 						DrawBlock(blockG, selectedIndex);
 					}
 				}
+				plotPen.Dispose();
+				plotFillBrush.Dispose();
+				nubbinPen.Dispose();
+				nubbinBrush.Dispose();
+				arial.Dispose();
 			}
 
 			borderG.DrawImageUnscaled(bmpCopy, fGraphLeft, fGraphTop);
@@ -991,6 +1000,15 @@ namespace CyriTix
 				og.DrawImageUnscaled(bmpCopy2, 0, 0);
 
 			graphG.Dispose();
+			borderG.Dispose();
+			blockG.Dispose();
+			bmpCopy.Dispose();
+			bmpCopy2.Dispose();
+			bmpCopy3.Dispose();
+			brushBackGround.Dispose();
+			majorPen.Dispose();
+			minorPen.Dispose();
+			majorForBrush.Dispose();
 		}
 
 		/// <summary>
@@ -1042,6 +1060,7 @@ namespace CyriTix
 				}
 				
 				graphG.DrawLines(plotPen, fFilterRefArray[filterIndex].NewPts);
+				plotPen.Dispose();
 			}
 			if(DrawFilterShades || DrawSelectedFilterShade)
 			{
@@ -1108,6 +1127,7 @@ namespace CyriTix
 					}
 					graphG.FillPolygon(plotFillBrush,tmpPtF);
 				}
+				plotFillBrush.Dispose();
 			}
 		
 		}
@@ -1494,8 +1514,8 @@ namespace CyriTix
 							}
 						}
 						// Within 5 pixels of the centre line, with no block or nubbin under the
-						// cursor, a press adds a filter. Draw thickens the zero axis to show this.
-						if(hoverIndex==-1 && dec.Y+5>fGraphHeight/2 &&dec.Y-5<fGraphHeight/2)
+						// cursor, a press adds a filter when ClickToAddNewFilter is set. Draw thickens the zero axis to show this.
+						if(fClickToAddNewFilter && hoverIndex==-1 && dec.Y+5>fGraphHeight/2 &&dec.Y-5<fGraphHeight/2)
 						{
 							hoverStatus=HovType.CanAddNew;
 						}
@@ -2130,6 +2150,9 @@ namespace CyriTix
 					G.DrawString(qgain, font, blockBrush,rectX+1,20);
 				}
 			}
+			blockBrush.Dispose();
+			blockPen.Dispose();
+			font.Dispose();
 		}
 		#endregion
 		
@@ -2169,7 +2192,10 @@ namespace CyriTix
 				int labelY=(int)(y-labelSize.Height/2+fGraphTop);
 
 				borderG.DrawString(label, arial, brush, labelX, labelY);
+				brush.Dispose();
+				arial.Dispose();
 			}
+			pen.Dispose();
 		}
 
 		private void DrawFreqTickMark(Graphics graphG, Graphics borderG,long Freq, bool MajorMark)
@@ -2212,8 +2238,11 @@ namespace CyriTix
 				int labelY=fGraphTop+fGraphHeight+2;
 					
 				borderG.DrawString(label, arial, brushBorderText, labelX, labelY);
+				brushBorderText.Dispose();
+				arial.Dispose();
 
 			}
+			pen.Dispose();
 		}
 		
 		private void UpdateControlSize()
