@@ -380,9 +380,11 @@ namespace CyriTix {
 
             g.FillRectangle(backgroundBrush, ClientRectangle);
 
-            // The gradient is rebuilt only after a colour, threshold, range or orientation change,
+            // The gradient is rebuilt only after a colour, threshold, range, orientation or size change,
             // not on every paint.
-            if (redrawMeterImage) {
+            if (redrawMeterImage || meterImage == null || meterImage.Width != Width || meterImage.Height != Height) {
+                if (meterImage != null)
+                    meterImage.Dispose();
                 meterImage = new Bitmap(Width, Height, PixelFormat.Format32bppPArgb);
                 Graphics gi = Graphics.FromImage(meterImage);
                 DrawMeterImage(gi);
@@ -433,6 +435,7 @@ namespace CyriTix {
                         }
                     }
                 }
+                peakPen.Dispose();
             }
 
             // The icon depends on the attach mode; other modes draw none.
@@ -450,6 +453,9 @@ namespace CyriTix {
             // The border is drawn straight onto the target after the bitmap, so it sits on top.
             og.DrawImageUnscaled(MeterBitmap, 0, 0, Width, Height);
             g.Dispose();
+            MeterBitmap.Dispose();
+            backgroundBrush.Dispose();
+            transparentBrush.Dispose();
             Point pt = new System.Drawing.Point(0, 0);
             Size size = new Size(Width, Height);
             Rectangle r = new Rectangle(pt, size);
