@@ -884,7 +884,7 @@ namespace CyriTix
 
                     // and now convert to -1.0 to 1.0 to 0.0 to 1.0 (if range positive)
                     // this is in case, for example, we have a coarse max/min
-                    if (fMaxPos - fMinPos > 0)
+                    if ((fPeakMethod != null) && _StateVariableItems.Count > 0 && fMaxPos - fMinPos > 0)
                     {
                         peakPos = (peakPos - fMinPos) / (fMaxPos - fMinPos);
                     }
@@ -956,7 +956,7 @@ namespace CyriTix
                     }
                     // and now convert to -1.0 to 1.0 to 0.0 to 1.0 (if range positive)
                     // this is in case, for example, we have a coarse max/min
-                    if (fMaxPos - fMinPos > 0)
+                    if ((fPeakMethod != null) && _StateVariableItems.Count > 0 && fMaxPos - fMinPos > 0)
                     {
                         PeakPos = (PeakPos - fMinPos) / (fMaxPos - fMinPos);
                     }
@@ -1180,12 +1180,21 @@ namespace CyriTix
                 tg.FillRectangle(br2, r3);
  
                 g.DrawImage(tb, 0, 0, Width, Height);
+                tg.Dispose();
+                tb.Dispose();
+                gb.Dispose();
+                br1.Dispose();
+                br2.Dispose();
             }
 
             // The full-length gradients are cached and rebuilt only when a colour, a threshold or
             // the orientation sets m_redrawMeterImage. Every frame just crops them.
             if (m_redrawMeterImage)
             {
+                if (meterImage != null)
+                    meterImage.Dispose();
+                if (peakMeterImage != null)
+                    peakMeterImage.Dispose();
                 meterImage = new Bitmap(Width, Height, PixelFormat.Format32bppPArgb);
                 peakMeterImage = new Bitmap(Width, Height, PixelFormat.Format32bppPArgb);
 
@@ -1248,6 +1257,7 @@ namespace CyriTix
                     Color.FromArgb(130, Color.Black),
                     Color.Transparent, fGradientMode);
                 g.FillRectangle(rgb, pr1);
+                rgb.Dispose();
             }
 
             if (pr2.Height > 0 && pr2.Width > 0)
@@ -1256,6 +1266,7 @@ namespace CyriTix
                     Color.FromArgb(130, Color.Black),
                     Color.Transparent, fGradientMode);
                 g.FillRectangle(rgb, pr2);
+                rgb.Dispose();
             }
 
             if (pr.Height > 0 && pr.Width > 0)
@@ -1271,6 +1282,7 @@ namespace CyriTix
                     Color.FromArgb(130, Color.Black),
                     Color.Transparent, fGradientMode);
                 g.FillRectangle(rgb, pr);
+                rgb.Dispose();
             }
             // now draw an alert icon if needed
             if (OverrideAlert == false)
@@ -1291,6 +1303,7 @@ namespace CyriTix
             // now draw the main bitmap to the control.
             og.DrawImageUnscaled(drawBitmap, 0, 0, Width, Height);
             g.Dispose();
+            drawBitmap.Dispose();
             // now draw our border.
             ControlPaint.DrawBorder3D(og, 0, 0, Width, Height, fBorderStyle);
         }
