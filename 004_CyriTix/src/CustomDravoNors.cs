@@ -190,10 +190,9 @@ namespace CyriTix
             fGain = existingFilter.fGain;
             fType = existingFilter.fType;
             fNubbinLabel = existingFilter.fNubbinLabel;
-            // This shares the source's point array rather than copying it, so a recalculation on
-            // either filter rewrites the curve of both. The coefficients are not copied and stay
-            // null until RecalcCurve runs.
-            fNewPts = existingFilter.fNewPts;
+            // This copies the source's point array, so each filter keeps its own curve. The
+            // coefficients are not copied and stay null until RecalcCurve runs.
+            fNewPts = (PointF[])existingFilter.fNewPts.Clone();
         }
 
         [Browsable(false)]
