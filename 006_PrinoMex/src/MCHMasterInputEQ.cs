@@ -599,9 +599,12 @@ namespace PrinoMex
                 //bandIndex*6 + 5 points to the start of graph 4 and 5
                 CrownGraphUtils.SetOneFilterSVToDefault(obj, (ushort)(bandIndex * 6 + 5), 3);
             }
-            // Defaults written: slope 12, type 0, frequency 1000, gain 0, Q 4.
+            // Defaults written: slope 12, type 0 (writeable slope only), frequency 1000, gain 0, Q 4.
             CrownGraphUtils.SetOneFilterSVToDefault(obj, (ushort)(bandIndex * 6 + 3), 12);
-            CrownGraphUtils.SetOneFilterSVToDefault(obj, (ushort)(bandIndex * 6 + 5), 0);
+            if (obj.StateVariables[(ushort)(bandIndex * 6 + 3)].IsWriteable)
+            {
+                CrownGraphUtils.SetOneFilterSVToDefault(obj, (ushort)(bandIndex * 6 + 5), 0);
+            }
             CrownGraphUtils.SetOneFilterSVToDefault(obj, (ushort)(bandIndex * 6 + 1), 1000);
             CrownGraphUtils.SetOneFilterSVToDefault(obj, (ushort)(bandIndex * 6 + 4), 0);
             CrownGraphUtils.SetOneFilterSVToDefault(obj, (ushort)(bandIndex * 6 + 2), 4d);
