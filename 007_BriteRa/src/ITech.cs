@@ -232,6 +232,14 @@ namespace BriteRa
                         }
                     }
                 }
+                else if(sv.ID == 2160)
+                {
+                    this.ch1AutoChange = false;
+                }
+                else if(sv.ID == 3160)
+                {
+                    this.ch2AutoChange = false;
+                }
             }
         }
     }
