@@ -776,7 +776,7 @@ namespace BriteRa
             this.gmGainReduction.MidColor = System.Drawing.Color.Red;
             this.gmGainReduction.MinValue = -30D;
             this.gmGainReduction.Name = "gmGainReduction";
-            this.gmGainReduction.Orientation = TELTANEX.VALRIBEX.Controls.MeterOrientation.Horizontal;
+            this.gmGainReduction.Orientation = TELTANEX.VALRIBEX.Controls.MeterOrientation.Vertical;
             this.gmGainReduction.Size = new System.Drawing.Size(10, 152);
             this.gmGainReduction.StateVariableItems = new TELTANEX.VALRIBEX.Controls.StateVariableItem[0];
             this.gmGainReduction.TabIndex = 2;

@@ -148,7 +148,7 @@ namespace DrivePack
             this.gmLoGain.MidColor = System.Drawing.Color.Red;
             this.gmLoGain.MinValue = -30;
             this.gmLoGain.Name = "gmLoGain";
-            this.gmLoGain.Orientation = TELTANEX.VALRIBEX.Controls.MeterOrientation.Horizontal;
+            this.gmLoGain.Orientation = TELTANEX.VALRIBEX.Controls.MeterOrientation.Vertical;
             this.gmLoGain.Size = new System.Drawing.Size(10, 57);
             this.gmLoGain.StateVariableItems = new TELTANEX.VALRIBEX.Controls.StateVariableItem[0];
             this.gmLoGain.TabIndex = 9;
@@ -385,7 +385,7 @@ namespace DrivePack
             this.gmMidGain.MidColor = System.Drawing.Color.Red;
             this.gmMidGain.MinValue = -30;
             this.gmMidGain.Name = "gmMidGain";
-            this.gmMidGain.Orientation = TELTANEX.VALRIBEX.Controls.MeterOrientation.Horizontal;
+            this.gmMidGain.Orientation = TELTANEX.VALRIBEX.Controls.MeterOrientation.Vertical;
             this.gmMidGain.Size = new System.Drawing.Size(10, 57);
             this.gmMidGain.StateVariableItems = new TELTANEX.VALRIBEX.Controls.StateVariableItem[0];
             this.gmMidGain.TabIndex = 9;
@@ -622,7 +622,7 @@ namespace DrivePack
             this.gmHiGain.MidColor = System.Drawing.Color.Red;
             this.gmHiGain.MinValue = -30;
             this.gmHiGain.Name = "gmHiGain";
-            this.gmHiGain.Orientation = TELTANEX.VALRIBEX.Controls.MeterOrientation.Horizontal;
+            this.gmHiGain.Orientation = TELTANEX.VALRIBEX.Controls.MeterOrientation.Vertical;
             this.gmHiGain.Size = new System.Drawing.Size(10, 57);
             this.gmHiGain.StateVariableItems = new TELTANEX.VALRIBEX.Controls.StateVariableItem[0];
             this.gmHiGain.TabIndex = 9;
