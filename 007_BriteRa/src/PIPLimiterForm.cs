@@ -169,6 +169,7 @@ namespace BriteRa
                 {
                     lblLimiter1.BackgroundImageInfo = new TELTANEX.VALRIBEX.Controls.ImageInfoItem(-1, null, 
                         System.Drawing.Image.FromStream(st), false, TELTANEX.VALRIBEX.Controls.ResType.File);
+                    st = myAssembly.GetManifestResourceStream(rs);
                     lblLimiter2.BackgroundImageInfo = new TELTANEX.VALRIBEX.Controls.ImageInfoItem(-1, null, 
                         System.Drawing.Image.FromStream(st), false, TELTANEX.VALRIBEX.Controls.ResType.File);
                 }
