@@ -1944,8 +1944,9 @@ namespace BriteRa
                      // they already had.
                      if (stream != null)
                      {
-                         lblSetAtFactory1.BackgroundImageInfo = new ImageInfoItem(-1, null, Image.FromStream(stream), false, ResType.Internal);
-                         lblSetAtFactory2.BackgroundImageInfo = new ImageInfoItem(-1, null, Image.FromStream(stream), false, ResType.Internal);
+                         Image setAtFactoryImage = Image.FromStream(stream);
+                         lblSetAtFactory1.BackgroundImageInfo = new ImageInfoItem(-1, null, setAtFactoryImage, false, ResType.Internal);
+                         lblSetAtFactory2.BackgroundImageInfo = new ImageInfoItem(-1, null, new Bitmap(setAtFactoryImage), false, ResType.Internal);
                      }
 
                  }
