@@ -285,6 +285,7 @@ namespace GarveFen
             //Channel 2 Enable
             obj = ((GarveFenBase)this.Node).GetObject(0x03, 0x32, 0x02);
             this.InitializeControl(this.btnEQEnable2, obj, 40);
+            svItems = new StateVariableItem[1];
             svItems[0] = new StateVariableItem(obj, (ushort)this.btnEQEnable2.SVID, 1);
             this.teltaNexEQGraph1.Channels[1].StateVariableItems = svItems;
         }

@@ -93,6 +93,7 @@ namespace GarveFen
 				((EQChannel)teltaNexEQGraph1.Channels[0]).StateVariableItems = EQCh1_SVs;
 
 				eq_enable_obj = GetObject((byte)3, (byte)50, (byte)2);
+				EQCh1_SVs = new StateVariableItem[1];
 				InitializeControl(btnEQEnable2, eq_enable_obj, 40);
 				EQCh1_SVs[0] = new StateVariableItem(eq_enable_obj, btnEQEnable2.SVID, 1);
 				((EQChannel)teltaNexEQGraph1.Channels[1]).StateVariableItems = EQCh1_SVs;
