@@ -191,6 +191,7 @@ namespace GarveFen
 
 			obj = GetObject(3, 50, 2);
 			InitializeControl(btnEQEnable2, obj, 40);
+			items = new StateVariableItem[1];
 			items[0] = new StateVariableItem(obj, (ushort)btnEQEnable2.SVID, 1);
 			teltaNexEQGraph1.Channels[1].StateVariableItems = items;
 
