@@ -334,6 +334,7 @@ namespace GarveFen
                 btnCHSelect_Click(Sender, null);
             }
             SetVisible();
+            ShowAndHideChannels();
         }
     }
 #pragma warning restore 1591
