@@ -137,6 +137,7 @@ namespace GarveFen
             o = (node as GarveFenBase).GetObject(3, 50, 2);
 
             this.InitializeControl(btnEQEnable2, o, 40);
+            svi = new StateVariableItem[NUMSELECTORS];
             svi[0] = new StateVariableItem(o, btnEQEnable2.SVID, 1);
             this.theGraph.Channels[1].StateVariableItems = svi;
 
