@@ -257,7 +257,7 @@ namespace VALVAVEL.telvero.UberRack
 		}
 		
 		/// <summary>
-		/// The first, second and third id of each buddy triple from 11 to 46 share a type, so the
+		/// The first, second and third id of each buddy triple from 11 to 49 share a type, so the
 		/// type follows the position in the triple. Any id not listed gets type 0.
 		/// </summary>
 		public override BuddyType GetBuddyType(ushort svId)
@@ -265,11 +265,11 @@ namespace VALVAVEL.telvero.UberRack
 			switch(svId)
 			{
 				case 0: return ((BuddyType)32);		// FinalSV										
-				case 11: case 14: case 17: case 20: case 23: case 26: case 29: case 32: case 35: case 38: case 41: case 44:
+				case 11: case 14: case 17: case 20: case 23: case 26: case 29: case 32: case 35: case 38: case 41: case 44: case 47:
 						 return ((BuddyType)5);		//HIGHER OR EQUAL										
-				case 12: case 15: case 18: case 21: case 24: case 27: case 30: case 33: case 36: case 39: case 42: case 45: 
+				case 12: case 15: case 18: case 21: case 24: case 27: case 30: case 33: case 36: case 39: case 42: case 45: case 48:
 						 return ((BuddyType)6);		//LOWER SV										
-				case 13: case 16: case 19: case 22: case 25: case 28: case 31: case 34: case 37: case 40: case 43: case 46: 
+				case 13: case 16: case 19: case 22: case 25: case 28: case 31: case 34: case 37: case 40: case 43: case 46: case 49:
 						 return ((BuddyType)3);		//CASCADE DOWN										
 				default:	 return ((BuddyType)0);																					
 			}  
