@@ -2039,9 +2039,9 @@ namespace VALVAVEL.telvero.UberRack.Editors
 		/// </summary>
 		private void ScaleChanged(object Sender, StateVariable sv, eSvChangeType type) 
 		{
-			// Value changes are ignored. The rescale runs only for change type Name, which is also
+			// The rescale runs for value changes and for change type Name, which is also
 			// the type the constructor passes to apply the scale once when the editor opens.
-			if (type != eSvChangeType.Name)
+			if (type != eSvChangeType.Name && type != eSvChangeType.Value)
 				return;
 
 			// A unit value of 0 selects the 15 dB span, and any other value selects the 30 dB
