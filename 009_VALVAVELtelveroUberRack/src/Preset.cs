@@ -213,7 +213,7 @@ namespace VALVAVEL.telvero.UberRack
 			if (fileOffset > 0)
 			{
 				int fileLen = (int)_Data.ReadUshort(fileOffset, true);
-				return _Data.ReadByteArray(fileOffset, fileLen);
+				return _Data.ReadByteArray(fileOffset, fileLen + 2);
 			}
 			return new byte[0];
 		}
@@ -440,6 +440,7 @@ namespace VALVAVEL.telvero.UberRack
 				sub.SubscriberNode = packet.ReadUshort(index, true);
 				sub.SubscriberObject = packet.ReadUint(index + 2, true);
 				sub.SubscriberSVID = packet.ReadUshort(index + 6, true);
+				vd.Subscriptions.Add(sub);
 				index += 8;				
 			}
 		}
