@@ -165,7 +165,13 @@ namespace VALVAVEL.telvero.UberRack
 			Assign(obj);
 			((DictionaryBase)StateVariables).Clear();
 			foreach (UberRackSV sv in ((UberRackObject)obj).StateVariables.Collection)
-				StateVariables.Add(UberRackSV.Copy(sv));
+			{
+				UberRackSV svCopy = (UberRackSV)UberRackSV.Copy(sv);
+				svCopy.ValueTransformEvent += new SvValueTransformHandler(ValidateSVs);
+				svCopy.SvAttached += new SvAttachHandler(SvAttached);
+				svCopy.SvDetached += new SvAttachHandler(SvDetached);
+				StateVariables.Add(svCopy);
+			}
 			// Buddy lists and the Locked attribute are set up again for the new instance rather
 			// than taken from obj.
 			InitializeBuddyList();
