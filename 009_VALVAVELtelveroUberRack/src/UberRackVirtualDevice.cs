@@ -417,10 +417,10 @@ namespace VALVAVEL.telvero.UberRack
 			// that we unlink the first object in a string, we would generate a zero-
 			// length first object, which isn't allowed. In this case, just leave
 			// everything alone - the net effect is that nothing changes.
-			if (currObj != null)
+			if (currObj != null && FindPrevObject(col, row) != null)
 			{
 				// The block at the split row is removed and disposed first, so FindPrevObject
-				// below finds the block above it. This happens even when no block above exists.
+				// below finds the block above it. This happens only when a block above exists.
 				RemoveObject(col, row);
 			}
 
