@@ -136,11 +136,11 @@ namespace VALVAVEL.telvero.UberRack.Wizards
 				ushort svid;
 				// Input gain faders subscribe with SVID 1, and any other column-0x02 object with
 				// 12.
-				if (subscriber.isSameClass((ushort)UberRackTables.eObjTypes.ObjClassInputGainFader))
+				if (subscriber != null && subscriber.isSameClass((ushort)UberRackTables.eObjTypes.ObjClassInputGainFader))
 					svid = 1;
 				else
 					svid = 12;
-				if (item != null && item.type != UberRackTables.eObjTypes.ObjEmpty)
+				if (subscriber != null && item != null && item.type != UberRackTables.eObjTypes.ObjEmpty)
 				{
 					ZCLevelUberRackObject subscribee = (ZCLevelUberRackObject)tempVD.FindObject(0x08, (byte)item.row);
 					ushort sved = 0;
