@@ -276,13 +276,14 @@ namespace VALVAVEL.telvero.UberRack
 			_CenterFreqY = _graph.ConvertGainToY(ComputeGainDB(_CenterFreq, false));
 
 			Color centerColor = _CenterFreqColor;
+			Color curveColor = _CurveColor;
 			if (!_EQActive)
 			{
 				centerColor = Color.FromArgb(_CenterFreqColor.A,Color.Silver);
 				Color.FromArgb(_QColor.A,Color.Silver);
-				Color.FromArgb(_CurveColor.A,Color.Silver);
+				curveColor = Color.FromArgb(_CurveColor.A,Color.Silver);
 			}
-			g.FillPolygon(new System.Drawing.SolidBrush(centerColor),curvePoints);
+			g.FillPolygon(new System.Drawing.SolidBrush(curveColor),curvePoints);
 			g.DrawPolygon((new System.Drawing.Pen(centerColor)),curvePoints);
 			g.DrawLine((new System.Drawing.Pen(centerColor)), _CenterFreqX, _graph.ConvertGainToY(0), _CenterFreqX, _CenterFreqY);
 			float cpd = _graph.ControlPointDiameter;
@@ -455,6 +456,8 @@ namespace VALVAVEL.telvero.UberRack
                                 _CenterFreq = freq;
                                 RecomputeFrequency();
                             }
+                            if (Graph != null)
+                                ((Control)Graph).Invalidate();
                             break;
                         case GAIN_INDEX:
                             float gain = (float)svi.SV.UnitValue;
