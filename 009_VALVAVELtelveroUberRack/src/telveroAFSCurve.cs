@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Xml;
 using System.ComponentModel;
 using System.Drawing;
@@ -512,9 +513,9 @@ namespace VALVAVEL.telvero.UberRack
         }
         public override void ToXml(XmlTextWriter w)
         {
-            w.WriteAttributeString("Gain", _GainDB.ToString());
-            w.WriteAttributeString("Frequency", _CenterFreq.ToString());
-            w.WriteAttributeString("Q", _Q.ToString());
+            w.WriteAttributeString("Gain", _GainDB.ToString(CultureInfo.InvariantCulture));
+            w.WriteAttributeString("Frequency", _CenterFreq.ToString(CultureInfo.InvariantCulture));
+            w.WriteAttributeString("Q", _Q.ToString(CultureInfo.InvariantCulture));
             w.WriteAttributeString("EQActive", _EQActive.ToString());
             w.WriteAttributeString("DrawLabel", _DrawLabel.ToString());
             w.WriteAttributeString("CurveColor", new ColorConverter().ConvertToInvariantString(_CurveColor));
@@ -528,11 +529,11 @@ namespace VALVAVEL.telvero.UberRack
             // Gain, Frequency and Q are applied in that order, with Q last, the same as the
             // constructor. Missing attributes keep the current values.
             if ((attr = r.GetAttribute("Gain")) != null)
-                Gain = float.Parse(attr);
+                Gain = telveroAGCCurve.ParseFloat(attr);
             if ((attr = r.GetAttribute("Frequency")) != null)
-                Frequency = float.Parse(attr);
+                Frequency = telveroAGCCurve.ParseFloat(attr);
             if ((attr = r.GetAttribute("Q")) != null)
-                Q = float.Parse(attr);
+                Q = telveroAGCCurve.ParseFloat(attr);
             if ((attr = r.GetAttribute("EQActive")) != null)
                 EQActive = bool.Parse(attr);
             if ((attr = r.GetAttribute("DrawLabel")) != null)

@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Drawing;
+using System.Globalization;
 using System.Xml;
 using TELTANEX.VALRIBEX.Storage;
 using TELTANEX.VALRIBEX.Controls;
@@ -705,10 +706,10 @@ namespace VALVAVEL.telvero.UberRack
 		public override void ToXml (XmlTextWriter w)
 		{
 			w.WriteAttributeString ("Active", _Active.ToString ());
-			w.WriteAttributeString ("Threshold", _Threshold.ToString ());
-			w.WriteAttributeString ("Window", _Window.ToString ());
-			w.WriteAttributeString ("Gain", _Gain.ToString ());
-			w.WriteAttributeString ("Target", _Target.ToString ());
+			w.WriteAttributeString ("Threshold", _Threshold.ToString (CultureInfo.InvariantCulture));
+			w.WriteAttributeString ("Window", _Window.ToString (CultureInfo.InvariantCulture));
+			w.WriteAttributeString ("Gain", _Gain.ToString (CultureInfo.InvariantCulture));
+			w.WriteAttributeString ("Target", _Target.ToString (CultureInfo.InvariantCulture));
 
 			// Colours use the invariant string form, which matches the ConvertFromInvariantString
 			// calls in FromXml.
@@ -734,16 +735,16 @@ namespace VALVAVEL.telvero.UberRack
 				this.Active = bool.Parse (att);
 
 			if((att = r.GetAttribute ("Threshold")) != null)
-				this.Threshold = float.Parse (att);
+				this.Threshold = ParseFloat (att);
 
 			if((att = r.GetAttribute ("Window")) != null)
-				this.Window = float.Parse (att);
+				this.Window = ParseFloat (att);
 
 			if((att = r.GetAttribute ("Gain")) != null)
-				this.Gain = float.Parse (att);
+				this.Gain = ParseFloat (att);
 
 			if((att = r.GetAttribute ("Target")) != null)
-				this.Target = float.Parse (att);
+				this.Target = ParseFloat (att);
 
 			if((att = r.GetAttribute ("GainColor")) != null)
 				this.GainColor = (Color)(new System.Drawing.ColorConverter ().ConvertFromInvariantString (att));
@@ -758,6 +759,18 @@ namespace VALVAVEL.telvero.UberRack
 				this.LimitColor = (Color)(new System.Drawing.ColorConverter ().ConvertFromInvariantString (att));
 
 			base.FromXml(r);
+		}
+
+		/// <summary>
+		/// Reads a float in the invariant form, or in the current culture's form as written by
+		/// older saves.
+		/// </summary>
+		internal static float ParseFloat (string s)
+		{
+			float f;
+			if(float.TryParse (s, NumberStyles.Float, CultureInfo.InvariantCulture, out f))
+				return f;
+			return float.Parse (s);
 		}
 	}
 	#endregion

@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Drawing;
+using System.Globalization;
 using System.Xml;
 using TELTANEX.VALRIBEX.Storage;
 using TELTANEX.VALRIBEX.Controls;
@@ -372,7 +373,7 @@ namespace VALVAVEL.telvero.UberRack
 		public override void ToXml (XmlTextWriter w)
 		{
 			w.WriteAttributeString ("Active", _Active.ToString ());
-			w.WriteAttributeString ("Threshold", _Threshold.ToString ());
+			w.WriteAttributeString ("Threshold", _Threshold.ToString (CultureInfo.InvariantCulture));
 
 			w.WriteAttributeString ("ThreshColor", new System.Drawing.ColorConverter ().ConvertToInvariantString (_ThreshColor));
 
@@ -392,7 +393,7 @@ namespace VALVAVEL.telvero.UberRack
 				this.Active = bool.Parse (att);
 
 			if((att = r.GetAttribute ("Threshold")) != null)
-				this.Threshold = float.Parse (att);
+				this.Threshold = telveroAGCCurve.ParseFloat (att);
 
 			if((att = r.GetAttribute ("ThreshColor")) != null)
 				this.ThreshColor = (Color)(new System.Drawing.ColorConverter ().ConvertFromInvariantString (att));

@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.ComponentModel;
 using System.Drawing.Drawing2D;
+using System.Globalization;
 using System.Xml;
 using TELTANEX.VALRIBEX.Storage;
 using TELTANEX.VALRIBEX.Controls;
@@ -583,13 +584,13 @@ namespace VALVAVEL.telvero.UberRack
 
 		public override void ToXml(XmlTextWriter w)
 		{
-			// Numbers use the current culture both here and in FromXml; colours use the invariant
-			// culture.
+			// Numbers and colours use the invariant culture; FromXml also reads numbers written
+			// in the current culture.
 			w.WriteAttributeString("Active", _Active.ToString());
 			w.WriteAttributeString("OverEasy", _OverEasy.ToString());
-			w.WriteAttributeString("Threshold", _Threshold.ToString());
-			w.WriteAttributeString("Ratio", _Ratio.ToString());
-			w.WriteAttributeString("Gain", this._Gain.ToString());
+			w.WriteAttributeString("Threshold", _Threshold.ToString(CultureInfo.InvariantCulture));
+			w.WriteAttributeString("Ratio", _Ratio.ToString(CultureInfo.InvariantCulture));
+			w.WriteAttributeString("Gain", this._Gain.ToString(CultureInfo.InvariantCulture));
 			w.WriteAttributeString("PreColor", new ColorConverter().ConvertToInvariantString(_PreColor));
 			w.WriteAttributeString("OverEasyColor", new ColorConverter().ConvertToInvariantString(_OverEasyColor));
 			w.WriteAttributeString("RatioColor", new ColorConverter().ConvertToInvariantString(_RatioColor));
@@ -604,9 +605,9 @@ namespace VALVAVEL.telvero.UberRack
 			// loaded values are written to the state variables when attached.
 			if ((aVal = r.GetAttribute("Active")) != null) this.Active = Boolean.Parse(aVal);
 			if ((aVal = r.GetAttribute("OverEasy")) != null) this.OverEasy = Int32.Parse(aVal);
-			if ((aVal = r.GetAttribute("Threshold")) != null) this.Threshold = float.Parse(aVal);
-			if ((aVal = r.GetAttribute("Ratio")) != null) this.Ratio = float.Parse(aVal);
-			if ((aVal = r.GetAttribute("Gain")) != null) this.Gain = float.Parse(aVal);
+			if ((aVal = r.GetAttribute("Threshold")) != null) this.Threshold = telveroAGCCurve.ParseFloat(aVal);
+			if ((aVal = r.GetAttribute("Ratio")) != null) this.Ratio = telveroAGCCurve.ParseFloat(aVal);
+			if ((aVal = r.GetAttribute("Gain")) != null) this.Gain = telveroAGCCurve.ParseFloat(aVal);
 			if ((aVal = r.GetAttribute("PreColor")) != null) this.PreColor = (Color)new ColorConverter().ConvertFromInvariantString(aVal);
 			if ((aVal = r.GetAttribute("OverEasyColor")) != null) this.OverEasyColor = (Color)new ColorConverter().ConvertFromInvariantString(aVal);
 			if ((aVal = r.GetAttribute("RatioColor")) != null) this.RatioColor = (Color)new ColorConverter().ConvertFromInvariantString(aVal);

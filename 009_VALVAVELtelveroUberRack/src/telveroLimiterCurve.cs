@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Drawing.Drawing2D;
+using System.Globalization;
 using System.Xml;
 using System.Windows.Forms;
 using TELTANEX.VALRIBEX.Controls;
@@ -742,8 +743,8 @@ namespace VALVAVEL.telvero.UberRack
 		{
 			w.WriteAttributeString("Active", _Active.ToString());
 			w.WriteAttributeString("OverEasy", _OverEasy.ToString());
-			w.WriteAttributeString("Threshold", _Threshold.ToString());
-			w.WriteAttributeString("Overshoot", _Overshoot.ToString());
+			w.WriteAttributeString("Threshold", _Threshold.ToString(CultureInfo.InvariantCulture));
+			w.WriteAttributeString("Overshoot", _Overshoot.ToString(CultureInfo.InvariantCulture));
 			w.WriteAttributeString("PeakStop", _PeakStop.ToString());
 			w.WriteAttributeString("PreColor", new ColorConverter().ConvertToInvariantString(_PreColor));
 			w.WriteAttributeString("OverEasyColor", new ColorConverter().ConvertToInvariantString(_OverEasyColor));
@@ -761,9 +762,9 @@ namespace VALVAVEL.telvero.UberRack
 			if ( (value=r.GetAttribute("OverEasy") ) != null )
 				this.OverEasy = int.Parse(value);
 			if ( (value=r.GetAttribute("Threshold") ) != null )
-				this.Threshold = float.Parse(value);
+				this.Threshold = telveroAGCCurve.ParseFloat(value);
 			if ( (value=r.GetAttribute("Overshoot") ) != null )
-				this.Overshoot = float.Parse(value);
+				this.Overshoot = telveroAGCCurve.ParseFloat(value);
 			if ( (value=r.GetAttribute("PeakStop") ) != null )
 				this.PeakStop = bool.Parse(value);
 			if ( (value=r.GetAttribute("PreColor") ) != null )

@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Drawing.Drawing2D;
+using System.Globalization;
 using System.Xml;
 using Xml = System.Xml;
 using TELTANEX.VALRIBEX;
@@ -969,12 +970,12 @@ namespace VALVAVEL.telvero.UberRack
 		public override void ToXml(XmlTextWriter w)
 		{
 			// Fields are written directly; the SVs are not read here.
-			w.WriteAttributeString("Gain", this._GainDB.ToString());
-			w.WriteAttributeString("Frequency", this._CenterFreq.ToString());
-			w.WriteAttributeString("Q", this._Q.ToString());
+			w.WriteAttributeString("Gain", this._GainDB.ToString(CultureInfo.InvariantCulture));
+			w.WriteAttributeString("Frequency", this._CenterFreq.ToString(CultureInfo.InvariantCulture));
+			w.WriteAttributeString("Q", this._Q.ToString(CultureInfo.InvariantCulture));
 			w.WriteAttributeString("Active", this._Active.ToString());
 			w.WriteAttributeString("EQActive", this._EQActive.ToString());
-			w.WriteAttributeString("Slope", this._Slope.ToString());
+			w.WriteAttributeString("Slope", this._Slope.ToString(CultureInfo.InvariantCulture));
 			w.WriteAttributeString("ShelfMode", this._ShelfMode.ToString());
 			w.WriteAttributeString("ShelfType", this._ShelfType.ToString());
 			w.WriteAttributeString("Interactive", this._Interactive.ToString());
@@ -991,12 +992,12 @@ namespace VALVAVEL.telvero.UberRack
 			string	xml;
 			// Attributes are applied through the setters, so each one recomputes and, when
 			// attached, is written to the SVs. A missing attribute leaves the current value.
-			if( (xml = r.GetAttribute("Gain")) != null) this.Gain = float.Parse(xml);
-			if( (xml = r.GetAttribute("Frequency")) != null) this.Frequency = float.Parse(xml);
-			if( (xml = r.GetAttribute("Q")) != null) this.Q = float.Parse(xml);
+			if( (xml = r.GetAttribute("Gain")) != null) this.Gain = telveroAGCCurve.ParseFloat(xml);
+			if( (xml = r.GetAttribute("Frequency")) != null) this.Frequency = telveroAGCCurve.ParseFloat(xml);
+			if( (xml = r.GetAttribute("Q")) != null) this.Q = telveroAGCCurve.ParseFloat(xml);
 			if( (xml = r.GetAttribute("Active")) != null) this.Active = bool.Parse(xml);
 			if( (xml = r.GetAttribute("EQActive")) != null) this.EQActive = bool.Parse(xml);
-			if( (xml = r.GetAttribute("Slope")) != null) this.Slope = float.Parse(xml);
+			if( (xml = r.GetAttribute("Slope")) != null) this.Slope = telveroAGCCurve.ParseFloat(xml);
 			if( (xml = r.GetAttribute("ShelfMode")) != null) this.ShelfMode = bool.Parse(xml);
 			if( (xml = r.GetAttribute("ShelfType")) != null)
 			{
