@@ -2,6 +2,7 @@ namespace VALVAVEL.telvero.UberRack
 {
   using System;
   using System.Xml;
+  using System.Globalization;
   using System.Drawing;
   using System.ComponentModel;
   using System.Drawing.Drawing2D;
@@ -595,12 +596,12 @@ namespace VALVAVEL.telvero.UberRack
       Color myDefMaxAttenColor   = Color.FromArgb(255,0,0);
 
       w.WriteAttributeString("Active",            _Active.ToString());
-      w.WriteAttributeString("Threshold",         _Threshold.ToString());
-      w.WriteAttributeString("RatioDenom", _RatioDenom.ToString());
-      w.WriteAttributeString("MaxAttenuation",     _MaxAttenuation.ToString());
-      w.WriteAttributeString("ThreshColor",      new ColorConverter().ConvertToInvariantString(myDefThreshColor));
-      w.WriteAttributeString("RatioColor",       new ColorConverter().ConvertToInvariantString(myDefRatioColor) );
-      w.WriteAttributeString("MaxAttenColor",        new ColorConverter().ConvertToInvariantString(myDefMaxAttenColor) );
+      w.WriteAttributeString("Threshold",         _Threshold.ToString(CultureInfo.InvariantCulture));
+      w.WriteAttributeString("RatioDenom", _RatioDenom.ToString(CultureInfo.InvariantCulture));
+      w.WriteAttributeString("MaxAttenuation",     _MaxAttenuation.ToString(CultureInfo.InvariantCulture));
+      w.WriteAttributeString("ThreshColor",      new ColorConverter().ConvertToInvariantString(_ThreshColor));
+      w.WriteAttributeString("RatioColor",       new ColorConverter().ConvertToInvariantString(_RatioColor) );
+      w.WriteAttributeString("MaxAttenColor",        new ColorConverter().ConvertToInvariantString(_MaxAttenColor) );
       base.ToXml(w);
     }
     /// <summary>
@@ -615,15 +616,15 @@ namespace VALVAVEL.telvero.UberRack
       }
       if( (at=r.GetAttribute("Threshold")) != null )
       {
-        Threshold = float.Parse(at);
+        Threshold = telveroAGCCurve.ParseFloat(at);
       }
       if( (at=r.GetAttribute("RatioDenom")) != null )
       {
-        RatioDenom = float.Parse(at);
+        RatioDenom = telveroAGCCurve.ParseFloat(at);
       }
       if( (at=r.GetAttribute("MaxAttenuation")) != null )
       {
-        MaxAttenuation = float.Parse(at);
+        MaxAttenuation = telveroAGCCurve.ParseFloat(at);
       }
       if( (at=r.GetAttribute("ThreshColor")) != null )
       {
