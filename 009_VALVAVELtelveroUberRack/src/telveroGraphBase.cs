@@ -512,8 +512,8 @@ namespace VALVAVEL.telvero.UberRack
 				CurveCollection curves;
 				int curveLength;
 				CurveContainer cc;
-				// Stops at the first non-empty end element, which is this ComplexProperties
-				// element's end, so the reader is left there for the caller.
+				// Stops at this ComplexProperties element's end tag, so the reader is left there
+				// for the caller.
 				while(r.Read()) 
 				{
 					if (!r.IsEmptyElement) 
@@ -535,7 +535,7 @@ namespace VALVAVEL.telvero.UberRack
 							// selects the last one.
 							Curves = curves;
 						} 
-						else if (r.NodeType == XmlNodeType.EndElement) 
+						else if (r.NodeType == XmlNodeType.EndElement && r.Name == "ComplexProperties") 
 						{
 							return;
 						}
