@@ -395,6 +395,7 @@ namespace VALVAVEL.telvero.UberRack
 			{
 				if (nub.SV == null || nub.SV.IsReadable == false)
 				{
+					g.Dispose();
 					return _CurveBitmap;
 				}
 			}
@@ -491,6 +492,7 @@ namespace VALVAVEL.telvero.UberRack
 			}
 			g.FillEllipse(new SolidBrush(overEasyColor), _ThreshX - (controlPointRadius / 2.0f), _ThreshY - (controlPointRadius / 2.0f), controlPointRadius, controlPointRadius);
 			g.DrawEllipse(new Pen(Color.Transparent), _ThreshX - (controlPointRadius / 2.0f), _ThreshY - (controlPointRadius / 2.0f), controlPointRadius, controlPointRadius);
+			g.Dispose();
 			
 			return _CurveBitmap;
 		}
