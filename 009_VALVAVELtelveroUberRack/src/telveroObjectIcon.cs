@@ -127,7 +127,7 @@ namespace VALVAVEL.telvero.UberRack
 				if ((value >= 1) && (value <= 8))
 				{
 					_IconHeight = value;
-					if ((_BackImages != null) && (_IconHeight > 0))
+					if ((_BackImages != null) && (_IconHeight > 0) && (_BackImages.Count >= _IconHeight))
 					{
 						Width = _BackImages[_IconHeight-1].Image.Width + 2;
 						Height = _BackImages[_IconHeight-1].Image.Height + 2;
@@ -361,6 +361,8 @@ namespace VALVAVEL.telvero.UberRack
 			int Offset = 0;
 
 			// Create the blank icon
+			if (_Icon != null)
+				_Icon.Dispose();
 			_Icon = new Bitmap(Width, Height, PixelFormat.Format32bppPArgb);
 			// A fresh bitmap at control size is made each time, so it always matches Width and
 			// Height.
@@ -428,6 +430,7 @@ namespace VALVAVEL.telvero.UberRack
 				g.FillRectangle(new SolidBrush(Color.FromArgb(96, Color.Gray)), 1, 1, Width-2, Height-2);
 			}
 
+			g.Dispose();
 			_IconChanged = false;
 		}
 		#endregion
