@@ -256,6 +256,13 @@ namespace VALVAVEL.telvero.UberRack
             {
                 for (int row = 0; row < ROWS; row++)
                 {
+                    if (_Icons[col, row] != null)
+                    {
+                        _Icons[col, row].DoubleClick -= new EventHandler(Icons_DoubleClick);
+                        _Icons[col, row].Enter -= new EventHandler(Icons_Enter);
+                        Controls.Remove(_Icons[col, row]);
+                        _Icons[col, row].Dispose();
+                    }
                     _Icons[col, row] = new telveroObjectIcon();
                     _Icons[col, row].Visible = false;
                     _Icons[col, row].DoubleClick += new EventHandler(Icons_DoubleClick);
@@ -376,6 +383,7 @@ namespace VALVAVEL.telvero.UberRack
         {
             bool keyHandled = false;
             bool tryAgain;
+            int tries = 0;
 
             telveroObjectIcon iconContainer;
             try
@@ -468,7 +476,7 @@ namespace VALVAVEL.telvero.UberRack
                     }
                 }
             }
-            while (tryAgain);
+            while (tryAgain && ++tries < COLS * ROWS);
 
             return base.ProcessCmdKey(ref msg, keyData);
         }
@@ -490,6 +498,7 @@ namespace VALVAVEL.telvero.UberRack
             // Configure assigns IconMenu to each icon, so the source control is the icon that was
             // clicked.
             telveroObjectIcon icon = (telveroObjectIcon)IconMenu.SourceControl;
+            icon.Select();
             CopyIconMenu.Enabled = true;
 
             foreach (UberRackSV sv in icon.Object.StateVariables.Collection)
