@@ -390,6 +390,14 @@ namespace VALVAVEL.telvero.UberRack
 						new StateVariableItem(obj, (ushort)qSVID, Q_INDEX),
 						};
 
+			if (activeSVID >= 0)
+			{
+				StateVariableItem[] items = new StateVariableItem[StateVariableItems.Length + 1];
+				StateVariableItems.CopyTo(items, 0);
+				items[items.Length - 1] = new StateVariableItem(obj, (ushort)activeSVID, ACTIVE_INDEX);
+				StateVariableItems = items;
+			}
+
 			this.CurveColor			= curveColor;
 			this.SelectedColor		= selectedColor;
 			this.CenterFreqColor	= centerFreqColor;
