@@ -241,7 +241,8 @@ namespace VALVAVEL.telvero.UberRack
                 _CurveBitmap = new Bitmap(_graph.GraphWidth, _graph.GraphHeight);
                 ((Control)Graph).Invalidate();
             }
-			Graphics g = Graphics.FromImage(_CurveBitmap);
+			using (Graphics g = Graphics.FromImage(_CurveBitmap))
+			{
 			g.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.HighQuality;
 			g.CompositingQuality = System.Drawing.Drawing2D.CompositingQuality.HighQuality;
 			g.CompositingMode = System.Drawing.Drawing2D.CompositingMode.SourceOver;
@@ -312,6 +313,7 @@ namespace VALVAVEL.telvero.UberRack
 				g.DrawString(bandNumber, ((Control)Graph).Font, new System.Drawing.SolidBrush(Color.White), x, y);
 			}
 
+			}
             return _CurveBitmap;
 		}
 

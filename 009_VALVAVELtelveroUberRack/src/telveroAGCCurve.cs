@@ -364,7 +364,8 @@ namespace VALVAVEL.telvero.UberRack
 				}
 			}
 
-			Graphics gr = Graphics.FromImage (_CurveBitmap);
+			using (Graphics gr = Graphics.FromImage (_CurveBitmap))
+			{
 
 			gr.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.HighQuality;
 			gr.CompositingQuality = System.Drawing.Drawing2D.CompositingQuality.HighQuality;
@@ -488,6 +489,7 @@ namespace VALVAVEL.telvero.UberRack
 			PointF highLimRight = new PointF(g.ConvertGainToX(g.MaxInGain), (float)Math.Round(_HighWindowY));
 			gr.DrawLine (pen, highLimLeft, highLimRight);
 
+			}
 			return _CurveBitmap;
 		}
 

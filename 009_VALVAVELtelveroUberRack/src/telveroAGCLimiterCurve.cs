@@ -187,7 +187,8 @@ namespace VALVAVEL.telvero.UberRack
 				}
 			}
 
-			Graphics gr = Graphics.FromImage (_CurveBitmap);
+			using (Graphics gr = Graphics.FromImage (_CurveBitmap))
+			{
 
 			// make everything behind us fully transparent
 			gr.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.HighQuality;
@@ -244,6 +245,7 @@ namespace VALVAVEL.telvero.UberRack
 				gr.DrawEllipse (new Pen (Color.Transparent), _ThreshX - (diam / 2.0f), _ThreshY - (diam / 2.0f), diam, diam);
 			}
 
+			}
 			return _CurveBitmap;
 		}
 

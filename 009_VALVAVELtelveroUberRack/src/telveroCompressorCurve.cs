@@ -285,7 +285,8 @@ namespace VALVAVEL.telvero.UberRack
 				_CurveBitmap = new Bitmap(g.GraphWidth, g.GraphHeight);
 				g.Invalidate();
 			}
-			Graphics gr = Graphics.FromImage(_CurveBitmap);
+			using (Graphics gr = Graphics.FromImage(_CurveBitmap))
+			{
 			gr.SmoothingMode = SmoothingMode.HighQuality;
 			gr.CompositingQuality = CompositingQuality.HighQuality;
 			gr.CompositingMode = CompositingMode.SourceOver;
@@ -382,6 +383,7 @@ namespace VALVAVEL.telvero.UberRack
 			gr.FillEllipse(new SolidBrush(ratioColor), _RatioX - d / 2, _RatioY - d / 2, d, d);
 			gr.DrawEllipse(new Pen(Color.Transparent), _RatioX - d / 2, _RatioY - d / 2, d, d);
 
+			}
 			return _CurveBitmap;
 
 		}

@@ -359,7 +359,8 @@ namespace VALVAVEL.telvero.UberRack
         g.Invalidate();
       }
 
-      Graphics bitmapGraphics = Graphics.FromImage(_CurveBitmap);
+      using (Graphics bitmapGraphics = Graphics.FromImage(_CurveBitmap))
+      {
       bitmapGraphics.SmoothingMode     = SmoothingMode.HighQuality;
       bitmapGraphics.CompositingQuality= CompositingQuality.HighQuality;
       bitmapGraphics.CompositingMode   = CompositingMode.SourceOver;
@@ -439,6 +440,7 @@ namespace VALVAVEL.telvero.UberRack
       bitmapGraphics.FillEllipse( new SolidBrush(curveColorThresh), _ThreshX-d/2, _ThreshY-d/2, d, d );
       bitmapGraphics.DrawEllipse( new Pen( Color.Transparent ), _ThreshX-d/2, _ThreshY-d/2, d, d );
 
+      }
       return _CurveBitmap;
     }
     /// <summary>

@@ -613,7 +613,8 @@ namespace VALVAVEL.telvero.UberRack
 				graph.Invalidate();
 			}
 
-			Graphics	g =Graphics.FromImage(_CurveBitmap);
+			using (Graphics	g =Graphics.FromImage(_CurveBitmap))
+			{
 			g.SmoothingMode = SmoothingMode.HighQuality;
 			g.CompositingQuality = System.Drawing.Drawing2D.CompositingQuality.HighQuality;
 			g.CompositingMode = CompositingMode.SourceOver;
@@ -736,6 +737,7 @@ namespace VALVAVEL.telvero.UberRack
 				g.DrawString(label, Graph.Font, new SolidBrush(Color.White), x, y);
 			}
 
+			}
 			return _CurveBitmap;
 		}
 

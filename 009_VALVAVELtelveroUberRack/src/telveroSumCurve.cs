@@ -136,7 +136,8 @@ namespace VALVAVEL.telvero.UberRack
                 ((Control)Graph).Invalidate();
             }
             
-			Graphics g = Graphics.FromImage(_CurveBitmap);
+			using (Graphics g = Graphics.FromImage(_CurveBitmap))
+			{
 			g.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.HighQuality;
 			g.CompositingQuality = System.Drawing.Drawing2D.CompositingQuality.HighQuality;
 			g.CompositingMode = System.Drawing.Drawing2D.CompositingMode.SourceOver;
@@ -195,6 +196,7 @@ namespace VALVAVEL.telvero.UberRack
 					break;
 			}
 			
+			}
             return _CurveBitmap;
 		}
 		#endregion
