@@ -61,9 +61,11 @@ namespace HIDClient
 				m_pfnOnDeviceListChangedThread.Join();
 			}
 
-			// Runs whether or not the thread was alive, so this must be called once only; a second
-			// call would pass the same pointer again.
-			fnDestructHIDClientImpl(m_pData);
+			// Runs whether or not the thread was alive; the pointer is cleared afterwards so a
+			// second call does not pass the same pointer again.
+			if (m_pData != null)
+				fnDestructHIDClientImpl(m_pData);
+			m_pData = null;
 		}
 
 		/// <summary>
