@@ -266,8 +266,8 @@ namespace TELTANEX.VALRIBEX.Components
             if (_killSearch)
                 return;
 
-            // This sends DeviceResults even though all three result sets were rebuilt.
-            NotifyAllSearchResultsChanged(WhichSearchResultChanged.DeviceResults);
+            // All three result sets were rebuilt.
+            NotifyAllSearchResultsChanged(WhichSearchResultChanged.DeviceObjSVResults);
         }
 
         public void CollectDeviceResults()
