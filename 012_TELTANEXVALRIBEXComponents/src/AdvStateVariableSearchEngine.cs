@@ -47,7 +47,7 @@ namespace TELTANEX.VALRIBEX.Components
 
         public override void CollectResults()
         {
-            // One depth counter serves the whole search. It goes down on every pop and up on every
+            // One depth counter, reset to 1 for each virtual device. It goes down on every pop and up on every
             // push. For example, it starts at 1, the first pop makes it 0, and pushing two child
             // collections brings it to 2.
             int depth = 1;
@@ -74,6 +74,8 @@ namespace TELTANEX.VALRIBEX.Components
                         foreach (VirtualDevice vDevice in node.VirtualDevices.IndexOrderedCollection)
                         {
                             if (_killSearch) break;
+
+                            depth = 1;
 
                             if (vDevice.Objects.Count > 0)
                             {
