@@ -284,7 +284,7 @@ namespace TELTANEX.VALRIBEX.Components
 		}
 
 		public ToolboxItemCollection GetToolboxItems(string category, IDesignerHost host){
-			return GetToolboxItems();
+			return GetToolboxItems(category);
 		}
 
 		public ToolboxItemCollection GetToolboxItems(string category){
