@@ -134,7 +134,7 @@ namespace TELTANEX.VALRIBEX.Components.CustomPanels
 				}
 			}
 
-			newForm.PanelPresets = form.PanelPresets;
+			if (form != null) newForm.PanelPresets = form.PanelPresets;
             newForm.ResumeLayout();
 			// The copy starts out marked unchanged, after all the property assignments.
 			newForm.PanelChanged = false;
@@ -278,13 +278,13 @@ namespace TELTANEX.VALRIBEX.Components.CustomPanels
 					if(undo)
 					{
 						uc[0].RemoveControls();
-						bProcessingUndo = true; //This must be below the Remove so that the remove controls event is handled
+						cpf.bProcessingUndo = true; //This must be below the Remove so that the remove controls event is handled
 						uc[1].CreateControls(cpf.j);
 					}
 					else
 					{
 						uc[1].RemoveControls();
-						bProcessingUndo = true; //This must be below the Remove so that the remove controls event is handled
+						cpf.bProcessingUndo = true; //This must be below the Remove so that the remove controls event is handled
 						uc[0].CreateControls(cpf.j);
 					}
 					break;
