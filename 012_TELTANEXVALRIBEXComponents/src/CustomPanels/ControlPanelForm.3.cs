@@ -439,7 +439,8 @@ public partial class ControlPanelForm : System.Windows.Forms.Form, System.Compon
                 TELTANEX.VALRIBEX.Controls.IHProSVControl SVCtrl = ((TELTANEX.VALRIBEX.Controls.IHProSVControl)(ctrlList[i]));
                 // Parameter indexing is offered as soon as any selected SV control has at least
                 // one state variable item.
-                if ((SVCtrl.StateVariableItems.Length >= 1))
+                if (((SVCtrl.StateVariableItems != null) 
+                            && (SVCtrl.StateVariableItems.Length >= 1)))
                 {
                     crf.EnableParameterIndexing = true;
                     break;
@@ -579,7 +580,10 @@ public partial class ControlPanelForm : System.Windows.Forms.Form, System.Compon
                                 {
                                     do
                                     {
-                                        AssignDuplicateControl(((IHProSVControl)(childControl)), Detach, Reassign, curNodeInc, curObjInc, curParInc);
+                                        if ((childControl is IHProSVControl))
+                                        {
+                                            AssignDuplicateControl(((IHProSVControl)(childControl)), Detach, Reassign, curNodeInc, curObjInc, curParInc);
+                                        }
                                         childControl = clone.GetNextControl(childControl, true);
                                     }
                                     while ((childControl != null));
@@ -702,6 +706,10 @@ public partial class ControlPanelForm : System.Windows.Forms.Form, System.Compon
                             svi.iAddr = null;
                             TELTANEX.VALRIBEX.Networking.TeltaNexLog.Log(((System.UInt16)(0)), TELTANEX.VALRIBEX.Networking.logType.INFO, TELTANEX.VALRIBEX.Networking.logCategory.TOOL, TELTANEX.VALRIBEX.Networking.logPriority.NORMAL, System.DateTime.Now, "Custom Control Panel", "Duplicate was unable to assign the incremented parameter, because it does not exist.  Check your Parameter Indexing increment values.  ");
                         }
+                    }
+                    else
+                    {
+                        svi.iAddr = null;
                     }
                 }
             }
