@@ -1232,6 +1232,7 @@ namespace TELTANEX.VALRIBEX.Components.CustomPanels
 			{
                 // Write errors are logged and not rethrown.
                 TeltaNexLog.Log(ex);
+				return false;
 			}
 			finally
 			{
