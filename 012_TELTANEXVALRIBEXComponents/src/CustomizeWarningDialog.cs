@@ -70,6 +70,17 @@ namespace TELTANEX.VALRIBEX.Components
 		{
 			WarningOptions options = this._userOptions;
 
+			this._errorCheckBox.CheckState = CheckState.Unchecked;
+			this._warningCheckBox.CheckState = CheckState.Unchecked;
+			this._infoCheckBox.CheckState = CheckState.Unchecked;
+			this._applicationCheckBox.CheckState = CheckState.Unchecked;
+			this._deviceCheckBox.CheckState = CheckState.Unchecked;
+			this._protocolCheckBox.CheckState = CheckState.Unchecked;
+			_highRadio.Checked = false;
+			_mediumRadio.Checked = false;
+			_lowRadio.Checked = false;
+			this._disableRadio.Checked = false;
+
 			if (evalBits(options,WarningOptions.TypeError))
 			{
 				this._errorCheckBox.CheckState = CheckState.Checked;
