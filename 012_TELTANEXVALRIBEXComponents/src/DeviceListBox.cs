@@ -214,7 +214,7 @@ namespace TELTANEX.VALRIBEX.Components
             if (SelectionMode == SelectionMode.MultiExtended)
             {
                 if ((Control.ModifierKeys & Keys.Shift) == Keys.Shift &&
-                    _previousIndexSelected >= 0)
+                    _previousIndexSelected >= 0 && _previousIndexSelected < Items.Count)
                 {
                     int start;
                     int end;
@@ -253,9 +253,9 @@ namespace TELTANEX.VALRIBEX.Components
                 foreach (ListBoxDataItem<ushort> item in SelectedItems)
                 {
                     currentNode = _nodeManager.GetNodeByAddress(item.Item);
-                    // Nodes flagged busy are left out of the dragged data; a missing node would
-                    // fail here because no null check is made.
-                    if (!currentNode.Busy)
+                    // Nodes flagged busy, or no longer known to the manager, are left out of the
+                    // dragged data.
+                    if (currentNode != null && !currentNode.Busy)
                     {
                         data.AddNode(currentNode);
                     }

@@ -136,7 +136,7 @@ namespace TELTANEX.VALRIBEX.Components
             if (SelectionMode == SelectionMode.MultiExtended)
             {
                 if ((Control.ModifierKeys & Keys.Shift) == Keys.Shift &&
-                    _previousIndexSelected >= 0)
+                    _previousIndexSelected >= 0 && _previousIndexSelected < Items.Count)
                 {
                     start = n > _previousIndexSelected ? _previousIndexSelected : n;
                     end = n > _previousIndexSelected ? n : _previousIndexSelected;

@@ -137,8 +137,10 @@ namespace TELTANEX.VALRIBEX.Components
                 foreach (ListBoxDataItem<IQNetAddress> item in SelectedItems)
                 {
                     node = _nodeManager.GetNodeByAddress(item.Item.node);
-                    // A missing node or object is not checked; a null object is passed to
-                    // AddObject.
+                    // A node no longer known to the manager is left out of the dragged data. A
+                    // missing object is not checked; a null object is passed to AddObject.
+                    if (node == null)
+                        continue;
                     obj = node.FindObjectByAddress(item.Item);
                     data.AddObject(obj);
                 }
