@@ -56,9 +56,10 @@ namespace TELTANEX.VALRIBEX.Components
             this.Name = "btnEventLog";
             this.Text = "Event Log";
 
-            // System.Timers.Timer raises Elapsed on a thread-pool thread, so Flash sets BackColor
-            // and ForeColor off the UI thread, unlike UpdateButton, which marshals.
+            // System.Timers.Timer raises Elapsed on a thread-pool thread unless a SynchronizingObject
+            // is set, so this button marshals Flash onto the UI thread.
             _flashTimer = new System.Timers.Timer();
+            _flashTimer.SynchronizingObject = this;
             _flashTimer.Elapsed += new ElapsedEventHandler(Flash);
             _flashTimer.Interval = 1000;
 
