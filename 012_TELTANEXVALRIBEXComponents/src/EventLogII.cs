@@ -41,6 +41,16 @@ namespace TELTANEX.VALRIBEX.Components
                 eventLogDataView.Table = null;
             }
 
+            if (disposing)
+            {
+                TeltaNexLog.startDbReaders -= new StartDBReaders(TeltaNexLog_startLogger);
+                TeltaNexLog.stopDbReaders -= new StopDBReaders(TeltaNexLog_stopLogger);
+                EventLogDatabaseWriter.LogChanged -= new LogChangedDelegate(TeltaNexLog_LogChanged);
+                EventLogDatabaseWriter.archivedLogFile -= new ArchviedLogFile(ArchivedLogFile);
+                eventLogTimer.Stop();
+                eventLogTimer.Dispose();
+            }
+
             if (disposing && (components != null))
             {
                 components.Dispose();
@@ -248,8 +258,8 @@ namespace TELTANEX.VALRIBEX.Components
             //do/while loop here.
             do
             {
-                // Retries until a data set comes back. Each DatabaseOpen result shows a blocking
-                // message, then the read is tried again.
+                // Retries until a data set comes back or the read fails for another reason. Each
+                // DatabaseOpen result shows a blocking message, then the read is tried again.
                 TeltaNexLogError retVal = dbReader.GetDataSource(EventLogDatabase.databasePathName, ref eventDataSet);
                 if (retVal == TeltaNexLogError.DatabaseOpen)
                 {
@@ -258,6 +268,11 @@ namespace TELTANEX.VALRIBEX.Components
                     MessageBoxButtons modality = MessageBoxButtons.OK;
                     MessageBoxIcon type = MessageBoxIcon.Exclamation;
                     MessageBox.Show(prompt, caption, modality, type);
+                }
+                else if (retVal != TeltaNexLogError.NoError)
+                {
+                    Console.WriteLine("Failed because of " + retVal.ToString());
+                    return;
                 }
             } while (eventDataSet == null);
 
@@ -296,6 +311,11 @@ namespace TELTANEX.VALRIBEX.Components
         {
             //hook us up to the log archive
             InitializeData();
+            if (eventDataSet == null)
+            {
+                return;
+            }
+            allowUpdates = true;
             EventLogDatabaseWriter.LogChanged += new LogChangedDelegate(TeltaNexLog_LogChanged);
             EventLogDatabaseWriter.archivedLogFile += new ArchviedLogFile(ArchivedLogFile);
             eventLogTimer.Start();
@@ -429,7 +449,7 @@ namespace TELTANEX.VALRIBEX.Components
 
             //got to get the new database behind the scenes here
             DataSet newDataSet = null;
-            // Repeats until the new database can be read; a locked database shows a message on
+            // Repeats while the new database is locked; a locked database shows a message on
             // each attempt.
             do
             {
@@ -441,6 +461,12 @@ namespace TELTANEX.VALRIBEX.Components
                     MessageBoxButtons modality = MessageBoxButtons.OK;
                     MessageBoxIcon type = MessageBoxIcon.Exclamation;
                     MessageBox.Show(prompt, caption, modality, type);
+                }
+                else if (retVal != TeltaNexLogError.NoError)
+                {
+                    Console.WriteLine("Failed because of " + retVal.ToString());
+                    allowUpdates = true;
+                    return;
                 }
             } while (newDataSet == null);
 
@@ -489,7 +515,7 @@ namespace TELTANEX.VALRIBEX.Components
                     this.eventLogGrid.DisplayLayout.Rows[0].Activate();
                 }
 
-                if (eventDataSet.Tables["Events"].Rows.Count > 0 && _highlightedEvents.Count > 0)
+                if (eventDataSet.Tables["Events"].Rows.Count > 0)
                 {
                     //find the elements we want to highlight and highlight them.
                     for (int rowIndex = 0; rowIndex < eventLogGrid.DisplayLayout.Rows.Count; rowIndex++)
