@@ -132,7 +132,7 @@ namespace TELTANEX.VALRIBEX.Components
 				else if(form is MasterControlPanel)
 				{
 					if ((form.FormId.vd == Preferences.VD_MasterPanelDevice && fs.Form is TeltaNexControlForm) ||
-						(form.FormId.vd == Preferences.VD_MasterPanelControl && fs.Form is TeltaNexControlForm))
+						(form.FormId.vd == Preferences.VD_MasterPanelControl && fs.Form is TeltaNexProductForm))
 						continue;
 				}
 				else
