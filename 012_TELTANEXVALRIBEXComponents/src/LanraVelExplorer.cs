@@ -889,7 +889,7 @@ namespace TELTANEX.VALRIBEX.Components
                         // Next address is already in use. See if the device is in the selected devices list
                         // ok, give new address priority in list
                         AddressChangeItem changeItem = new AddressChangeItem(address, ipAddress);
-                        if (IsAddressInList(ipAddress, _readdressList))
+                        if (IsAddressInList(nodeAddress, _readdressList))
                         {
                             _readdressList.Insert(0, changeItem);
                         }
