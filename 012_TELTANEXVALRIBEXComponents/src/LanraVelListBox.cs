@@ -179,7 +179,10 @@ namespace TELTANEX.VALRIBEX.Components
                 }
             }
 
-            DoDragDrop(data, DragDropEffects.Copy);
+            if (data != null)
+            {
+                DoDragDrop(data, DragDropEffects.Copy);
+            }
 
             _previousIndexSelected = n;
         }
