@@ -37,7 +37,7 @@ namespace TELTANEX.VALRIBEX.Components
 
 			// Only compatible nodes can be preselected; a member missing from this list stays
 			// unselected and is dropped if a changed selection is saved.
-			List<Node> allNodes = _Manager.GetCompatibleNodes(_PanelType);
+			List<Node> allNodes = _PanelType != null ? _Manager.GetCompatibleNodes(_PanelType) : new List<Node>();
 			List<Node> selectedNodes = new List<Node>();
 			foreach (Node n1 in allNodes)
 			{

@@ -563,7 +563,7 @@ namespace TELTANEX.VALRIBEX.Components
 
                 // A panel is offered only if its type accepts the node's class ID and the node is
                 // not already on it, so the same device is never added twice.
-                if (IsNodeCompatible(node, type))
+                if (type != null && IsNodeCompatible(node, type))
                 {
                     foreach (PanelNode n in mcpi.Nodes)
                     {
