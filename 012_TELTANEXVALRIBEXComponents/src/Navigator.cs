@@ -363,7 +363,9 @@ namespace TELTANEX.VALRIBEX.Components
 			if (tValue > trackBar.Maximum)
 				tValue = trackBar.Maximum;
 
+			trackBar.ValueChanged -= new System.EventHandler(this.trackBar_ValueChanged);
 			trackBar.Value = tValue;
+			trackBar.ValueChanged += new System.EventHandler(this.trackBar_ValueChanged);
 		}
 
 		/// <summary>
