@@ -126,7 +126,8 @@ namespace TELTANEX.VALRIBEX.Components
             // Shift-click builds the range between the previous anchor and this row, ordered low
             // to high.
             if ((Control.ModifierKeys & Keys.Shift) == Keys.Shift &&
-                    _previousIndexSelected >= 0)
+                    _previousIndexSelected >= 0 &&
+                    _previousIndexSelected < Items.Count)
             {
                 start = n > _previousIndexSelected ? _previousIndexSelected : n;
                 end = n > _previousIndexSelected ? n : _previousIndexSelected;
