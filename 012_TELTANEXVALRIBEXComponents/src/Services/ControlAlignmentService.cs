@@ -141,7 +141,7 @@ namespace TELTANEX.VALRIBEX.Components.Services
             {
                 foreach (ToolBase t in barAlignment.Tools)
                 {
-                    if (t.SharedProps.Caption != null)
+                    if (t.InstanceProps.Caption != null)
                     {
                         // && binds tighter than ||, so each caption test stays paired with its own
                         // FindCommand check.
