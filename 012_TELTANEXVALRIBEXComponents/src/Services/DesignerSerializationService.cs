@@ -145,9 +145,10 @@ namespace TELTANEX.VALRIBEX.Components.Services
 						{
 							string sType = reader.GetAttribute("Type");
 							string sAsm = reader.GetAttribute("Assembly");
-							// The XML names the assembly and type to instantiate; a missing
-							// assembly or type throws and the whole paste returns null.
-							IComponent component = host.CreateComponent(Assembly.Load(sAsm).GetType(sType));
+							// The XML names the assembly and type to instantiate; only loaded
+							// XML-serializable component types are accepted, anything else
+							// throws and the whole paste returns null.
+							IComponent component = host.CreateComponent(ResolvePastedType(sAsm, sType));
 							if (typeof(IHProSVControl).IsAssignableFrom(component.GetType()))
 							{
 								IHProSVControl svControl = (IHProSVControl) component;
@@ -208,6 +209,21 @@ namespace TELTANEX.VALRIBEX.Components.Services
 		public object GetService(Type serviceType)
 		{
 			return host.GetService(serviceType);
+		}
+
+		private static Type ResolvePastedType(string sAsm, string sType)
+		{
+			foreach (Assembly asm in AppDomain.CurrentDomain.GetAssemblies())
+			{
+				if (asm.FullName == sAsm || asm.GetName().Name == sAsm)
+				{
+					Type type = asm.GetType(sType);
+					if (type != null && typeof(IComponent).IsAssignableFrom(type)
+						&& typeof(IXMLSerializableControl).IsAssignableFrom(type))
+						return type;
+				}
+			}
+			throw new InvalidOperationException("Type not available for paste: " + sType);
 		}
 		#endregion
 	}
