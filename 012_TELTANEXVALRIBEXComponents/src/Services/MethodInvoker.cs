@@ -21,7 +21,7 @@ namespace TELTANEX.VALRIBEX.Components.Services
         public static MethodInfo GetMethod(Type t, string methodName)
         {
             BindingFlags staticFlags = BindingFlags.NonPublic |
-                BindingFlags.Public;
+                BindingFlags.Public | BindingFlags.Static;
             MethodInfo doMethod =
                 t.GetMethod(methodName, staticFlags, null, new Type[0], null);
             return doMethod;
