@@ -287,11 +287,7 @@ namespace TELTANEX.VALRIBEX.Components
                     foreach (UltraTreeNode n in ultraTree1.Nodes)
                     {
 						//Adds the virtual devices for each process node.  Needed for the find function.
-						if (AddNodeNeeded(n))
-						{
-							AddVirtualDevices((TeltaNexTreeNode)n,(Node)((TeltaNexTreeNode)n).Ref);
-							ClearNodeTag(n);
-						}
+						FillDevices(n);
                         if (Search(n))
                         {
                             this.Parent.Cursor = Cursors.Arrow;
@@ -311,11 +307,7 @@ namespace TELTANEX.VALRIBEX.Components
                 foreach (UltraTreeNode n in ultraTree1.Nodes)
                 {
                     //Adds the virtual devices for each process node.  Needed for the find function.
-                    if (AddNodeNeeded(n))
-                    {
-                        AddVirtualDevices((TeltaNexTreeNode)n, (Node)((TeltaNexTreeNode)n).Ref);
-	                    ClearNodeTag(n);
-                    }
+                    FillDevices(n);
                     if (Search(n))
                     {
                         this.Parent.Cursor = Cursors.Arrow;
@@ -330,11 +322,7 @@ namespace TELTANEX.VALRIBEX.Components
                 foreach (UltraTreeNode n in ultraTree1.Nodes)
                 {
                     //Adds the virtual devices for each process node.  Needed for the find function.
-                    if (((TeltaNexTreeNode)n).Ref is Node && n.Nodes.Count == 0 && !((Node)((TeltaNexTreeNode)n).Ref).Busy && !_nodeManager.IsDeviceLocked(((Node)((TeltaNexTreeNode)n).Ref).Address))
-                    {
-                        AddVirtualDevices((TeltaNexTreeNode)n, (Node)((TeltaNexTreeNode)n).Ref); 
-                        ClearNodeTag(n);
-                    }
+                    FillDevices(n);
 					
                     if (Search(n))
                     {
@@ -375,6 +363,20 @@ namespace TELTANEX.VALRIBEX.Components
 			if (((TeltaNexTreeNode)n).Ref is Node && n.Nodes.Count == 0 && !((Node)((TeltaNexTreeNode)n).Ref).Busy && !_nodeManager.IsDeviceLocked(((Node)((TeltaNexTreeNode)n).Ref).Address))
 				return true;
 			return false;
+		}
+
+		private void FillDevices(UltraTreeNode n)
+		{
+			if (AddNodeNeeded(n))
+			{
+				AddVirtualDevices((TeltaNexTreeNode)n, (Node)((TeltaNexTreeNode)n).Ref);
+				ClearNodeTag(n);
+			}
+			else if (((TeltaNexTreeNode)n).Ref is NodeCollection)
+			{
+				foreach (UltraTreeNode c in n.Nodes)
+					FillDevices(c);
+			}
 		}
 
 		private void ClearTags()
@@ -876,7 +878,7 @@ namespace TELTANEX.VALRIBEX.Components
                 this.MakeGroups(name);
 
                 // Groups list their members in the object sort order first, then their sub-groups.
-                // Only the name and ID orders select a list here.
+                // Only the ID order selects its own list here; other orders use name order.
                 ICollection col = null;
                 //
                 // Add in preferred order
@@ -888,6 +890,10 @@ namespace TELTANEX.VALRIBEX.Components
                 else if (_prefs.SortObjects == SortedPreferences.SORT_ID)
                 {
                     col = ((NodeCollection)n).IDOrderedCollection;
+                }
+                else
+                {
+                    col = ((NodeCollection)n).NameOrderedCollection;
                 }
                 foreach (object o in col)
                 {
