@@ -40,13 +40,13 @@ namespace TELTANEX.VALRIBEX.Components
 
         /// <summary>
         /// Unlike the parameterless constructor, this one leaves Id as Guid.Empty. It also writes
-        /// the fields directly, so _currentTriggerTime keeps its default and Enabled is not
+        /// most fields directly, so _currentTriggerTime keeps its default and Enabled is not
         /// adjusted for past dates.
         /// </summary>
         public TeltaNexScheduledEvent(string name, bool recurring, bool enabled, DateTime expiration)
         {
             _identifier = name;
-            _isRecurring = recurring;
+            IsRecurring = recurring;
             _enabled = enabled;
 
             _startDateTime = expiration;
@@ -122,13 +122,13 @@ namespace TELTANEX.VALRIBEX.Components
                 _identifier = r.GetAttribute("Identifier");
                 Id = new Guid(r.GetAttribute("Id"));
                 IsRecurring = XmlConvert.ToBoolean(r.GetAttribute("IsRecurring"));
-                Enabled = XmlConvert.ToBoolean(r.GetAttribute("IsEnabled"));
                 Subject = r.GetAttribute("Subject");
                 Description = r.GetAttribute("Description");
                 // Going through the StartDateTime setter also resets CurrentTriggerTime and
-                // recalculates Enabled, so the IsEnabled value read above is overwritten. For
+                // recalculates Enabled, so the stored IsEnabled value is combined with it below. For
                 // example, a one-off event whose time has passed always loads as disabled.
                 StartDateTime = XmlConvert.ToDateTime(r.GetAttribute("TriggerDateTime"), XmlDateTimeSerializationMode.RoundtripKind);
+                Enabled = Enabled && XmlConvert.ToBoolean(r.GetAttribute("IsEnabled"));
             }
 
             while (r.Read())
@@ -246,12 +246,15 @@ namespace TELTANEX.VALRIBEX.Components
             {
                 DateTime todayDateTime = DateTime.Now;
                 // Each pass moves forward by one recurrence. If the pattern runs out,
-                // CalculateNextRecurrence returns MinValue, which is below now, so the loop only
-                // ends on a later value. A pattern ending in the past therefore never stops the
-                // loop.
+                // CalculateNextRecurrence returns MinValue, which ends the loop because no
+                // further trigger exists.
                 while (CurrentTriggerTime < todayDateTime)
                 {
                     CurrentTriggerTime = CalculateNextRecurrence();
+                    if (CurrentTriggerTime == DateTime.MinValue)
+                    {
+                        break;
+                    }
                 }
             }
         }
