@@ -31,9 +31,9 @@ namespace TELTANEX.VALRIBEX.Components
         {
             ActionType = action.ActionType;
             Id = action.Id;
-            PanelName = action.PanelName;
+            _panelName = action._panelName;
             PresetNumber = action.PresetNumber;
-            PresetName = action.PresetName;
+            _presetName = action._presetName;
         }
 
         public string PanelName
