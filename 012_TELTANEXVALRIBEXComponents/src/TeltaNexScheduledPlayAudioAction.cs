@@ -48,15 +48,14 @@ namespace TELTANEX.VALRIBEX.Components
         {
             ActionType = (TeltaNexScheduledActionType)Enum.Parse(typeof(TeltaNexScheduledActionType), r.GetAttribute("ActionType"), true);
             Id = new Guid(r.GetAttribute("Id"));
-            // A missing attribute gives null, and the setter throws on null. An empty attribute
+            // A missing attribute gives null, which the setter ignores. An empty attribute
             // leaves the current name in place.
             AudioFileName = r.GetAttribute("AudioFileName");
         }
 
         /// <summary>
         /// The file is checked on every read, so an action that was valid when saved can fail later
-        /// if the file is moved. When the name was never set, the FileInfo constructor throws
-        /// instead of returning false.
+        /// if the file is moved. When the name was never set, the action is not valid.
         /// </summary>
         public override bool IsValid
         {
@@ -65,8 +64,8 @@ namespace TELTANEX.VALRIBEX.Components
                 bool flag = true;
 
                 //First, verify that the audio file exists.
-                FileInfo fi = new FileInfo(_audioFileName);
-                if (!fi.Exists)
+                FileInfo fi = _audioFileName == null ? null : new FileInfo(_audioFileName);
+                if (fi == null || !fi.Exists)
                 {
                     _errorString = string.Format("The audio file {0} does not exist.\n",
                         _audioFileName);
@@ -86,7 +85,7 @@ namespace TELTANEX.VALRIBEX.Components
             set
             {
                 // Unlike the panel preset setters, this one does not set _actionChanged.
-                if (value.Length > 0)
+                if (value != null && value.Length > 0)
                 {
                     _audioFileName = value;
                 }
