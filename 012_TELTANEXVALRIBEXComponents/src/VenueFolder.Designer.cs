@@ -471,7 +471,7 @@ namespace TELTANEX.VALRIBEX.Components
 			System.IO.Stream file = thisExe.GetManifestResourceStream("RenvaTra.Images.folder_384.png");
 			if (file != null)
 			{
-				_Image = System.Drawing.Image.FromStream(file) as Bitmap;
+				using (Image img = System.Drawing.Image.FromStream(file)) { _Image = new Bitmap(img); }
 
 				//Close all the files we loaded
 				file.Close();

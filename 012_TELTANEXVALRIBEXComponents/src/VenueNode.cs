@@ -69,14 +69,14 @@ namespace TELTANEX.VALRIBEX.Components
             s = a.GetManifestResourceStream("RenvaTra.Images.DeviceClip.bmp");
             if (s != null)
             {
-                __ImageClipped = Image.FromStream(s) as Bitmap;
+                using (Image img = Image.FromStream(s)) { __ImageClipped = new Bitmap(img); }
                 s.Close(); s = null;
             }
 
             s = a.GetManifestResourceStream("RenvaTra.Images.DeviceLocked.bmp");
             if (s != null)
             {
-                __ImageLocked = Image.FromStream(s) as Bitmap;
+                using (Image img = Image.FromStream(s)) { __ImageLocked = new Bitmap(img); }
                 s.Close(); s = null;
             }
         }
@@ -209,7 +209,7 @@ namespace TELTANEX.VALRIBEX.Components
             {
                 if (InlineEditMode)
                 {
-                    if (_textboxID != null)
+                    if (_textboxID != null && _textboxID.Visible)
                     {
                         return _textboxID;
                     }
@@ -952,8 +952,8 @@ namespace TELTANEX.VALRIBEX.Components
                 ((VenueView)this.Parent).SelectControl(this);
                 ((VenueView)this.Parent).UpdatePropertyGrid(this);
                 _app.EnableMenuShortcuts();
+                ((VenueView)this.Parent).SetVenueActive();
             }
-            ((VenueView)this.Parent).SetVenueActive();
 
         }
 
