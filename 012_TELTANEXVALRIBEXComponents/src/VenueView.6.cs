@@ -226,6 +226,7 @@ namespace TELTANEX.VALRIBEX.Components {
                     if(node2.Busy) {
                       MessageBox.Show("The Device: " + node2.Name + " is busy and can not accept a paste operation.",
                         "Device Busy", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                      continue;
                     }
 
                     // These values are captured before FromXml because FromXml overwrites the
@@ -820,8 +821,8 @@ namespace TELTANEX.VALRIBEX.Components {
 
     /// <summary>
     /// Returns the index of the smallest X that is at least startXVal, or -1 if there is none. The
-    /// starting minimum is the first item's X, so an item is only picked if it lies strictly left
-    /// of the first item; a single-item list always returns 0.
+    /// starting minimum is int.MaxValue, so any item at or beyond startXVal can be picked; a
+    /// single-item list always returns 0.
     /// </summary>
     public int GetLeftmostItemIndex(ArrayList arrayList, int startXVal) {
       if(arrayList.Count == 0) return -1;
@@ -830,7 +831,7 @@ namespace TELTANEX.VALRIBEX.Components {
       int index = -1;
       int smallestXVal;
 
-      smallestXVal = ((Control)arrayList[0]).Location.X;
+      smallestXVal = int.MaxValue;
 
       foreach(Control c in arrayList) {
         if(c.Location.X >= startXVal && c.Location.X < smallestXVal) {
