@@ -633,6 +633,10 @@ namespace TELTANEX.VALRIBEX.Components
 
                         // create the device in the VALRIBEX card
                         Node node = CreateStorageNode(devicePath, onlineDevice.productName, onlineDevice.address, placementPath);
+                        if (node == null)
+                        {
+                            continue;
+                        }
 
                         // this is required IF we drag a IGA and the iprofile comes off... just in case it's there 
                         //   we do NOT want to restore it to the IGA
