@@ -253,7 +253,7 @@ namespace TELTANEX.VALRIBEX.Components
 		
         /// <summary>
         /// The unsubscribe runs before the disposing check, so it also runs on the finalizer path.
-        /// It dereferences _nodeManager unconditionally, so Initialize must have been called before
+        /// It is skipped when _nodeManager is null, as when Initialize was never called before
         /// the form is disposed.
         /// </summary>
         protected override void Dispose( bool disposing )
@@ -262,6 +262,8 @@ namespace TELTANEX.VALRIBEX.Components
             // target and method, not on instance. This list must mirror the subscriptions in
             // Initialize one for one, or the node manager keeps a reference to this form and
             // raises events into a disposed view.
+            if( _nodeManager != null )
+            {
             _nodeManager.NodeAdded -= new NodeEventDelegate(NodeManager_NodeAddedEvent) ;
             _nodeManager.NodeRemoved -= new NodeEventDelegate(NodeManager_NodeRemovedEvent) ;
             _nodeManager.NodeNameChanged -= new NameChangedHandler(NodeManager_NodeNameChanged) ;
@@ -274,6 +276,7 @@ namespace TELTANEX.VALRIBEX.Components
             _nodeManager.VenueSizeChanged -= new VenueSizeChangedDelegate(NodeManager_VenueSizeChanged) ;
             _nodeManager.DeviceStateChanged -= new DeviceStateChangedHandler(NodeManager_DeviceStateChanged) ;
             _nodeManager.NodeDeviceOverrideChanged -= new NodeEventDelegate(NodeManager_NodeDeviceOverrideChanged) ;
+            }
 
             if( disposing )
 			{
