@@ -162,6 +162,7 @@ namespace DrivePack
         private void btnAllFiltersDefault_Click(object sender, System.EventArgs e)
         {
             double[][] defaultArray = GetRestoreArray(fFilterBank);
+            double[,] savedValues = new double[8, 5];
 
             int startSVID = GetStartSVID(fFilterBank);
 
@@ -171,13 +172,16 @@ namespace DrivePack
                 int svidIndex = startSVID + (i * 5);
                 for (int j = 0; j < 5; j++)
                 {
-                    // These writes go into the bank's stored restore arrays. They must run before
-                    // AllFiltersDefault, or the saved values would already be the defaults.
-                    defaultArray[i][j] = node.NodeManager.StateVariables[(ushort)(svidIndex + j)].UnitValue;
+                    // These values are read before AllFiltersDefault, or the saved values would
+                    // already be the defaults. They go into the bank's stored restore arrays after it.
+                    savedValues[i, j] = node.NodeManager.StateVariables[(ushort)(svidIndex + j)].UnitValue;
                 }
             }
 
             AllFiltersDefault();
+            for (int i = 0; i < 8; i++)
+                for (int j = 0; j < 5; j++)
+                    defaultArray[i][j] = savedValues[i, j];
             fRestoreEnable = true;
             this.btnRestore.Enabled = true;
             this.btnRestore.TextColor = Color.White;
