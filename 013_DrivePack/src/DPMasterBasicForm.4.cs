@@ -208,13 +208,16 @@ namespace DrivePack
 
                 // On any failure during setup, the form falls back to the layout without the menu
                 // strip, shifted up by 24 pixels.
-                menuStrip1.Dispose();
-                menuStrip1 = null;
+                if (menuStrip1 != null)
+                {
+                    menuStrip1.Dispose();
+                    menuStrip1 = null;
 
-                teltaNexPanel1.Top -= 24;
-                teltaNexPanel2.Top -= 24;
-                teltaNexPanel3.Top -= 24;
-                this.Height -= 24;
+                    teltaNexPanel1.Top -= 24;
+                    teltaNexPanel2.Top -= 24;
+                    teltaNexPanel3.Top -= 24;
+                    this.Height -= 24;
+                }
             }
 
         }//end. constructor
@@ -466,10 +469,15 @@ namespace DrivePack
 
 
                 // Every node is read into the same cache slots, so after the loop the cache holds
-                // the values of the last node in the list.
+                // the values of the last valid node in the list.
                 for (int i = 0; i < _NodeList.Count; i++)
                 {
                     Node node = _NodeList[i].GetNode();
+
+                    if (node == null)
+                    {
+                        continue;
+                    }
 
                     for (int j = 0; j < 8; j++)
                     {
