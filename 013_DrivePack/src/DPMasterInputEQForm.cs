@@ -327,10 +327,12 @@ namespace DrivePack
                 double[][] EQArray = GetRestoreArray(fFilterBank);
                 int startSVID = GetStartSVID(fFilterBank);
                 // Every node writes into the same eight arrays, so the snapshot ends up holding
-                // the values of the last node in _NodeList.
+                // the values of the last valid node in _NodeList.
                 for (int j = 0; j < _NodeList.Count; j++)
                 {
                     Storage.Node node = _NodeList[j].GetNode();
+                    if (node == null)
+                        continue;
                     for (int i = 0; i < 8; i++)
                     {
                         int SVID = startSVID + (i * 5);
@@ -543,6 +545,8 @@ namespace DrivePack
                 for (int j = 0; j < _NodeList.Count; j++)
                 {
                     Storage.Node node = _NodeList[j].GetNode();
+                    if (node == null)
+                        continue;
                     node.NodeManager.StateVariables[(ushort)SVID].UnitValue = value;
                     node.NodeManager.StateVariables[(ushort)SVID].FireChangeNotification(this, eSvChangeType.eSvCommDataChanged);
                 }
