@@ -135,7 +135,8 @@ namespace DrivePack
                         break;
                 }
             }
-            ((Form)ControlForms[anAddr]).Closed += new EventHandler(CrownForm_Closed);
+            if (ControlForms[anAddr] != null)
+                ((Form)ControlForms[anAddr]).Closed += new EventHandler(CrownForm_Closed);
             FormsAvailable fa = new FormsAvailable(1);
             // The form number fits in the ushort because DRADETIAForms is ushort-based. The FormId
             // pairs it with this node's address.
