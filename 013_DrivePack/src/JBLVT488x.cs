@@ -47,7 +47,7 @@ namespace DrivePack
 
 			//check to see if the current Class ID is wrong based on the SpeakerType.
 			//ConvertNodesContainedInObject won't set these fields, so we must do it here before calling base.ToXml(w)
-			if (model.Length >= 8 && (base.ClassName).StartsWith("Crown/DRADETIA", StringComparison.Ordinal))
+			if (model.Length >= 8 && !IsCobraNet && (base.ClassName).StartsWith("Crown/DRADETIA", StringComparison.Ordinal))
 			{
 				// An older shared-name design holding a VT4888 speaker is saved as the analog
 				// VT4888 model, class id 34.
