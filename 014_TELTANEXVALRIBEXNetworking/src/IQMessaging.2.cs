@@ -521,7 +521,7 @@ namespace TELTANEX.VALRIBEX.Networking
 			ushort			RequestedKeepAliveRate,
 			ushort Flags)
 		{
-			return SendDisco(Dest, Src, Router.REQUESTED_KEEP_ALIVE_RATE, (ushort)(Flags | FLAGS.IQMSGFLAG_INFORMATION));
+			return SendDisco(Dest, Src, RequestedKeepAliveRate, (ushort)(Flags | FLAGS.IQMSGFLAG_INFORMATION));
 		}
 
 		//------------------------------------------------------------------------------
