@@ -1069,7 +1069,7 @@ namespace TELTANEX.VALRIBEX.Networking
 						{
 							if (this.proxyConnection && !this.sentGoodbyeToProxy)
 							{
-								if (!(this.udpStream as TCPStream).GetSocket().Connected)
+								if (this.udpStream as TCPStream != null && !(this.udpStream as TCPStream).GetSocket().Connected)
 								{
 									try
 									{
@@ -1150,7 +1150,13 @@ namespace TELTANEX.VALRIBEX.Networking
 							Thread.Sleep(100);
 							if (this.proxyConnection)
 							{
-								this.connectProxy(false);
+								try
+								{
+									this.connectProxy(false);
+								}
+								catch (Exception)
+								{
+								}
 							}
 							else
 							{
