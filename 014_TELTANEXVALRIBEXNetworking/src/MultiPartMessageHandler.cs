@@ -116,7 +116,7 @@ namespace TELTANEX.VALRIBEX.Networking
 			frame.Header.MultiBytesRemaining = (uint)Frame.Payload.Length ;
 			frame.Header.MultiStartSeq = frame.Header.SequenceNum;
 			maxPayload -= frame.Header.HeaderLen ;
-			if(maxPayload < 0)
+			if(maxPayload <= 0)
 			{
 				throw new NetworkException(NetworkException.CODES.PHY_IO_ERROR) ;
 			}
