@@ -717,7 +717,7 @@ namespace TELTANEX.VALRIBEX.Networking
                         // needs marshalling gets BeginInvoke if its handle exists, or is called
                         // directly if it does not. A disposed target is only logged. Non-control
                         // targets are called on this thread.
-                        if (typeof (ISynchronizeInvoke).IsAssignableFrom (handler.Target.GetType ())) {
+                        if (handler.Target != null && typeof (ISynchronizeInvoke).IsAssignableFrom (handler.Target.GetType ())) {
                             Control target = (Control) handler.Target ;
                             if (target.InvokeRequired) {
                                 if (!target.Disposing && !target.IsDisposed) {
