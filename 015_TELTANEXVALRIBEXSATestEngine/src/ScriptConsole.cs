@@ -46,13 +46,17 @@ namespace TELTANEX.VALRIBEX.SATestEngine
                     FileStream fs = null;
                     try
                     {
-                        fs = new FileStream(_scriptFile, FileMode.Open);
+                        fs = new FileStream(_scriptFile, FileMode.Open, FileAccess.Read);
                     }
                     catch (FileNotFoundException ex)
                     {
                         MessageBox.Show("Can't open script file: " + ex.FileName);
                     }
                     catch (UnauthorizedAccessException ex)
+                    {
+                        MessageBox.Show("Can't open script file: " + ex.Message);
+                    }
+                    catch (IOException ex)
                     {
                         MessageBox.Show("Can't open script file: " + ex.Message);
                     }
@@ -85,7 +89,19 @@ namespace TELTANEX.VALRIBEX.SATestEngine
         {
             // FileMode.Create truncates an existing file, so the file ends up holding only the
             // current box contents.
-            FileStream fs = new FileStream(_scriptFile, FileMode.Create);
+            FileStream fs = null;
+            try
+            {
+                fs = new FileStream(_scriptFile, FileMode.Create);
+            }
+            catch (UnauthorizedAccessException ex)
+            {
+                MessageBox.Show("Can't save script file: " + ex.Message);
+            }
+            catch (IOException ex)
+            {
+                MessageBox.Show("Can't save script file: " + ex.Message);
+            }
             if (fs != null)
             {
                 TextWriter tw = new StreamWriter(fs);
