@@ -144,7 +144,7 @@ namespace TELTANEX.VALRIBEX.SATestEngine
             FileStream fs = null;
             try
             {
-                fs = new FileStream(scriptFileName, FileMode.Open);
+                fs = new FileStream(scriptFileName, FileMode.Open, FileAccess.Read, FileShare.Read);
             }
             catch (FileNotFoundException ex)
             {
