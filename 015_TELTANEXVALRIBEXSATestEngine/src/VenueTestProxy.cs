@@ -15,9 +15,8 @@ namespace TELTANEX.VALRIBEX.SATestEngine
         [SATestEngineMethod(typeof(bool))]
         public bool NewVenue()
         {
-            // The command's result is ignored, so this always reports success.
-            _mainForm.ExecuteTestCmd("NewVenue", null);
-            return true;
+            // The command's result is returned to the test engine.
+            return _mainForm.ExecuteTestCmd("NewVenue", null);
         }
 
         [SATestEngineMethod(typeof(bool))]
