@@ -254,7 +254,7 @@ namespace TELTANEX.VALRIBEX.Storage
                         {
                             _gateNumberTFTPThreads++;
                         }
-                        else if (nfu.bundle.useLanraVel && nfu.CurrentCommandIndex >= 0)
+                        else if (nfu.bundle.useLanraVel && nfu.CurrentCommandIndex >= 0 && nfu.CurrentCommandIndex <= nfu.LargestCommandIndex)
                         {
                             _gateNumberActiveLanraVelObjects++;
                         }
