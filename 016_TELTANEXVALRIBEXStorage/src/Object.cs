@@ -133,15 +133,14 @@ namespace TELTANEX.VALRIBEX.Storage
 				// if this Object does not contain an item with the matching ID, then make a new one
 				if(o.Objects.Contains(thisObject.Address) == false)
 				{
-					// Children are created with newParent as their parent, not with the new object
-					// o, so the Parent of a cloned child skips one level.
-					Object obj = thisObject.Clone(newParent);
+					// Children are created with the new object o as their parent.
+					Object obj = thisObject.Clone(o);
 					o.Objects.Add(obj);
 				}
 				else // otherwise update the existing variable
 				{
 					o.Objects[thisObject.Address].Assign(thisObject);
-					o.Objects[thisObject.Address].Parent = newParent;
+					o.Objects[thisObject.Address].Parent = o;
 				}
 			}
 			return o;
@@ -1195,8 +1194,8 @@ namespace TELTANEX.VALRIBEX.Storage
 		}
 
 		/// <summary>
-		/// objs[i] gets the IDs in SVs[i]. The existence check uses this object's StateVariables
-		/// while the values come from o.StateVariables, so both must hold the ID.
+		/// objs[i] gets the IDs in SVs[i]. The existence check and the values both use
+		/// o.StateVariables, so IDs that objs[i] does not hold are skipped.
 		/// </summary>
 		public bool SendMultiObjectSvSet(Object[] objs, ushort[][] SVs)
 		{
@@ -1219,7 +1218,7 @@ namespace TELTANEX.VALRIBEX.Storage
 				int j = 0;
 				foreach(ushort id in SVs[i])
 				{
-					if(StateVariables.Contains(id))
+					if(o.StateVariables.Contains(id))
 					{
 						list[i].SvList[j++] = new SV_DATA_VAL(id, o.StateVariables[id].DataType, o.StateVariables[id].Value);
 					}
