@@ -60,12 +60,15 @@ namespace TELTANEX.VALRIBEX.Storage
         }
 
         /// <summary>
-        /// The dictionary is keyed by ProductName strings, so a ushort key is never found and this
-        /// always returns false.
+        /// The dictionary is keyed by ProductName strings, so the values are searched for a
+        /// matching NodeClassID.
         /// </summary>
         public bool Contains(ushort index)
         {
-            return Dictionary.Contains(index);
+            foreach (ProductInfo p in Dictionary.Values)
+                if (p.NodeClassID == index)
+                    return true;
+            return false;
         }
 
         public void Add(ProductInfo pi)
@@ -218,12 +221,11 @@ namespace TELTANEX.VALRIBEX.Storage
         public class IdOrderClass : IComparer
         {
             /// <summary>
-            /// Sorts by ProductName, not NodeClassID, so the ID ordering is the same as the name
-            /// ordering.
+            /// Sorts by NodeClassID.
             /// </summary>
             int IComparer.Compare(object x, object y)
             {
-                return string.Compare(((ProductInfo)x).ProductName, ((ProductInfo)y).ProductName);
+                return ((ProductInfo)x).NodeClassID.CompareTo(((ProductInfo)y).NodeClassID);
             }
         }
 
