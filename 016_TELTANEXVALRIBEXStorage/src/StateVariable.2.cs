@@ -239,8 +239,10 @@ namespace TELTANEX.VALRIBEX.Storage
         /// <param name="w"></param>
         public virtual void ToXml(XmlTextWriter w)
         {
+            bool started = false;
             try{
             w.WriteStartElement("StateVariable");
+            started = true;
             w.WriteAttributeString("Name", Name);
             w.WriteAttributeString("ID", ID.ToString());
             w.WriteAttributeString("ClassID", ClassID.ToString()); 
@@ -255,8 +257,9 @@ namespace TELTANEX.VALRIBEX.Storage
             {
                 WriteDataClear(w);
             }
+            started = false;
             w.WriteEndElement();
-            }catch(Exception e){TeltaNexLog.Log(e);}
+            }catch(Exception e){TeltaNexLog.Log(e); if (started) w.WriteFullEndElement();}
         }
         void WriteDataClear(XmlTextWriter w)
         {
@@ -459,6 +462,7 @@ namespace TELTANEX.VALRIBEX.Storage
                                 try
                                 {
                                     _Min = this.Cast(type, r.ReadString());
+                                    _MinChanged = true;
                                 }
                                 catch { }
                                 break;
@@ -474,6 +478,7 @@ namespace TELTANEX.VALRIBEX.Storage
                                     try
                                     {
                                         _Max = this.Cast(type, r.ReadString());
+                                        _MaxChanged = true;
                                     }
                                     catch { }
                                 }
@@ -511,7 +516,7 @@ namespace TELTANEX.VALRIBEX.Storage
             // "Len" is parsed as UInt16. A zero length returns an empty array without reading
             // content, and for non-zero lengths the array size comes from the base64 text, not
             // from "Len".
-            len = System.Convert.ToUInt16(r.GetAttribute("Len"));
+            len = System.Convert.ToInt32(r.GetAttribute("Len"));
             if (len == 0)
             {
                 bytes = new byte[len];
@@ -1889,7 +1894,7 @@ namespace TELTANEX.VALRIBEX.Storage
                 {
                     int iVal = StringToIndex(sVal);
                     // convert it back to something the fascade can understand
-                    iVal += Convert.ToInt32(_Min);
+                    if (Convert.ToInt32(_Min) > 0) iVal += Convert.ToInt32(_Min);
 
                     // With a single string there is nothing to choose, so the value is left
                     // unchanged.
@@ -3119,11 +3124,16 @@ namespace TELTANEX.VALRIBEX.Storage
         /// <summary>
         /// Counts how many decimals leave about seven significant digits, based on the position of
         /// the culture's decimal separator. For "123.456" the separator is at index 3, giving 7-3 =
-        /// 4 digits. The result is never below 1, and is 1 when there is no separator.
+        /// 4 digits. The result is never below 1, and is 1 when there is no separator and no
+        /// exponent. Values printed with an exponent keep about seven significant digits.
         /// </summary>
         private int GetRoundDigits(double val)
         {
             string str = val.ToString();
+            if (str.IndexOf('E') > -1 && val != 0)
+            {
+                return Math.Min(Math.Max(6 - (int)Math.Floor(Math.Log10(Math.Abs(val))), 1), 15);
+            }
             int length = str.Length;
             int round = 1;
             int index = str.IndexOf(Application.CurrentCulture.NumberFormat.NumberDecimalSeparator);
