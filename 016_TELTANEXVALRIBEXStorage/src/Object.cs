@@ -716,8 +716,8 @@ namespace TELTANEX.VALRIBEX.Storage
 					// Handlers on controls created on another thread are marshalled with
 					// BeginInvoke and run later. Before the handle exists they are called
 					// directly; if the control is disposing or disposed, the call is logged and
-					// dropped. A static handler (null Target) would throw here.
-					if(typeof(ISynchronizeInvoke).IsAssignableFrom(p.Target.GetType()))
+					// dropped. A static handler (null Target) is called directly.
+					if(p.Target != null && typeof(ISynchronizeInvoke).IsAssignableFrom(p.Target.GetType()))
 					{
 						if(((Control) p.Target).InvokeRequired)
 						{

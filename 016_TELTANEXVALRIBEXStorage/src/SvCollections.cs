@@ -393,7 +393,7 @@ namespace TELTANEX.VALRIBEX.Storage
                             SvChangeHandler svch = (SvChangeHandler) d;
                             // A non-Control ISynchronizeInvoke target fails the Control cast
                             // below.
-                            if (typeof(ISynchronizeInvoke).IsAssignableFrom(svch.Target.GetType()))
+                            if (svch.Target != null && typeof(ISynchronizeInvoke).IsAssignableFrom(svch.Target.GetType()))
                             {
                                 if (((Control)svch.Target).InvokeRequired)
                                 {
