@@ -234,9 +234,9 @@ namespace TELTANEX.VALRIBEX.Storage {
             uVenueRecall = ushort.Parse(r.GetAttribute("uVenueRecall"));
             while(r.Read())
             {
-                // Empty elements are skipped, so a self-closing element with that name never
-                // starts a read.
-                if(!r.IsEmptyElement)
+                // Empty elements are skipped, except an empty ActionCollection, which gives an
+                // empty action list without starting a read.
+                if(!r.IsEmptyElement || r.Name == "ActionCollection")
                 {
                     if(r.NodeType == XmlNodeType.Element)
                     {
@@ -244,7 +244,7 @@ namespace TELTANEX.VALRIBEX.Storage {
                         {
                             case "ActionCollection":
                                 Actions = new ActionCollection();
-                                Actions.FromXml(r);
+                                if(!r.IsEmptyElement) Actions.FromXml(r);
                                 break;
                         }
                     }
