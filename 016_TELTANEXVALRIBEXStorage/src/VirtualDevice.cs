@@ -72,6 +72,7 @@ namespace TELTANEX.VALRIBEX.Storage
             }
             catch (System.Exception)
             {
+                throw;
             }
         }
 
