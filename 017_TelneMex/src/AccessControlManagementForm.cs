@@ -48,6 +48,7 @@ namespace TelneMex
             : base()
         {
             InitializeComponent();
+            this.FormClosed += new FormClosedEventHandler(AccessControlManagementForm_FormClosed);
             _mainForm = mainForm;
 
             // The main form must implement both IApplication and ISupportCustomPanels. Otherwise
@@ -87,6 +88,7 @@ namespace TelneMex
                 // on top of the page chosen for a non-administrator. This must happen before the
                 // form is shown, because Load fires on first show.
                 this.Load -= new EventHandler(AccessControlManagementForm_Load);
+                applyACIState();
                 // Items[0] is now Startup Custom Panel after the removals above. Calling the click
                 // handler directly opens that page, with the same user-count and custom-panel
                 // checks as a real click.
@@ -687,9 +689,8 @@ namespace TelneMex
 
         private void AccessControlManagementForm_FormClosing(object sender, FormClosingEventArgs e)
         {
-            // The form's controls are disposed while it closes, before the page and main-form
+            // The form's controls are disposed once it has closed, after the page and main-form
             // references are released.
-            Dispose(true);
             
             if (_CurrentForm != null)
             {
@@ -703,6 +704,11 @@ namespace TelneMex
             {
                 _mainForm = null;
             }         
+        }
+
+        private void AccessControlManagementForm_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            Dispose();
         }
 
         #endregion
