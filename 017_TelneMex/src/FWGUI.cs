@@ -818,20 +818,7 @@ namespace TelneMex
 
 					// lets process the reboots
 					if (busyWaiting)
-					{
-						foreach (UltraDataRow row in ultraDataSource1.Rows)
-						{
-							MyDeviceFlashRowInfo dfri = (FWGUI.MyDeviceFlashRowInfo)row.Tag;
-							if (dfri._tStatusState == tStatusStates.WAITING_FOR_REBOOT)
-							{
-								row.SetCellValue(STATUS_COL, STRING_REBOOTING);
-								dfri._tStatusState = tStatusStates.REBOOTING;
-								dfri._lastDeviceStatusUpdateReceived = DateTime.Now;
-								_discoveryManager.Messaging.SendReset(new IQNetAddress(dfri.NodeAddress), 
-									new IQNetAddress(_prefs.AppIQNetAddrInfo), _nodeMgr.GetGuidForNode(dfri.NodeAddress));
-							}
-						}
-					}
+						BeginInvoke(new MethodInvoker(ProcessWaitingReboots));
 
 					Thread.Sleep(100);
 				}
@@ -848,6 +835,22 @@ namespace TelneMex
 			{
 				TeltaNexLog.Log(0, logType.ERROR, logCategory.FIRMWAREUPDATE, logPriority.DEBUG_LOW,DateTime.Now,
 					"SyncRebootProc", exc.Message);
+			}
+		}
+
+		private void ProcessWaitingReboots()
+		{
+			foreach (UltraDataRow row in ultraDataSource1.Rows)
+			{
+				MyDeviceFlashRowInfo dfri = (FWGUI.MyDeviceFlashRowInfo)row.Tag;
+				if (dfri._tStatusState == tStatusStates.WAITING_FOR_REBOOT)
+				{
+					row.SetCellValue(STATUS_COL, STRING_REBOOTING);
+					dfri._tStatusState = tStatusStates.REBOOTING;
+					dfri._lastDeviceStatusUpdateReceived = DateTime.Now;
+					_discoveryManager.Messaging.SendReset(new IQNetAddress(dfri.NodeAddress), 
+						new IQNetAddress(_prefs.AppIQNetAddrInfo), _nodeMgr.GetGuidForNode(dfri.NodeAddress));
+				}
 			}
 		}
 		#endregion
@@ -918,7 +921,7 @@ namespace TelneMex
 		private bool CheckIfAllDone()
 		{
 			if (_hashingFiles)
-				return true;
+				return false;
 
 			if (!_currentlyUpdating)
 				return false;
