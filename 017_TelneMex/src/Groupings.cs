@@ -273,7 +273,8 @@ namespace TelneMex
 
 			// Don't forget the members we didn't get from the above
 			newGroups.panelName = panelName;
-			// Only panelName and didFinish are carried over outside the loops. Every other field
+			newGroups.panelTitle = panelTitle;
+			// Only panelName, panelTitle, didFinish and groupId are carried over outside the loops. Every other field
 			// keeps the value the constructor gives it.
 			newGroups.didFinish = didFinish;
 
@@ -281,9 +282,9 @@ namespace TelneMex
 			foreach (Group template in groups)
 			{
 				// AddGroup appends, so the clone's copy is always the last entry, and its
-				// generated name is overwritten on the next line. The clone's groupId ends up
-				// equal to the number of groups copied. For example, if the source has groupId 5
-				// and two groups left, the clone's next AddGroup produces "Group3".
+				// generated name is overwritten on the next line. The clone's groupId is set to
+				// the source's groupId after the loop, so the clone's next AddGroup continues
+				// from the source's counter.
 				newGroups.AddGroup ();
 				Group newGroup = newGroups[newGroups.NumGroups - 1];
 
@@ -311,6 +312,7 @@ namespace TelneMex
 				newGroup.HasSolo = template.HasSolo;
 				newGroup.HasEQ = template.HasEQ;
 			}
+			newGroups.groupId = groupId;
 
 			// Pages follow the same pattern. The clone's pageId restarts at the number of pages
 			// copied, not at the source's counter.
