@@ -824,7 +824,10 @@ namespace TelneMex
 				else
 					AbortLoop = false;
 	
-				if (AbortLoop == true)
+				if (cb1.CheckState == CheckState.Indeterminate && cb2.CheckState == CheckState.Indeterminate &&
+					cb3.CheckState == CheckState.Indeterminate && cb4.CheckState == CheckState.Indeterminate &&
+					cb5.CheckState == CheckState.Indeterminate && cb6.CheckState == CheckState.Indeterminate &&
+					cb7.CheckState == CheckState.Indeterminate && cb8.CheckState == CheckState.Indeterminate)
 					break;
 			}
 			// Loop on all the Child Objects
@@ -863,7 +866,10 @@ namespace TelneMex
 				return;
 
 			if ( node.Busy )
+			{
+				DisableRWCheckboxes();
 				return;
+			}
 
 			lR1.Text = node.NodeManager.UserNameA;
 			lR2.Text = node.NodeManager.UserNameB;
