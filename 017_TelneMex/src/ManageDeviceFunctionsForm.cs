@@ -644,9 +644,9 @@ namespace TelneMex
 					node = nci.nfi.node;
 					if (!node.Busy)
 					{
+						bApply.Enabled = false;
 						SetACDeviceFunctions(node, devFuncs);
 						_iApp.IsDirty = true;
-						bApply.Enabled = false;
 						return;
 					}
 				}
@@ -710,10 +710,10 @@ namespace TelneMex
 			newRoleList.Add(userDeviceRole);
 			newRoleList.Add(guestDeviceRole);
 
-			// Repeats every 100 ms until the node manager accepts the change.
-			while (!_iApp.NodeManager.ChangeNodeRoleInformation(node2Change.Address, newRoleList))
+			// If the node manager does not accept the change, Apply stays enabled so it can be sent again.
+			if (!_iApp.NodeManager.ChangeNodeRoleInformation(node2Change.Address, newRoleList))
 			{
-				Thread.Sleep(100);
+				bApply.Enabled = true;
 			}			
 		}
 
