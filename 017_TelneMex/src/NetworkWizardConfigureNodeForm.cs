@@ -380,11 +380,11 @@ namespace TelneMex {
                 newAddr = System.Convert.ToUInt16(tbAddress.Text);
             } else {
                 // With automatic readdressing, 0 is sent as the address. The duplicate check below
-                // can still match a listed device whose address is 0.
+                // is skipped in that case.
                 newAddr = 0;
             }
 
-            if(newAddr != nodeInfo.NodeAddress) {
+            if(!cbAutoAddress.Checked && newAddr != nodeInfo.NodeAddress) {
                 //check for duplicate
                 foreach(ListViewItem lvi in this.networkWizardForm.lvDevices.Items) {
                     NetworkWizardForm.NetworkNodeInfo ninfo = (NetworkWizardForm.NetworkNodeInfo)lvi.Tag;
@@ -569,8 +569,8 @@ namespace TelneMex {
                         if(pref.useDHCP) {
                             // If any interface uses DHCP, the IP fields are disabled here
                             // regardless of which one ends up selected.
-                            // cbMacAddr_SelectedIndexChanged only disables them; it never
-                            // re-enables them.
+                            // cbMacAddr_SelectedIndexChanged then sets them for the selected
+                            // interface.
                             this.ipaIpAddress.Enabled = false;
                             this.ipaSubnetMask.Enabled = false;
                             this.ipaDefaultGateway.Enabled = false;
@@ -601,6 +601,12 @@ namespace TelneMex {
                 this.ipaIpAddress.Enabled = false;
                 this.ipaSubnetMask.Enabled = false;
                 this.ipaDefaultGateway.Enabled = false;
+            } else {
+                Boolean isSA = (nodeInfo.typeName == ANOTHER_SA);
+
+                this.ipaIpAddress.Enabled = !isSA;
+                this.ipaSubnetMask.Enabled = !isSA;
+                this.ipaDefaultGateway.Enabled = !isSA;
             }
         }
 
