@@ -207,7 +207,7 @@ namespace TelneMex {
                 m_TempDrawing.Dispose();
             }
 
-            m_TempDrawing = new System.Drawing.Bitmap(this.Width - 2 * m_XMargin, this.Height - (int)(1.5 * m_YMargin), System.Drawing.Imaging.PixelFormat.Format24bppRgb);
+            m_TempDrawing = new System.Drawing.Bitmap(Math.Max(1, this.Width - 2 * m_XMargin), this.Height - (int)(1.5 * m_YMargin), System.Drawing.Imaging.PixelFormat.Format24bppRgb);
             tmeScrolling.Enabled = tempEnabledStatus;
         }
 
@@ -345,7 +345,9 @@ namespace TelneMex {
 
         public DisplayObject(string fileName, int bmpWidth, int bmpHeight) {
 
-            _bitmap = new System.Drawing.Bitmap(fileName);
+            using (System.Drawing.Bitmap sourceBitmap = new System.Drawing.Bitmap(fileName)) {
+                _bitmap = new System.Drawing.Bitmap(sourceBitmap, bmpWidth, bmpHeight);
+            }
             _bitmapHeight = bmpHeight;
             _bitmapWidth = bmpWidth;
             _displayHeight = bmpHeight;
