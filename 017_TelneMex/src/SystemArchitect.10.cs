@@ -796,7 +796,7 @@ namespace TelneMex
                 // Installs a thread-local keyboard hook (type 2) on the current UI thread; if it
                 // fails, nothing is blocked and no mouse hook is attempted, so the cursor is left
                 // unchanged.
-                hKeyHook = (int)SetWindowsHookEx(2, KeyBoardHookProcedure, IntPtr.Zero, Thread.CurrentThread.ManagedThreadId);
+                hKeyHook = (int)SetWindowsHookEx(2, KeyBoardHookProcedure, IntPtr.Zero, AppDomain.GetCurrentThreadId());
                 if (hKeyHook == 0)
                 {
                     return;
@@ -806,7 +806,7 @@ namespace TelneMex
                 // Installs a thread-local mouse hook (type 7). If this fails the keyboard hook
                 // stays installed and hKeyHook keeps its handle, so a later BlockInput(false)
                 // still removes it.
-                hMouseHook = (int)SetWindowsHookEx(7, MouseHookProcedure, IntPtr.Zero, Thread.CurrentThread.ManagedThreadId);
+                hMouseHook = (int)SetWindowsHookEx(7, MouseHookProcedure, IntPtr.Zero, AppDomain.GetCurrentThreadId());
                 if (hMouseHook == 0)
                 {
                     GetLastError();
