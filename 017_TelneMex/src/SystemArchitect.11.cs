@@ -432,7 +432,16 @@ namespace TelneMex
                         form = (TeltaNexFormBase)this.GetCustomPanel(state.FormId);
                     else
                     {
-                        FormProxy formProxy = state.Form.Node.FormFactory(state.FormId, state.FormType);
+                        FormProxy formProxy = null;
+                        if (state.Form is MasterControlPanel)
+                            formProxy = this._MasterControlPanelMgr.GetFormProxy(state.FormId);
+                        else if (state.Form.Node != null)
+                            formProxy = state.Form.Node.FormFactory(state.FormId, state.FormType);
+                        if (formProxy == null)
+                        {
+                            idToRemove.Add(state.FormId);
+                            continue;
+                        }
                         form = (TeltaNexFormBase)formProxy.Form;
                     }
                     state.ReplaceForm(form, false);
