@@ -349,8 +349,9 @@ namespace TelneMex
                     MessageBox.Show("File was NOT saved. Invalid path and/or file name", "Invalid file name", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     // Any exception in this block, whether from path parsing or from saving, is
                     // reported as an invalid name. The working directory is then reset to the
-                    // remembered start directory.
-                    System.IO.Directory.SetCurrentDirectory(_Prefs.DefaultStartDirectory);
+                    // remembered start directory, if one has been remembered.
+                    if (_Prefs.DefaultStartDirectory.Length > 0)
+                        System.IO.Directory.SetCurrentDirectory(_Prefs.DefaultStartDirectory);
                 }
 
                 Cursor.Current = oldCursor;
@@ -381,9 +382,10 @@ namespace TelneMex
 						// Opening into several devices is allowed only when every selected node is
 						// class-compatible with the first one.
 						bool allowMult = true;
-						foreach (VenueNode venueNode in list)
+						foreach (object item in list)
 						{
-							if (venueNode != (VenueNode)list[0] && venueNode.Node.IsClassCompatible(((VenueNode)list[0]).Node.ClassName) == false)
+							VenueNode venueNode = item as VenueNode;
+							if (venueNode != null && venueNode != (VenueNode)list[0] && venueNode.Node.IsClassCompatible(((VenueNode)list[0]).Node.ClassName) == false)
 							{
 								allowMult = false;
 								break;
@@ -464,7 +466,8 @@ namespace TelneMex
 				catch 
 				{
 					MessageBox.Show("File was NOT saved. Invalid path and/or file name", "Invalid file name", MessageBoxButtons.OK, MessageBoxIcon.Error);
-					System.IO.Directory.SetCurrentDirectory(_Prefs.DefaultStartDirectory);
+					if (_Prefs.DefaultStartDirectory.Length > 0)
+						System.IO.Directory.SetCurrentDirectory(_Prefs.DefaultStartDirectory);
 					return;
 				}
 
