@@ -593,6 +593,7 @@ namespace TelneMex
             // never carries over from an earlier venue.
             if (_nodeManager.RootNodeCollection.AllNodes.Count > 0)
             {
+                this.menuToolsVenueRecalls.Enabled = false;
                 if (CheckPoint.IsAllowedGuiFunction(GuiFunctionIndexes.VenueRecallCommand))
                 {
                     foreach (Node node in _nodeManager.RootNodeCollection)
