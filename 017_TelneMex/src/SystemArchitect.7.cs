@@ -440,7 +440,7 @@ namespace TelneMex
 				menuFileRecentVenue4.Enabled = false;
 				menuFileNew.Enabled = false;
 			}
-			else if (!CheckPoint.IsAllowedGuiFunction(GuiFunctionIndexes.VenueSave))
+			if (!CheckPoint.IsAllowedGuiFunction(GuiFunctionIndexes.VenueSave))
 			{
 				menuFileSave.Enabled = false;
 				menuFileSaveVenueAs.Enabled = false;
