@@ -82,7 +82,7 @@ namespace TelneMex
             string tempFileName = FileSystem.GetTempFileName();
             XmlTextWriter xtw = new XmlTextWriter(tempFileName, null);
 			// Set on every failure path inside the try so the finally block deletes the temporary
-			// file. When it stays false, control falls through to the move below.
+			// file. When it stays false, the temporary file has already been moved into place.
 			bool reportError = false;
 			xtw.Formatting = Formatting.Indented;
 			xtw.IndentChar = '\t';
@@ -265,8 +265,11 @@ namespace TelneMex
                 // Closes the root Venue element opened at the start of the try.
                 xtw.WriteEndElement();  //end <Venue>
 
-				// The recent-file list and the dirty flag are updated before the file has been
-				// moved into place.
+				// The writer is closed and the file moved into place before the recent-file list
+				// and the dirty flag are updated. The final argument allows overwriting an
+				// existing venue file.
+				xtw.Close();
+				FileSystem.MoveFile(tempFileName, venueFilename, true);
 				AddToRecentFileList(venueFilename);
 				IsDirty = false;
             }
@@ -300,9 +303,6 @@ namespace TelneMex
                     FileSystem.DeleteFile(tempFileName);
 
             }//try/catch
-            // Runs only when the try finished normally. Every failure path returns from inside the
-            // try or catch first. The final argument allows overwriting an existing venue file.
-            FileSystem.MoveFile(tempFileName, venueFilename, true);
 
             //file saved properly, return true 
             return true;
