@@ -367,6 +367,7 @@ namespace TelneMex
             //
             this.cbUser.Location = new System.Drawing.Point(88, 22);
             this.cbUser.Name = "cbUser";
+            this.cbUser.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbUser.Size = new System.Drawing.Size(223, 21);
             this.cbUser.TabIndex = 0;
             this.cbUser.SelectedIndexChanged += new System.EventHandler(this.cbUser_SelectedIndexChanged);
