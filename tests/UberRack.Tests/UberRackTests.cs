@@ -384,6 +384,45 @@ public class UberRackTests : IDisposable
 		Assert.Equal(0, sub.SubscriberRow);
 	}
 
+	/// <summary>
+	/// An input row with no block of its own (inside a two-row block) gets no level link, and
+	/// OK still applies the wizard.
+	/// </summary>
+	[Fact]
+	public void TheZoneControllerWizardAppliesWithAnInputRowInsideATallerBlock()
+	{
+		UberRackNode node = NewNode(128);
+		Config(node).LinkObjects(2, 1);
+		Assert.Null(Config(node).FindObject(2, 1));
+		ZCWizard wizard = new ZCWizard(node);
+		_forms.Add(wizard);
+		wizard.Show();
+		Field<ComboBox>(wizard, "Addr11Type").SelectedIndex = 1;  // ZC-1 at address 11
+		wizard.DialogResult = DialogResult.OK;
+		wizard.Close();
+
+		Assert.IsType<ZCLevelUberRackObject>(((UberRackVirtualDevice)node.VirtualDevices[2]).FindObject(8, 0));
+	}
+
+	/// <summary>
+	/// The analyser's Scale switches the graph and meters between the 15 and 30 dB spans.
+	/// </summary>
+	[Fact]
+	public void TheAnalyserEditorFollowsItsScale()
+	{
+		UberRackNode node = NewNode(128);
+		UberRackObject rta = Config(node).FindObject(1, 0);
+		telveroControlForm editor = Open<telveroControlForm>(rta.Edit(FormTypes.Normal));
+		telveroGraph graph = Field<telveroGraph>(editor, "Graph");
+		TeltaNexComboBox scale = Field<TeltaNexComboBox>(editor, "ScaleComboBox");
+		Assert.Equal(-30, graph.MinGain);
+		scale.SelectByUser(0);
+		Assert.Equal(0, rta.StateVariables[3].UnitValue);
+		Assert.Equal(-15, graph.MinGain);
+		scale.SelectByUser(1);
+		Assert.Equal(-30, graph.MinGain);
+	}
+
 	[Fact]
 	public void LocateTurnsTheDeviceIndicationOnAndOff()
 	{
