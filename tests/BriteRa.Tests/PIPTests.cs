@@ -420,6 +420,30 @@ public class PIPTests
 	}
 
 	/// <summary>
+	/// Offline in link mode, the I-Tech keeps its output attenuators apart by the offset they had
+	/// when linked, whichever channel the user changes, one after the other.
+	/// </summary>
+	[Fact]
+	public void ITechLinkedAttenuatorsFollowEachOtherOffline()
+	{
+		CrownBase itech = NewAmp(26);
+		SetValue(SV(itech, 2160), -10);
+		SetValue(SV(itech, 3160), -16);
+		SetValue(SV(itech, 5), 1);
+
+		SetValue(SV(itech, 2160), -20);
+		Assert.Equal(-26, SV(itech, 3160).UnitValue);
+		SetValue(SV(itech, 3160), -30);
+		Assert.Equal(-24, SV(itech, 2160).UnitValue);
+	}
+
+	private static void SetValue(StateVariable sv, double value)
+	{
+		sv.UnitValue = value;
+		sv.FireChangeNotification(null, eSvChangeType.Value);
+	}
+
+	/// <summary>
 	/// A program icon offers Copy and Paste where the form gave it settings to copy: the USP3's
 	/// form gives its amplifier icons none (their menu does not open and Copy does nothing), its
 	/// output limiter icons a list.
