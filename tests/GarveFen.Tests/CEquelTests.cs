@@ -243,6 +243,30 @@ public class CEquelTests
 	}
 
 	/// <summary>
+	/// The output EQ shows both channels while "show all" is on; once the amp is bridged with
+	/// channel 1 selected, it shows channel 1 alone.
+	/// </summary>
+	[Fact]
+	public void OutputEqShowsOneChannelOnceTheAmpIsBridged()
+	{
+		GarveFenBase amp = NewAmp(48);
+		Form f = Open(amp, 9 + 32);
+		try
+		{
+			TeltaNexEQGraph graph = Field<TeltaNexEQGraph>(f, "teltaNexEQGraph1");
+			Raise(Field<Control>(f, "btnShowAllChannels"), "OnClick", EventArgs.Empty);
+			Assert.Equal(ChannelVisibility.BothChannelsAlone, graph.ChannelVisibility);
+
+			Set(SV(amp, 0, 120, 0, 1), 1);
+			Assert.Equal(ChannelVisibility.SelectiveChannel, graph.ChannelVisibility);
+		}
+		finally
+		{
+			f.Close();
+		}
+	}
+
+	/// <summary>
 	/// A band of the input EQ: the curve shows its state variables and dragging it sets them.
 	/// </summary>
 	[Fact]
