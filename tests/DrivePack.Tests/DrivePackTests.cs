@@ -591,4 +591,33 @@ public class DrivePackTests
 			f.Close();
 		}
 	}
+
+	/// <summary>
+	/// A master panel's Flat and Restore work on the modules that are there and pass over one that
+	/// is gone from the venue.
+	/// </summary>
+	[Theory]
+	[InlineData(typeof(DPMasterBasicForm))]
+	[InlineData(typeof(DPMasterInputEQForm))]
+	public void MasterPanelFlatAndRestorePassOverAModuleThatIsGone(Type panelType)
+	{
+		DrivePackBase a = NewModule(34);
+		a.NodeManager.StateVariables[5101].UnitValue = 2000;
+		List<PanelNode> nodes = Panel(a);
+		nodes.Add(new PanelNode("Gone", a.ClassName, a.NodeManager.ClassID, 9999));
+		Form panel = (Form)Activator.CreateInstance(panelType, nodes);
+		panel.Show();
+		Application.DoEvents();
+		try
+		{
+			Raise(Field<Control>(panel, "btnFlat"), "OnClick");
+			Assert.Equal(1000, SV(a, 5101), 3);
+			Raise(Field<Control>(panel, "btnRestore"), "OnClick");
+			Assert.Equal(2000, SV(a, 5101), 3);
+		}
+		finally
+		{
+			panel.Close();
+		}
+	}
 }
