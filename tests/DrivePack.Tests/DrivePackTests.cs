@@ -620,4 +620,15 @@ public class DrivePackTests
 			panel.Close();
 		}
 	}
+
+	/// <summary>
+	/// A module section that has no form of its own (the presets) opens nothing.
+	/// </summary>
+	[Fact]
+	public void ASectionWithoutAFormOpensNothing()
+	{
+		DrivePackBase dp = NewModule(34);
+		FormProxy proxy = dp.FormFactory(new FormId(dp.Address, 0, (uint)DRADETIAForms.Presets), FormTypes.Control);
+		Assert.Null(proxy == null ? null : proxy.Form);
+	}
 }
