@@ -339,6 +339,23 @@ public class MainFormTests
 	}
 
 	[Fact]
+	public void ASaveWhoseFileCantBePutInPlaceFailsAndTheVenueStaysChanged()
+	{
+		WritePreferences();
+		string folder = Path.Combine(Path.GetTempPath(), "TelneMexTests" + Guid.NewGuid().ToString("N") + ".venue");
+		List<KeyValuePair<string, string>> window = Run("save-onto-folder", folder);
+		Directory.Delete(folder, true);
+		Assert.Equal("False|True", Value(window, "saved"));
+	}
+
+	[Fact]
+	public void AUserWithoutVenueRightsHasNoSaveInTheFileMenu()
+	{
+		WritePreferences();
+		Assert.Equal("False|False|False|False", Value(Run("no-rights-menu"), "save"));
+	}
+
+	[Fact]
 	public void ThePanelShortcutStartsThisProgramWithTheVenueAndThePanel()
 	{
 		string venue = VenueWithPanel("Shortcut.venue");

@@ -68,6 +68,10 @@ public static class Scenario
 				ReaddressVenue(form, commandLine[0]);
 			else if (args[0] == "tablet-open")
 				TabletOpen(form, commandLine[0]);
+			else if (args[0] == "save-onto-folder")
+				SaveOntoFolder(form, commandLine[0]);
+			else if (args[0] == "no-rights-menu")
+				NoRightsMenu(form);
 			else if (args[0] == "resize")
 			{
 				form.WindowState = FormWindowState.Normal;
@@ -483,6 +487,38 @@ public static class Scenario
 		panel.FormId = form.CustomPanels.CreateNewCustomPanelFormId();
 		form.CustomPanels.AddCustomControlPanel(panel);
 		Console.WriteLine("saved=" + form.SaveXml(file));
+	}
+
+	/// <summary>
+	/// A changed venue saved under the name of a folder, where its file can't be put; the error
+	/// box is answered. Prints what the save returned and whether the venue is still changed.
+	/// </summary>
+	private static void SaveOntoFolder(SystemArchitect form, string folder)
+	{
+		Directory.CreateDirectory(folder);
+		form.IsDirty = true;
+		bool saved = true;
+		WithDialog(form, () => saved = form.SaveXml(folder), dialog => dialog.DialogResult = DialogResult.OK);
+		Console.WriteLine("saved=" + saved + "|" + form.IsDirty);
+		form.IsDirty = false;
+	}
+
+	/// <summary>
+	/// Access control on, and a user the admin added, with no rights given, logged in; prints
+	/// whether each save item of the File menu is enabled, then the admin logs in again.
+	/// </summary>
+	private static void NoRightsMenu(SystemArchitect form)
+	{
+		AccessControlManager.EnableAccessControl("secret");
+		AccessControlManager.AuthenticateUser(TELTANEX.VALRIBEX.AccessControl.SAUser.ADMIN_USER_NAME, "secret");
+		AccessControlManager.AddUser("bob", "pw");
+		AccessControlManager.AuthenticateUser("bob", "pw");
+		Call(form, "SetMenuItemsStateFromAC");
+		Console.WriteLine("save=" + string.Join("|", new[] { "menuFileSave", "menuFileSaveVenueAs", "menuFileSaveVenueFile", "menuFileSaveDeviceFile" }
+			.Select(name => ((ToolStripItem)Field(form, name)).Enabled)));
+		// the admin may close the window
+		AccessControlManager.AuthenticateUser(TELTANEX.VALRIBEX.AccessControl.SAUser.ADMIN_USER_NAME, "secret");
+		form.SetDirty(false);
 	}
 
 	/// <summary>
