@@ -117,7 +117,7 @@ namespace ObnoDex
 		/// <summary>
 		/// Flag of the state variable whose first attach subscribes its object (the meters).
 		/// </summary>
-		public const SVFLAGS SubscriptionTrigger = (SVFLAGS)2;
+		public const SVFLAGS SubscriptionTrigger = SVFLAGS.Sensor;
 
 		/// <summary>
 		/// What a state variable class is: name, type, range, value of a device not read yet and
