@@ -173,7 +173,7 @@ namespace ObnoDex
                 TELTANEX.VALRIBEX.Storage.StateVariable sv = obj.StateVariableFactory((ushort)Tables.ObjSvClassIds[iClassIndex][idxSv], idxSv);
 
                 //we need to attach only for the trigger variable!
-                if (((int)sv.Flags & 2) == 2)
+                if ((sv.Flags & Tables.SubscriptionTrigger) == Tables.SubscriptionTrigger)
                 {
                     sv_SubscriptionTrigger = sv;
                 }
@@ -185,7 +185,7 @@ namespace ObnoDex
             // there gets here.
             if (sv_SubscriptionTrigger != null
                 &&
-                ((int)sv_SubscriptionTrigger.Flags & 2) == 2
+                (sv_SubscriptionTrigger.Flags & Tables.SubscriptionTrigger) == Tables.SubscriptionTrigger
                )
             {
                 sv_SubscriptionTrigger.SvAttached += new TELTANEX.VALRIBEX.Storage.SvAttachHandler(sv_SvAttached);
