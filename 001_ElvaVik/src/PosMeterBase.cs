@@ -511,10 +511,10 @@ namespace ElvaVik
             // The >= 0 test keeps an unassigned id (-1, cast to 65535) from matching svid 65535.
             if ( svid == (ushort)m_svidPosition && m_svidPosition >= 0)
             {
-                double bla = SVPosition;
-                bla = Math.Min(1.0, bla);
-                bla = Math.Max(0.00, bla);
-                Position = bla;
+                double pos = SVPosition;
+                pos = Math.Min(1.0, pos);
+                pos = Math.Max(0.00, pos);
+                Position = pos;
             }
 
             if ( svid == (ushort)m_svidStatus && m_svidStatus >= 0)
