@@ -1126,13 +1126,13 @@ namespace ElvaVik {
 				
 				// Everything is composed in an offscreen bitmap and copied in one call to avoid
 				// flicker.
-				Bitmap bmOctopus = new Bitmap(Width, Height, g);
-				Graphics o = Graphics.FromImage(bmOctopus);
+				Bitmap bmOffscreen = new Bitmap(Width, Height, g);
+				Graphics o = Graphics.FromImage(bmOffscreen);
                 o.SmoothingMode = SmoothingMode.HighQuality;
 				if (VelrovelControlSettings.s_bEmulateDrawBackground) {
-					m_bk.DrawBackground(bmOctopus, g);
+					m_bk.DrawBackground(bmOffscreen, g);
 				} else if (VelrovelControlSettings.s_bDrawBackgroundInDraw) {
-					base.DrawBackground(bmOctopus, g);
+					base.DrawBackground(bmOffscreen, g);
 				}
 				if (VelrovelControlSettings.s_bSetTransparentBackColor) {
 					this.BackColor = Color.Transparent;
@@ -1295,9 +1295,9 @@ namespace ElvaVik {
 					}
 				}
 				
-				g.DrawImageUnscaled(bmOctopus, 0, 0, Width, Height);
+				g.DrawImageUnscaled(bmOffscreen, 0, 0, Width, Height);
 				o.Dispose();
-				bmOctopus.Dispose();
+				bmOffscreen.Dispose();
 				
 				// draw greyed indicator
 				if (Greyed || !Enabled) {
@@ -1629,8 +1629,8 @@ namespace ElvaVik {
 			if (Width <= 0 || Height <= 0)
 				return;
 			Graphics g = ea.Graphics;
-			Bitmap bmOctopus = new Bitmap(Width, Height, g);
-			Graphics o = Graphics.FromImage(bmOctopus);
+			Bitmap bmOffscreen = new Bitmap(Width, Height, g);
+			Graphics o = Graphics.FromImage(bmOffscreen);
 			o.PixelOffsetMode = PixelOffsetMode.Half; // forbid shifting coordinate system of 1 pixel
 			o.SmoothingMode = SmoothingMode.HighQuality;
 			// start with fill background with parents background.
@@ -1644,13 +1644,13 @@ namespace ElvaVik {
 				o.FillRectangle(new SolidBrush(BackColor), ClientRectangle);
 			}
 			// let base class draw complex background.
-			base.DrawBackground(bmOctopus, g); // inherited method of teltanex meter
+			base.DrawBackground(bmOffscreen, g); // inherited method of teltanex meter
 			if (m_BkImageBasic != null) {
 				o.DrawImageUnscaled(m_BkImageBasic, 0, 0);
 			}
-			g.DrawImageUnscaled(bmOctopus, 0, 0, Width, Height);
+			g.DrawImageUnscaled(bmOffscreen, 0, 0, Width, Height);
 			o.Dispose();
-			bmOctopus.Dispose();
+			bmOffscreen.Dispose();
 		}
 
 		public VelrovelBackgroundEmulation getBackgroundEmulation() {
