@@ -80,10 +80,9 @@ namespace PrinoMex
 					default:
 						return null;
 				}
-				((Form)ControlForms[anAddr]).Closed += new EventHandler(CrownForm_Closed);
+				ControlForms[anAddr].Closed += new EventHandler(CrownForm_Closed);
 			}
-			FormId fid = new FormId(node.Address, 0, anAddr);
-			return new FormProxy((Form)ControlForms[anAddr], fid, new FormsAvailable(FormsAvailable.TypeNormal), FormTypes.Control);
+			return new FormProxy(ControlForms[anAddr], new FormId(node.Address, 0, anAddr), new FormsAvailable(FormsAvailable.TypeNormal), FormTypes.Control);
 		}
 	}
 }
