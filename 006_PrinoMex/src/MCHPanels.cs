@@ -111,11 +111,11 @@ namespace PrinoMex
 				case "piSource":
 				case "piInput": return Objects(node.GetObject(3, 12, ch));
 				case "piInCompress":
-				case "piComp": return Objects(node.GetObject(4, 14, ch));
+				case "piComp": return Objects(node.GetObject(CrownMCSubsys.MAINSS, (byte)MCHMasterSubss.InputCompressor, ch));
 				case "piInEQ":
-				case "piInputEQ": return Objects(node.GetObject(4, 16, ch));
+				case "piInputEQ": return Objects(node.GetObject(CrownMCSubsys.MAINSS, (byte)MCHMasterSubss.InputEQ, ch));
 				case "piInDelay":
-				case "piInputDelay": return Objects(node.GetObject(4, 34, ch));
+				case "piInputDelay": return Objects(node.GetObject(CrownMCSubsys.MAINSS, (byte)MCHMasterSubss.InputDelays, ch));
 				case "piXOver":
 				case "piXover": return Objects(node.GetObject(5, 24, ch));
 				case "piOutEQ":
@@ -124,8 +124,12 @@ namespace PrinoMex
 				case "piOutputDelay": return Objects(node.GetObject(5, 15, ch));
 				case "piOutLimiter":
 				case "piLimit": return Objects(node.GetObject(5, 35, ch), node.GetObject(5, 36, ch));
-				case "piAmp": return Objects(node.GetObject(6, 13, ch), node.GetObject(6, 37, ch), node.GetObject(6, 38, ch),
-					node.GetObject(6, 39, ch), node.GetObject(6, 42, 0), node.GetObject(10, 56, 0));
+				case "piAmp": return Objects(node.GetObject((byte)EObjectMCH.AmplifierGain, (byte)ESubObjectMCH.OutputEnable, ch),
+					node.GetObject((byte)EObjectMCH.StatusFlags, (byte)ESubObjectMCH.ErrorReportingStatus, ch),
+					node.GetObject((byte)EObjectMCH.ClipConditions, (byte)ESubObjectMCH.ClipErrorEvent, ch),
+					node.GetObject((byte)EObjectMCH.ThermalConditions, (byte)ESubObjectMCH.ThermalStatus, ch),
+					node.GetObject((byte)EObjectMCH.ChannelBridgeSettings, (byte)ESubObjectMCH.ChannelLRConfig, 0),
+					node.GetObject((byte)EObjectMCH.MiscellaneousFlags, (byte)ESubObjectMCH.OutOfRangeFlags, 0));
 				case "piLoad": return Objects(node.GetObject(7, 43, ch));
 			}
 			return new TELTANEX.VALRIBEX.Storage.Object[0];
