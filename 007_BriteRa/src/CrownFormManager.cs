@@ -100,11 +100,11 @@ namespace BriteRa
 				}
 				if (form == null)
 					return null;
-				((Form)form).Closed += new EventHandler(CrownForm_Closed);
+				form.Closed += new EventHandler(CrownForm_Closed);
 				ControlForms[anAddr] = form;
 			}
 			FormId fid = new FormId(node.Address, 0, (ushort)anAddr);
-			return new FormProxy((Form)ControlForms[anAddr], fid, new FormsAvailable(1), FormTypes.Control);
+			return new FormProxy(ControlForms[anAddr], fid, new FormsAvailable(FormsAvailable.TypeNormal), FormTypes.Control);
 		}
 	}
 }

@@ -40,10 +40,10 @@ namespace GarveFen
 				ControlForms[anAddr] = CreateForm((CQPanels)(anAddr % 32), (byte)(anAddr / 32));
 				if (ControlForms[anAddr] == null)
 					return null;
-				((Form)ControlForms[anAddr]).Closed += new EventHandler(CrownForm_Closed);
+				ControlForms[anAddr].Closed += new EventHandler(CrownForm_Closed);
 			}
 			FormId fid = new FormId(node.Address, 0, (ushort)anAddr);
-			return new FormProxy((Form)ControlForms[anAddr], fid, new FormsAvailable(1), FormTypes.Control);
+			return new FormProxy(ControlForms[anAddr], fid, new FormsAvailable(FormsAvailable.TypeNormal), FormTypes.Control);
 		}
 
 		private TeltaNexControlForm CreateForm(CQPanels panel, byte channel)
