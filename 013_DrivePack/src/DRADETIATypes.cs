@@ -85,7 +85,7 @@ namespace DrivePack
 	{
 		public enum SVList : ushort
 		{
-			SV_MODEL_NA = (ushort)SVID.Device_Model
+			SV_MODEL_NA = SVID.Device_Model
 		}
 	}
 
@@ -97,7 +97,7 @@ namespace DrivePack
 	{
 		public enum eMasterHelpIDs : ushort
 		{
-			INPUT_PROCESSING = (ushort)DRADETIAForms.InputEQ
+			INPUT_PROCESSING = DRADETIAForms.InputEQ
 		}
 
 		public const int state_variable_device_user_label = 302;
