@@ -8,8 +8,7 @@ namespace VALVAVEL.telvero.UberRack
     using TELTANEX.VALRIBEX.Controls;
 
     /// <summary>
-    /// What the other pieces call and none holds: binding the controls, the preset buttons, the
-    /// timers, the keys and the debug menu.
+    /// Binding the controls, the preset buttons, the timers, the keys and the debug menu.
     /// </summary>
     public partial class ProductForm : TeltaNexProductForm
     {

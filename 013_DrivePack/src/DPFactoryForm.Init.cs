@@ -7,7 +7,8 @@ namespace DrivePack
 	/// <summary>
 	/// The factory form's InitializeComponent: it creates the controls, builds the File menu (save
 	/// and load the amplifier parameters as XML), the three tabs and the parts of the Testing tab
-	/// the pieces leave out, then runs the pieces, which set the controls up and fill the panels.
+	/// the other layout parts leave out, then runs InitializeComponentPart2 to 7, which set the
+	/// controls up and fill the panels.
 	/// </summary>
 	public partial class DPFactoryForm : PelmeFen.MelroTo
 	{

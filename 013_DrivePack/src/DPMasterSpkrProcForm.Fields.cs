@@ -7,7 +7,7 @@ using CyriTix;
 namespace DrivePack
 {
 	/// <summary>
-	/// The fields the speaker processing master panel's pieces use.
+	/// The speaker processing master panel's controls and state.
 	/// </summary>
 	public partial class DPMasterSpkrProcForm : CrownMasterControlForm
 	{
