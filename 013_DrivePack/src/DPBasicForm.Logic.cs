@@ -75,13 +75,13 @@ namespace DrivePack
 		{
 			InitializeControl(btnAmpEnable, true, 1002);
 			InitializeControl(ilThermal, true, 1201);
-			InitializeControl(btnBypass, true, 500);
+			InitializeControl(btnBypass, true, HelpIDs.state_variable_l_filters_of_bypass);
 			ilReady.StateVariableItems = new StateVariableItem[] { new StateVariableItem(node.NodeManager, 1001, 0), new StateVariableItem(node.NodeManager, 1003, 0) };
 			ilReady.ValueEquation = "DRADETIASpcl(P)";
 
 			if (teltaNexFiltersGraph != null)
 			{
-				StateVariableItem[] bypass = { new StateVariableItem(node.NodeManager, 500, 0) };
+				StateVariableItem[] bypass = { new StateVariableItem(node.NodeManager, HelpIDs.state_variable_l_filters_of_bypass, 0) };
 				DRADETIAUtils.InitFiltersGraph(teltaNexFiltersGraph, node, 0, fFilterBank);
 				teltaNexFiltersGraph.Channels[0].Attach(bypass);
 				DRADETIAUtils.InitFiltersGraph(teltaNexFiltersGraph, node, 1, fFilterBank);
@@ -89,7 +89,7 @@ namespace DrivePack
 			}
 
 			// Input
-			InitializeControl(gmInGain, true, 3109);
+			InitializeControl(gmInGain, true, HelpIDs.state_variable_l_dynamics_gr_report_rms);
 			InitializeControl(slInFader, true, 2100);
 			InitializeControl(spInFader, true, 2100);
 			InitializeControl(btnInMute, true, 2101);
