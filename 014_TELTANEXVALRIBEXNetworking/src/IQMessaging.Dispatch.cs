@@ -17,17 +17,17 @@ namespace TELTANEX.VALRIBEX.Networking
 		private static ushort count = 0;
 		private static readonly object seqNumLock = new object();
 
-		// backing fields of the events declared with accessors in IQMessaging.2.cs
-		private ReceiveUnsubscribeEventLogHandler ce;
-		private ReceiveRequestEventLogHandler cf;
-		private ReceiveRequestEventLogInfoHandler cg;
-		private HandleCustomMessageHandler ch;
-		private ReceiveStartFlashSessionHandler cj;
-		private ReceiveEndFlashSessionHandler ck;
-		private ReceiveEndFlashSessionInfoHandler cl;
-		private ReceiveFlashEraseHandler cm;
-		private ReceiveFlashWriteHandler cn;
-		private ReceiveACKHandler co;
+		// backing fields of the events declared with accessors in IQMessaging.NetworkAndSvMessages.cs
+		private ReceiveUnsubscribeEventLogHandler _ReceiveUnsubscribeEventLog;
+		private ReceiveRequestEventLogHandler _ReceiveRequestEventLog;
+		private ReceiveRequestEventLogInfoHandler _ReceiveRequestEventLogInfo;
+		private HandleCustomMessageHandler _HandleCustomMessage;
+		private ReceiveStartFlashSessionHandler _ReceiveStartFlashSession;
+		private ReceiveEndFlashSessionHandler _ReceiveEndFlashSession;
+		private ReceiveEndFlashSessionInfoHandler _ReceiveEndFlashSessionInfo;
+		private ReceiveFlashEraseHandler _ReceiveFlashErase;
+		private ReceiveFlashWriteHandler _ReceiveFlashWrite;
+		private ReceiveACKHandler _ReceiveACK;
 
 		/// <summary>
 		/// Takes one frame from the GUI connection and raises its event. Returns false when no
@@ -94,7 +94,7 @@ namespace TELTANEX.VALRIBEX.Networking
 
 			if ((flags & FLAGS.IQMSGFLAG_ACK) != 0)
 			{
-				co?.Invoke(h);
+				_ReceiveACK?.Invoke(h);
 				return;
 			}
 			if ((flags & FLAGS.IQMSGFLAG_ERROR) != 0)
@@ -266,13 +266,13 @@ namespace TELTANEX.VALRIBEX.Networking
 					ReceiveEventLogSubscriptionData?.Invoke(Decode<M_IQDATA_EVENTLOGSUBSCRIPTIONDATA>(frame).Events, dest, src, flags);
 					break;
 				case METHODS.UnsubscribeEventLog:
-					ce?.Invoke(Decode<M_IQDATA_UNSUBSCRIBEEVENTLOG>(frame).InterestMask, dest, src, flags);
+					_ReceiveUnsubscribeEventLog?.Invoke(Decode<M_IQDATA_UNSUBSCRIBEEVENTLOG>(frame).InterestMask, dest, src, flags);
 					break;
 				case METHODS.RequestEventLog:
 					if (info)
-						cg?.Invoke(Decode<M_IQDATA_EVENTLOGSUBSCRIPTIONDATA>(frame).Events, dest, src, flags);
+						_ReceiveRequestEventLogInfo?.Invoke(Decode<M_IQDATA_EVENTLOGSUBSCRIPTIONDATA>(frame).Events, dest, src, flags);
 					else
-						cf?.Invoke(dest, src, flags);
+						_ReceiveRequestEventLog?.Invoke(dest, src, flags);
 					break;
 
 				case METHODS.CreateVD:
@@ -375,21 +375,21 @@ namespace TELTANEX.VALRIBEX.Networking
 					break;
 
 				case METHODS.StartFlashSession:
-					cj?.Invoke(Decode<M_IQDATA_STARTFLASHSESSION>(frame).flashTarget, dest, src, flags);
+					_ReceiveStartFlashSession?.Invoke(Decode<M_IQDATA_STARTFLASHSESSION>(frame).flashTarget, dest, src, flags);
 					break;
 				case METHODS.EndFlashSession:
 					if (info)
-						cl?.Invoke(h, Decode<M_IQINFO_ENDFLASHSESSION>(frame).status);
+						_ReceiveEndFlashSessionInfo?.Invoke(h, Decode<M_IQINFO_ENDFLASHSESSION>(frame).status);
 					else
-						ck?.Invoke(Decode<M_IQDATA_ENDFLASHSESSION>(frame).checkSum, dest, src, flags);
+						_ReceiveEndFlashSession?.Invoke(Decode<M_IQDATA_ENDFLASHSESSION>(frame).checkSum, dest, src, flags);
 					break;
 				case METHODS.FlashErase:
-					cm?.Invoke(Decode<M_IQDATA_FLASHERASE>(frame).address, dest, src, flags);
+					_ReceiveFlashErase?.Invoke(Decode<M_IQDATA_FLASHERASE>(frame).address, dest, src, flags);
 					break;
 				case METHODS.FlashWrite:
 				{
 					M_IQDATA_FLASHWRITE d = Decode<M_IQDATA_FLASHWRITE>(frame);
-					cn?.Invoke(d.address, d.blockData, dest, src, flags);
+					_ReceiveFlashWrite?.Invoke(d.address, d.blockData, dest, src, flags);
 					break;
 				}
 
@@ -397,7 +397,7 @@ namespace TELTANEX.VALRIBEX.Networking
 					// methods of the device parts (and SetVenueTable, which only devices take)
 					if (!DeprecatedProcessExtendedMessages(frame, ti))
 					{
-						ch?.Invoke(frame, ti);
+						_HandleCustomMessage?.Invoke(frame, ti);
 						ReceiveCustomMessage?.Invoke(frame, ti);
 					}
 					break;

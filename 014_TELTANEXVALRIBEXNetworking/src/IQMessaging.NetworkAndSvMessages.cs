@@ -19,62 +19,62 @@ namespace TELTANEX.VALRIBEX.Networking
 			// Every event accessor takes the lock on this instance, so concurrent subscribe and
 			// unsubscribe calls are serialized. Any other code that locks this object contends for
 			// the same lock.
-			add { lock (this) { ce += value; } }
-			remove { lock (this) { ce -= value; } }
+			add { lock (this) { _ReceiveUnsubscribeEventLog += value; } }
+			remove { lock (this) { _ReceiveUnsubscribeEventLog -= value; } }
 		}
 
 		public event ReceiveRequestEventLogHandler ReceiveRequestEventLog
 		{
-			add { lock (this) { cf += value; } }
-			remove { lock (this) { cf -= value; } }
+			add { lock (this) { _ReceiveRequestEventLog += value; } }
+			remove { lock (this) { _ReceiveRequestEventLog -= value; } }
 		}
 
 		public event ReceiveRequestEventLogInfoHandler ReceiveRequestEventLogInfo
 		{
-			add { lock (this) { cg += value; } }
-			remove { lock (this) { cg -= value; } }
+			add { lock (this) { _ReceiveRequestEventLogInfo += value; } }
+			remove { lock (this) { _ReceiveRequestEventLogInfo -= value; } }
 		}
 
 		public event HandleCustomMessageHandler HandleCustomMessage
 		{
-			add { lock (this) { ch += value; } }
-			remove { lock (this) { ch -= value; } }
+			add { lock (this) { _HandleCustomMessage += value; } }
+			remove { lock (this) { _HandleCustomMessage -= value; } }
 		}
 
 		public event ReceiveStartFlashSessionHandler ReceiveStartFlashSession
 		{
-			add { lock (this) { cj += value; } }
-			remove { lock (this) { cj -= value; } }
+			add { lock (this) { _ReceiveStartFlashSession += value; } }
+			remove { lock (this) { _ReceiveStartFlashSession -= value; } }
 		}
 
 		public event ReceiveEndFlashSessionHandler ReceiveEndFlashSession
 		{
-			add { lock (this) { ck += value; } }
-			remove { lock (this) { ck -= value; } }
+			add { lock (this) { _ReceiveEndFlashSession += value; } }
+			remove { lock (this) { _ReceiveEndFlashSession -= value; } }
 		}
 
 		public event ReceiveEndFlashSessionInfoHandler ReceiveEndFlashSessionInfo
 		{
-			add { lock (this) { cl += value; } }
-			remove { lock (this) { cl -= value; } }
+			add { lock (this) { _ReceiveEndFlashSessionInfo += value; } }
+			remove { lock (this) { _ReceiveEndFlashSessionInfo -= value; } }
 		}
 
 		public event ReceiveFlashEraseHandler ReceiveFlashErase
 		{
-			add { lock (this) { cm += value; } }
-			remove { lock (this) { cm -= value; } }
+			add { lock (this) { _ReceiveFlashErase += value; } }
+			remove { lock (this) { _ReceiveFlashErase -= value; } }
 		}
 
 		public event ReceiveFlashWriteHandler ReceiveFlashWrite
 		{
-			add { lock (this) { cn += value; } }
-			remove { lock (this) { cn -= value; } }
+			add { lock (this) { _ReceiveFlashWrite += value; } }
+			remove { lock (this) { _ReceiveFlashWrite -= value; } }
 		}
 
 		public event ReceiveACKHandler ReceiveACK
 		{
-			add { lock (this) { co += value; } }
-			remove { lock (this) { co -= value; } }
+			add { lock (this) { _ReceiveACK += value; } }
+			remove { lock (this) { _ReceiveACK -= value; } }
 		}
 
 		//------------------------------------------------------------------------------
