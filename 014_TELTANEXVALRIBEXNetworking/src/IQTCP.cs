@@ -518,32 +518,32 @@ namespace TELTANEX.VALRIBEX.Networking
 			{
 				this.udpStream = this.Phy.getStream(phyAddress1, phyAddress, 0, (object)this.proxySocket);
 			}
-			IQFRAME flag = new IQFRAME();
-			flag.Header.Version = IQTCP.IQNET_CURRENT_VERSION;
-			flag.Header.Src = new IQNetAddress(this.myNodeAddress, 0);
-			flag.Header.Dest = new IQNetAddress(65535, 0);
-			flag.Header.Method = 0;
-			flag.Header.HopCount = 2;
+			IQFRAME frame = new IQFRAME();
+			frame.Header.Version = IQTCP.IQNET_CURRENT_VERSION;
+			frame.Header.Src = new IQNetAddress(this.myNodeAddress, 0);
+			frame.Header.Dest = new IQNetAddress(65535, 0);
+			frame.Header.Method = 0;
+			frame.Header.HopCount = 2;
 			M_IQDATA_DISCO mIQDATADISCO = new M_IQDATA_DISCO();
 			mIQDATADISCO.Node = this.myNodeAddress;
 			mIQDATADISCO.Twiddle();
-			flag.Payload = mIQDATADISCO.ToByteArray();
-			this.AppendNetworkInfo(flag);
-			int totalPacketLength = (int)flag.Header.TotalPacketLength;
-			ushort node = flag.Header.Dest.node;
+			frame.Payload = mIQDATADISCO.ToByteArray();
+			this.AppendNetworkInfo(frame);
+			int totalPacketLength = (int)frame.Header.TotalPacketLength;
+			ushort node = frame.Header.Dest.node;
 			byte[] numArray = new byte[totalPacketLength];
-			flag.Header.Method = 3;
-			Buffer.BlockCopy(flag.Header.ToByteArray(), 0, numArray, 0, (int)flag.Header.HeaderLen);
-			if (flag.Payload != null)
+			frame.Header.Method = 3;
+			Buffer.BlockCopy(frame.Header.ToByteArray(), 0, numArray, 0, (int)frame.Header.HeaderLen);
+			if (frame.Payload != null)
 			{
-				Buffer.BlockCopy(flag.Payload, 0, numArray, (int)flag.Header.HeaderLen, totalPacketLength - flag.Header.HeaderLen);
+				Buffer.BlockCopy(frame.Payload, 0, numArray, (int)frame.Header.HeaderLen, totalPacketLength - frame.Header.HeaderLen);
 			}
 			this.udpStream.Send(numArray, totalPacketLength, 20000);
-			flag.Header.Method = 0;
-			Buffer.BlockCopy(flag.Header.ToByteArray(), 0, numArray, 0, (int)flag.Header.HeaderLen);
-			if (flag.Payload != null)
+			frame.Header.Method = 0;
+			Buffer.BlockCopy(frame.Header.ToByteArray(), 0, numArray, 0, (int)frame.Header.HeaderLen);
+			if (frame.Payload != null)
 			{
-				Buffer.BlockCopy(flag.Payload, 0, numArray, (int)flag.Header.HeaderLen, totalPacketLength - flag.Header.HeaderLen);
+				Buffer.BlockCopy(frame.Payload, 0, numArray, (int)frame.Header.HeaderLen, totalPacketLength - frame.Header.HeaderLen);
 			}
 			this.udpStream.Send(numArray, totalPacketLength, 20000);
 		}
@@ -710,12 +710,12 @@ namespace TELTANEX.VALRIBEX.Networking
 			}
 			if (Frame.Header.Method == 0 && (int)(Frame.Header.Flags & FLAGS.IQMSGFLAG_ERROR) == 0)
 			{
-				bool flag = false;
-				bool flag1 = false;
+				bool nodeKnown = false;
+				bool addressChanged = false;
 				M_IQINFO_DISCO mIQINFODISCO = new M_IQINFO_DISCO();
-				IQNetNode size = null;
-				ushort node = 0;
-				bool flag2 = false;
+				IQNetNode netNode = null;
+				ushort oldAddress = 0;
+				bool openSocket = false;
 				byte[] numArray = new byte[mIQINFODISCO.SizeOf()];
 				if (Frame.Payload == null || Frame.Payload.Length < mIQINFODISCO.SizeOf() + TCPIPNetworkInfo.Size)
 				{
@@ -764,14 +764,14 @@ namespace TELTANEX.VALRIBEX.Networking
 				}
 				if (this.NodeIdIpAddresses.IsDuplicate(mIQINFODISCO.Node, tCPIPNetworkInfo.IPAddr))
 				{
-					ushort header = Frame.Header.Src.node;
+					ushort srcNode = Frame.Header.Src.node;
 					logType _logType = logType.Info;
 					logCategory _logCategory = logCategory.Application;
 					logPriority _logPriority = logPriority.Low;
 					DateTime now = DateTime.Now;
 					string str = "DuplicateConnectionDetected";
 					object[] icvar = new object[] { "Device detected with same device address but different IP address.\r\nNodeIdIpAddress.IsDuplicate(", Frame.Header.Src.node, ", ", sender, ")=true" };
-					TeltaNexLog.Log(header, _logType, _logCategory, _logPriority, now, str, string.Concat(icvar));
+					TeltaNexLog.Log(srcNode, _logType, _logCategory, _logPriority, now, str, string.Concat(icvar));
 					if (this.duplicateConnectionDetected != null)
 					{
 						this.duplicateConnectionDetected(Frame.Header.Src.node);
@@ -793,69 +793,69 @@ namespace TELTANEX.VALRIBEX.Networking
 							}
 							if (mIQINFODISCO.Node != current1.NodeAddr)
 							{
-								flag1 = true;
-								node = current1.NodeAddr;
+								addressChanged = true;
+								oldAddress = current1.NodeAddr;
 								current1.NodeAddr = mIQINFODISCO.Node;
 							}
-							size = current1;
-							flag = true;
+							netNode = current1;
+							nodeKnown = true;
 							break;
 						}
 						if (!this.LocalIPAddr.Equals(tCPIPNetworkInfo.IPAddr))
 						{
 							try
 							{
-								if (flag && !size.DestIPAddr.Equals(tCPIPNetworkInfo.IPAddr))
+								if (nodeKnown && !netNode.DestIPAddr.Equals(tCPIPNetworkInfo.IPAddr))
 								{
-									this.NodeList.Remove(size);
-									flag = false;
+									this.NodeList.Remove(netNode);
+									nodeKnown = false;
 								}
-								if (!flag)
+								if (!nodeKnown)
 								{
 									if (this.proxyConnection && tCPIPNetworkInfo.IPAddr.ToString() == this.proxyHost)
 									{
-										size = new IQNetNode(this.LocalIPAddr, tCPIPNetworkInfo.IPAddr, this, this.proxySocket, this.connectionTimeout);
+										netNode = new IQNetNode(this.LocalIPAddr, tCPIPNetworkInfo.IPAddr, this, this.proxySocket, this.connectionTimeout);
 										this.proxyNodeAddr = mIQINFODISCO.Node;
 									}
 									else if (stream == null)
 									{
-										size = new IQNetNode(this.LocalIPAddr, tCPIPNetworkInfo.IPAddr, this, this.connectionTimeout);
-										flag2 = true;
+										netNode = new IQNetNode(this.LocalIPAddr, tCPIPNetworkInfo.IPAddr, this, this.connectionTimeout);
+										openSocket = true;
 									}
 									else
 									{
-										size = new IQNetNode(this.LocalIPAddr, tCPIPNetworkInfo.IPAddr, this, stream.GetSocket(), this.connectionTimeout);
+										netNode = new IQNetNode(this.LocalIPAddr, tCPIPNetworkInfo.IPAddr, this, stream.GetSocket(), this.connectionTimeout);
 									}
 									if (mIQINFODISCO.KeepAlivePeriod >= 250)
 									{
-										size.keepAliveRate = mIQINFODISCO.KeepAlivePeriod;
+										netNode.keepAliveRate = mIQINFODISCO.KeepAlivePeriod;
 									}
 									else
 									{
-										TeltaNexLog.Trace(1, string.Concat(new object[] { "Invalid keep alive rate of ", mIQINFODISCO.KeepAlivePeriod, " specified by node ", size.NodeAddr.ToString(), ".  Rate will be throttled to 250 ms" }));
-										size.keepAliveRate = 250;
+										TeltaNexLog.Trace(1, string.Concat(new object[] { "Invalid keep alive rate of ", mIQINFODISCO.KeepAlivePeriod, " specified by node ", netNode.NodeAddr.ToString(), ".  Rate will be throttled to 250 ms" }));
+										netNode.keepAliveRate = 250;
 									}
-									size.maxMessageSize = mIQINFODISCO.MaxMessageSize;
+									netNode.maxMessageSize = mIQINFODISCO.MaxMessageSize;
 									lock (this.NodeList)
 									{
-										this.NodeList.Add(size);
+										this.NodeList.Add(netNode);
 									}
 								}
-								if (size.NodeAddr != mIQINFODISCO.Node)
+								if (netNode.NodeAddr != mIQINFODISCO.Node)
 								{
-									size.NodeAddr = mIQINFODISCO.Node;
+									netNode.NodeAddr = mIQINFODISCO.Node;
 								}
-								if (!size.SubnetMask.Equals(tCPIPNetworkInfo.SubnetMask))
+								if (!netNode.SubnetMask.Equals(tCPIPNetworkInfo.SubnetMask))
 								{
-									size.SubnetMask = tCPIPNetworkInfo.SubnetMask;
+									netNode.SubnetMask = tCPIPNetworkInfo.SubnetMask;
 								}
-								if (!size.Gateway.Equals(tCPIPNetworkInfo.Gateway))
+								if (!netNode.Gateway.Equals(tCPIPNetworkInfo.Gateway))
 								{
-									size.Gateway = tCPIPNetworkInfo.Gateway;
+									netNode.Gateway = tCPIPNetworkInfo.Gateway;
 								}
-								size.UseDHCP = tCPIPNetworkInfo.UseDHCP;
-								Buffer.BlockCopy(tCPIPNetworkInfo.MacAddr, 0, size.MacAddr, 0, 6);
-								Buffer.BlockCopy(mIQINFODISCO.Guid.Guid, 0, size.SerialNr, 0, 16);
+								netNode.UseDHCP = tCPIPNetworkInfo.UseDHCP;
+								Buffer.BlockCopy(tCPIPNetworkInfo.MacAddr, 0, netNode.MacAddr, 0, 6);
+								Buffer.BlockCopy(mIQINFODISCO.Guid.Guid, 0, netNode.SerialNr, 0, 16);
 							}
 							catch (NetworkException networkException)
 							{
@@ -879,35 +879,35 @@ namespace TELTANEX.VALRIBEX.Networking
 						}
 					}
 				}
-				if (flag1)
+				if (addressChanged)
 				{
 					if (this.nodeAddressChanged != null)
 					{
-						this.nodeAddressChanged(this, node, mIQINFODISCO.Node);
+						this.nodeAddressChanged(this, oldAddress, mIQINFODISCO.Node);
 					}
-					this.NodeIdIpAddresses.Change(node, mIQINFODISCO.Node, tCPIPNetworkInfo.IPAddr);
+					this.NodeIdIpAddresses.Change(oldAddress, mIQINFODISCO.Node, tCPIPNetworkInfo.IPAddr);
 					if (this.connectionInactive != null)
 					{
-						this.connectionInactive(this, node);
+						this.connectionInactive(this, oldAddress);
 					}
 				}
-				if (size != null && size.NodeAddr != 0 && !flag)
+				if (netNode != null && netNode.NodeAddr != 0 && !nodeKnown)
 				{
 					try
 					{
-						if (flag2)
+						if (openSocket)
 						{
-							size.AsyncOpenSocket();
+							netNode.AsyncOpenSocket();
 						}
 						this.SendDisco(mIQINFODISCO.Node, FLAGS.IQMSGFLAG_GUARANTEED);
 						this.SendStartKeepAlives(mIQINFODISCO.Node, FLAGS.IQMSGFLAG_GUARANTEED);
 					}
 					catch (Exception exception2)
 					{
-						TeltaNexLog.Trace(1, exception2, string.Concat("Connect attempt to ", size.DestIPAddr.ToString()));
+						TeltaNexLog.Trace(1, exception2, string.Concat("Connect attempt to ", netNode.DestIPAddr.ToString()));
 					}
 				}
-				if (!flag || flag1)
+				if (!nodeKnown || addressChanged)
 				{
 					if (this.connectionActive != null)
 					{
@@ -1222,28 +1222,28 @@ namespace TELTANEX.VALRIBEX.Networking
 			{
 				return;
 			}
-			IQFRAME flag = new IQFRAME(FrameIn);
-			if (flag.Header.Method == 0 || flag.Header.Method == 3)
+			IQFRAME frame = new IQFRAME(FrameIn);
+			if (frame.Header.Method == 0 || frame.Header.Method == 3)
 			{
-				this.AppendNetworkInfo(flag);
+				this.AppendNetworkInfo(frame);
 			}
-			if (flag.Header.Dest.node == 65535 || flag.Header.Method == 298)
+			if (frame.Header.Dest.node == 65535 || frame.Header.Method == 298)
 			{
-				flag.Header.Flags = (ushort)(flag.Header.Flags & ~FLAGS.IQMSGFLAG_GUARANTEED);
+				frame.Header.Flags = (ushort)(frame.Header.Flags & ~FLAGS.IQMSGFLAG_GUARANTEED);
 			}
 			else
 			{
-				flag.Header.Flags |= FLAGS.IQMSGFLAG_GUARANTEED;
+				frame.Header.Flags |= FLAGS.IQMSGFLAG_GUARANTEED;
 			}
-			int totalPacketLength = (int)flag.Header.TotalPacketLength;
-			ushort node1 = flag.Header.Dest.node;
+			int totalPacketLength = (int)frame.Header.TotalPacketLength;
+			ushort destNode = frame.Header.Dest.node;
 			byte[] numArray = new byte[totalPacketLength];
-			Buffer.BlockCopy(flag.Header.ToByteArray(), 0, numArray, 0, (int)flag.Header.HeaderLen);
-			if (flag.Payload != null)
+			Buffer.BlockCopy(frame.Header.ToByteArray(), 0, numArray, 0, (int)frame.Header.HeaderLen);
+			if (frame.Payload != null)
 			{
-				Buffer.BlockCopy(flag.Payload, 0, numArray, (int)flag.Header.HeaderLen, totalPacketLength - flag.Header.HeaderLen);
+				Buffer.BlockCopy(frame.Payload, 0, numArray, (int)frame.Header.HeaderLen, totalPacketLength - frame.Header.HeaderLen);
 			}
-			if (flag.Header.Dest.node == 65535)
+			if (frame.Header.Dest.node == 65535)
 			{
 				if (this.udpStream != null)
 				{
@@ -1261,16 +1261,16 @@ namespace TELTANEX.VALRIBEX.Networking
 						while (enumerator.MoveNext())
 						{
 							IQNetNode current = (IQNetNode)enumerator.Current;
-							if (current.NodeAddr != node1)
+							if (current.NodeAddr != destNode)
 							{
 								continue;
 							}
-							if (flag.Header.Method == 298)
+							if (frame.Header.Method == 298)
 							{
 								numArray[12] = 255;
 								numArray[13] = 255;
 							}
-							if (flag.Header.Method == 7 && this.proxyConnection && flag.Header.Dest.node == this.proxyNodeAddr)
+							if (frame.Header.Method == 7 && this.proxyConnection && frame.Header.Dest.node == this.proxyNodeAddr)
 							{
 								this.sentGoodbyeToProxy = true;
 							}
@@ -1391,94 +1391,94 @@ namespace TELTANEX.VALRIBEX.Networking
 
 		public void SendStartKeepAlives(ushort NodeAddr, ushort flags)
 		{
-			IQFRAME flag = new IQFRAME();
-			flag.Header.Version = IQTCP.IQNET_CURRENT_VERSION;
-			flag.Header.Src = new IQNetAddress(this.myNodeAddress, 0);
-			flag.Header.Dest = new IQNetAddress(NodeAddr, 0);
-			flag.Header.Method = 259;
-			flag.Header.Flags += flags;
+			IQFRAME frame = new IQFRAME();
+			frame.Header.Version = IQTCP.IQNET_CURRENT_VERSION;
+			frame.Header.Src = new IQNetAddress(this.myNodeAddress, 0);
+			frame.Header.Dest = new IQNetAddress(NodeAddr, 0);
+			frame.Header.Method = 259;
+			frame.Header.Flags += flags;
 			M_IQDATA_MULTISVGET mIQDATAMULTISVGET = new M_IQDATA_MULTISVGET();
 			mIQDATAMULTISVGET.NumSVs = 0;
 			mIQDATAMULTISVGET.SvList = new ushort[0];
 			mIQDATAMULTISVGET.Twiddle();
-			flag.Payload = mIQDATAMULTISVGET.ToByteArray();
-			this.OutboundPut(flag);
+			frame.Payload = mIQDATAMULTISVGET.ToByteArray();
+			this.OutboundPut(frame);
 		}
 
 		public void SendGetConfigState(ushort NodeAddr, ushort flags)
 		{
-			IQFRAME flag = new IQFRAME();
-			flag.Header.Version = IQTCP.IQNET_CURRENT_VERSION;
-			flag.Header.Src = new IQNetAddress(this.myNodeAddress, 1);
-			flag.Header.Dest = new IQNetAddress(NodeAddr, 0);
-			flag.Header.Method = 269;
-			flag.Header.Flags += flags;
+			IQFRAME frame = new IQFRAME();
+			frame.Header.Version = IQTCP.IQNET_CURRENT_VERSION;
+			frame.Header.Src = new IQNetAddress(this.myNodeAddress, 1);
+			frame.Header.Dest = new IQNetAddress(NodeAddr, 0);
+			frame.Header.Method = 269;
+			frame.Header.Flags += flags;
 			M_IQDATA_GETATTRIBUTES mIQDATAGETATTRIBUTE = new M_IQDATA_GETATTRIBUTES();
 			mIQDATAGETATTRIBUTE.AIDs = new ushort[1];
 			mIQDATAGETATTRIBUTE.AIDs[0] = 22;
 			mIQDATAGETATTRIBUTE.Twiddle();
-			flag.Payload = mIQDATAGETATTRIBUTE.ToByteArray();
-			this.OutboundPut(flag);
+			frame.Payload = mIQDATAGETATTRIBUTE.ToByteArray();
+			this.OutboundPut(frame);
 		}
 
 		public void SendSubscribeEventLog(ushort NodeAddr, ushort flags)
 		{
-			IQFRAME flag = new IQFRAME();
-			flag.Header.Version = IQTCP.IQNET_CURRENT_VERSION;
-			flag.Header.Src = new IQNetAddress(this.myNodeAddress, 0);
-			flag.Header.Dest = new IQNetAddress(NodeAddr, 0);
-			flag.Header.Method = 277;
-			flag.Header.Flags += flags;
+			IQFRAME frame = new IQFRAME();
+			frame.Header.Version = IQTCP.IQNET_CURRENT_VERSION;
+			frame.Header.Src = new IQNetAddress(this.myNodeAddress, 0);
+			frame.Header.Dest = new IQNetAddress(NodeAddr, 0);
+			frame.Header.Method = 277;
+			frame.Header.Flags += flags;
 			M_IQDATA_SUBSCRIBEEVENTLOG mIQDATASUBSCRIBEEVENTLO = new M_IQDATA_SUBSCRIBEEVENTLOG();
 			mIQDATASUBSCRIBEEVENTLO.InterestMask = 7;
 			mIQDATASUBSCRIBEEVENTLO.MaxMessageSize = TeltaNexLog.MaxMessageLength;
 			mIQDATASUBSCRIBEEVENTLO.Twiddle();
-			flag.Payload = mIQDATASUBSCRIBEEVENTLO.ToByteArray();
-			this.OutboundPut(flag);
+			frame.Payload = mIQDATASUBSCRIBEEVENTLO.ToByteArray();
+			this.OutboundPut(frame);
 		}
 
 		public void SendDisco(ushort NodeAddr, ushort flags)
 		{
-			IQFRAME flag = new IQFRAME();
-			flag.Header.Version = IQTCP.IQNET_CURRENT_VERSION;
-			flag.Header.Src = new IQNetAddress(this.myNodeAddress, 0);
-			flag.Header.Dest = new IQNetAddress(NodeAddr, 0);
-			flag.Header.Method = 0;
-			flag.Header.Flags += flags;
+			IQFRAME frame = new IQFRAME();
+			frame.Header.Version = IQTCP.IQNET_CURRENT_VERSION;
+			frame.Header.Src = new IQNetAddress(this.myNodeAddress, 0);
+			frame.Header.Dest = new IQNetAddress(NodeAddr, 0);
+			frame.Header.Method = 0;
+			frame.Header.Flags += flags;
 			M_IQDATA_DISCO mIQDATADISCO = new M_IQDATA_DISCO();
 			mIQDATADISCO.Node = this.myNodeAddress;
 			mIQDATADISCO.KeepAlivePeriod = IQTCP.REQUESTED_KEEP_ALIVE_RATE;
 			mIQDATADISCO.Twiddle();
-			flag.Payload = mIQDATADISCO.ToByteArray();
-			this.OutboundPut(flag);
+			frame.Payload = mIQDATADISCO.ToByteArray();
+			this.OutboundPut(frame);
 		}
 
 		public void SendDiscoFailsafe(ushort NodeAddr, ushort flags)
 		{
 			this.InfoMessage(NetMsgTypes.Info, string.Format("SendDiscoFailsafe to {0}", NodeAddr));
-			IQFRAME flag = new IQFRAME();
-			flag.Header.Version = IQTCP.IQNET_CURRENT_VERSION;
-			flag.Header.Src = new IQNetAddress(this.myNodeAddress, 0);
-			flag.Header.Dest = new IQNetAddress(NodeAddr, 0);
-			flag.Header.Method = 0;
-			flag.Header.Flags += flags;
+			IQFRAME frame = new IQFRAME();
+			frame.Header.Version = IQTCP.IQNET_CURRENT_VERSION;
+			frame.Header.Src = new IQNetAddress(this.myNodeAddress, 0);
+			frame.Header.Dest = new IQNetAddress(NodeAddr, 0);
+			frame.Header.Method = 0;
+			frame.Header.Flags += flags;
 			M_IQDATA_DISCO mIQDATADISCO = new M_IQDATA_DISCO();
 			mIQDATADISCO.Node = this.myNodeAddress;
 			mIQDATADISCO.KeepAlivePeriod = IQTCP.REQUESTED_KEEP_ALIVE_RATE;
 			mIQDATADISCO.Twiddle();
-			flag.Payload = mIQDATADISCO.ToByteArray();
-			this.OutboundPut(flag);
+			frame.Payload = mIQDATADISCO.ToByteArray();
+			this.OutboundPut(frame);
 		}
 
 		public void SendEventLogMessage(ushort NodeAddr, ushort flags)
 		{
 			this.InfoMessage(NetMsgTypes.Info, string.Format("SendTestEventLogMessage to {0}", NodeAddr));
-			IQFRAME flag = new IQFRAME();
-			flag.Header.Version = IQTCP.IQNET_CURRENT_VERSION;
-			flag.Header.Src = new IQNetAddress(this.myNodeAddress, 0);
-			flag.Header.Dest = new IQNetAddress(NodeAddr, 0);
-			flag.Header.Method = 278;
-			flag.Header.Flags += flags;
+			IQFRAME frame = new IQFRAME();
+			frame.Header.Version = IQTCP.IQNET_CURRENT_VERSION;
+			frame.Header.Src = new IQNetAddress(this.myNodeAddress, 0);
+			frame.Header.Dest = new IQNetAddress(NodeAddr, 0);
+			frame.Header.Method = 278;
+			frame.Header.Flags += flags;
 			EventLogData[] eventLogDatum = new EventLogData[] { new EventLogData() };
 			eventLogDatum[0].Category = 17;
 			eventLogDatum[0].Date = "test date";
@@ -1493,24 +1493,24 @@ namespace TELTANEX.VALRIBEX.Networking
 			M_IQDATA_EVENTLOGSUBSCRIPTIONDATA mIQDATAEVENTLOGSUBSC = new M_IQDATA_EVENTLOGSUBSCRIPTIONDATA();
 			mIQDATAEVENTLOGSUBSC.Events = eventLogDatum;
 			mIQDATAEVENTLOGSUBSC.Twiddle();
-			flag.Payload = mIQDATAEVENTLOGSUBSC.ToByteArray();
-			this.OutboundPut(flag);
+			frame.Payload = mIQDATAEVENTLOGSUBSC.ToByteArray();
+			this.OutboundPut(frame);
 		}
 
 		public void SendDiscoQuery()
 		{
 			this.InfoMessage(NetMsgTypes.Info, string.Format("SendDiscoQuery", new object[0]));
-			IQFRAME flag = new IQFRAME();
-			flag.Header.Version = IQTCP.IQNET_CURRENT_VERSION;
-			flag.Header.Src = new IQNetAddress(this.myNodeAddress, 0);
-			flag.Header.Dest = new IQNetAddress(65535, 0);
-			flag.Header.Method = 0;
+			IQFRAME frame = new IQFRAME();
+			frame.Header.Version = IQTCP.IQNET_CURRENT_VERSION;
+			frame.Header.Src = new IQNetAddress(this.myNodeAddress, 0);
+			frame.Header.Dest = new IQNetAddress(65535, 0);
+			frame.Header.Method = 0;
 			M_IQDATA_DISCO mIQDATADISCO = new M_IQDATA_DISCO();
 			mIQDATADISCO.Node = this.myNodeAddress;
 			mIQDATADISCO.KeepAlivePeriod = IQTCP.REQUESTED_KEEP_ALIVE_RATE;
 			mIQDATADISCO.Twiddle();
-			flag.Payload = mIQDATADISCO.ToByteArray();
-			this.OutboundPut(flag);
+			frame.Payload = mIQDATADISCO.ToByteArray();
+			this.OutboundPut(frame);
 		}
 
 		private void keepAliveThread()
