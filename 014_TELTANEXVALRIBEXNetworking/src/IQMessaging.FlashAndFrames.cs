@@ -239,28 +239,28 @@ namespace TELTANEX.VALRIBEX.Networking
             // Two announcement counters of 5 each. Every 2 seconds one of each kind goes out, one
             // with the information flag and one without, until both reach zero. After that the
             // loop only dispatches.
-            uint num5 = (uint)5;             
-            uint num4 = (uint)5;
+            uint discosLeft = (uint)5;             
+            uint infoDiscosLeft = (uint)5;
             DateTime now = DateTime.Now;
             while (!this._bQuitting)
             {
                 try
                 {
-                    if ((int)num4 > 0 || (int)num5 > 0)
+                    if ((int)infoDiscosLeft > 0 || (int)discosLeft > 0)
                     {
                         // The timer restarts only when announcements are sent. At 2 seconds per
                         // round, five rounds take about 10 seconds.
                         if (DateTime.Now > now.AddSeconds(2.0))
                         {
-                            if ((int)num4 > 0)
+                            if ((int)infoDiscosLeft > 0)
                             {
                                 this.SendDisco(destaddr, this.MyAddress, Router.REQUESTED_KEEP_ALIVE_RATE, FLAGS.IQMSGFLAG_INFORMATION);
-                                --num4;
+                                --infoDiscosLeft;
                             }
-                            if ((int)num5 > 0)
+                            if ((int)discosLeft > 0)
                             {
                                 this.SendDisco(destaddr, this.MyAddress, Router.REQUESTED_KEEP_ALIVE_RATE, (ushort)0);
-                                --num5;
+                                --discosLeft;
                             }
                             now = DateTime.Now;
                         }
