@@ -210,8 +210,8 @@ namespace TELTANEX.VALRIBEX.Networking
             if (EventLogDS == null)
                 EventLogDS = new DataSet();
 
-            SqliteDataAdapter m_OledbDataAdapter = new SqliteDataAdapter();
-            SqliteConnection con_OleDB = null;
+            SqliteDataAdapter m_DataAdapter = new SqliteDataAdapter();
+            SqliteConnection con_DB = null;
             string dbName = FileName;
 
             // The shared mutex is held for the whole read, as for every access to the log file.
@@ -220,14 +220,14 @@ namespace TELTANEX.VALRIBEX.Networking
             try
             {
                 //Creating Connection
-                con_OleDB = new SqliteConnection(sConnectionString);
+                con_DB = new SqliteConnection(sConnectionString);
                 //Opening a connection
-                con_OleDB.Open();
-                m_OledbDataAdapter.SelectCommand = new SqliteCommand("select * from " + EVENT_TABLE_NAME, con_OleDB);
+                con_DB.Open();
+                m_DataAdapter.SelectCommand = new SqliteCommand("select * from " + EVENT_TABLE_NAME, con_DB);
 
                 try
                 {
-                    m_OledbDataAdapter.Fill(EventLogDS, "Events");
+                    m_DataAdapter.Fill(EventLogDS, "Events");
                 }
                 catch (InvalidOperationException e)
                 {
@@ -265,7 +265,7 @@ namespace TELTANEX.VALRIBEX.Networking
                 EventLogDS = null;
             }
             // Runs on every path, including when the connection never opened and is still null.
-            DisconnectDB(con_OleDB);
+            DisconnectDB(con_DB);
             logMutex.ReleaseMutex();
 
             return success;
@@ -281,7 +281,7 @@ namespace TELTANEX.VALRIBEX.Networking
         {
             TeltaNexLogError returnTeltaNexError = TeltaNexLogError.Success;
 			SqliteDataAdapter sqlda = null;
-            SqliteConnection con_OleDB = null;
+            SqliteConnection con_DB = null;
 
             logMutex.WaitOne();
             try
@@ -289,9 +289,9 @@ namespace TELTANEX.VALRIBEX.Networking
                 // Always replaces the caller's dataset, so data passed in is discarded.
                 EventLogDS = new DataSet();
                 sqlda = new SqliteDataAdapter();
-                con_OleDB = ConnectDB();
+                con_DB = ConnectDB();
 
-                sqlda.SelectCommand = new SqliteCommand("select * from " + EVENT_TABLE_NAME + " where Sequence > " + sequenceNumber.ToString(), con_OleDB);
+                sqlda.SelectCommand = new SqliteCommand("select * from " + EVENT_TABLE_NAME + " where Sequence > " + sequenceNumber.ToString(), con_DB);
                 try
                 {
                     sqlda.Fill(EventLogDS, "Events");
@@ -319,7 +319,7 @@ namespace TELTANEX.VALRIBEX.Networking
                 LogMessageToErrorFile(DateTime.Now + ": Exception '" + e.GetType().ToString() + "'\n" + exceptionDump);
                 returnTeltaNexError = TeltaNexLogError.failure;
             }
-            DisconnectDB(con_OleDB);
+            DisconnectDB(con_DB);
             logMutex.ReleaseMutex();
             // Called after the mutex is released so handlers run without blocking the writer; a
             // failed fill still passes the dataset, which may have no Events table and then raises
