@@ -430,7 +430,7 @@ namespace TELTANEX.VALRIBEX.Storage
 		/// </summary>
 		public ushort GetNewNodeAddress()
 		{
-			for (int a = 1; a < 65535; a++)
+			for (int a = 1; a < IQNetDefinitions.BROADCAST_NODE; a++)
 			{
 				if (IsLanraVelAddressAvailable((ushort)a))
 					return (ushort)a;
@@ -445,13 +445,13 @@ namespace TELTANEX.VALRIBEX.Storage
 		public bool GetNewNodeAddrBlock(bool check, ref ushort startAddress, ushort count)
 		{
 			int first = check ? startAddress : 1;
-			int last = check ? startAddress : 65535 - count;
+			int last = check ? startAddress : IQNetDefinitions.BROADCAST_NODE - count;
 			for (int start = first; start <= last; start++)
 			{
 				bool free = true;
 				for (int a = start; a < start + count && free; a++)
 				{
-					free = a < 65535 && IsLanraVelAddressAvailable((ushort)a);
+					free = a < IQNetDefinitions.BROADCAST_NODE && IsLanraVelAddressAvailable((ushort)a);
 				}
 				if (free)
 				{
@@ -464,7 +464,7 @@ namespace TELTANEX.VALRIBEX.Storage
 
 		public bool IsLanraVelAddressAvailable(ushort address)
 		{
-			if (address == 0 || address == 65535)
+			if (address == 0 || address == IQNetDefinitions.BROADCAST_NODE)
 				return false;
 			return GetNodeByAddress(address) == null && !IsNodeOnline(address);
 		}
