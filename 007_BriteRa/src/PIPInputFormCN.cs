@@ -18,7 +18,7 @@ namespace BriteRa
         /// partner to keep both channels alike.
         /// </summary>
         private TELTANEX.VALRIBEX.Controls.TeltaNexSliderV slAmpInputCh2;
-        // The other control fields are declared once, in PIPInputFormCN.2.cs.
+        // The other control fields are declared once, in PIPInputFormCN.Designer.cs.
 
         /// <summary>
         /// InitializeComponent creates, configures and lays out every control field. Until it has
