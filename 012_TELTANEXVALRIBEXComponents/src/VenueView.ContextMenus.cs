@@ -309,9 +309,9 @@ namespace TELTANEX.VALRIBEX.Components
 
                 this.JumpTo(node);
 
-                // The am delegate, if one is set, is notified after every completed jump.
-                if (am != null)
-                    am(this);
+                // The VenueChanged handlers, if any are set, are notified after every completed jump.
+                if (VenueChanged != null)
+                    VenueChanged(this);
 
                 Cursor.Current = cursor;
             }

@@ -394,8 +394,8 @@ namespace TELTANEX.VALRIBEX.Components {
         }
         // end find nearest sort of thing
         if(found) {
-          if(am != null) {
-            am(this);
+          if(VenueChanged != null) {
+            VenueChanged(this);
           }
         } else {
           string msg = "";
@@ -514,8 +514,8 @@ namespace TELTANEX.VALRIBEX.Components {
 
         ResumeLayout(true);
 
-        if(am != null) {
-          am(this);
+        if(VenueChanged != null) {
+          VenueChanged(this);
         }
       }
     }
@@ -602,8 +602,8 @@ namespace TELTANEX.VALRIBEX.Components {
           _nodeManager.ChangeNodeCollectionLocation(vfCtrl.NodeCollection, newLocation);
         }
       }
-      if(this.am != null) {
-        am(this);
+      if(this.VenueChanged != null) {
+        VenueChanged(this);
       }
     }
 

@@ -1083,7 +1083,7 @@ namespace TELTANEX.VALRIBEX.Components
                 deltay = scrollPoint.Y - scrollHeight;
             }
             // Scroll position and extent change only when the point falls outside the client area.
-            // The am callback is notified only after such a change.
+            // VenueChanged is raised only after such a change.
             if (deltax != 0 || deltay != 0)
             {
                 if (resize)
@@ -1091,8 +1091,8 @@ namespace TELTANEX.VALRIBEX.Components
                 // AutoScrollPosition reads back as negative, so the absolute values are taken
                 // above and the new position is set as positive offsets.
                 AutoScrollPosition = new Point(scrollWidth + deltax, scrollHeight + deltay);
-                if (am != null)
-                    am(this);
+                if (VenueChanged != null)
+                    VenueChanged(this);
             }
         }
         #region OpenFactoryPanel(VenueNode venueNode)

@@ -772,9 +772,9 @@ namespace TELTANEX.VALRIBEX.Components
 					node.ScrollPos = new System.Drawing.Point(Math.Abs(position.X),Math.Abs( position.Y) );
 				}
 			}
-			if(am != null)
+			if(VenueChanged != null)
 			{
-				am(this);
+				VenueChanged(this);
 			}
 		}
 
@@ -1039,7 +1039,7 @@ namespace TELTANEX.VALRIBEX.Components
 
 		private void NavControl_PopupNavigatorChanged()
 		{
-			an();
+			PopupNavigatorChanged();
 		}
 		#endregion
 	}

@@ -473,9 +473,9 @@ namespace TELTANEX.VALRIBEX.Components
 				UpdateMenus();
 				_app.UpdateEditMenus();
 				
-				// The ao notification runs only when a handler is set.
-				if (ao != null)
-					ao(this, ctrl);
+				// NodeSelectionChanged is raised only when a handler is set.
+				if (NodeSelectionChanged != null)
+					NodeSelectionChanged(this, ctrl);
 			}
 		}
 
@@ -549,9 +549,9 @@ namespace TELTANEX.VALRIBEX.Components
 				}
 			}
 
-			// The ap notification runs only when other views should follow and a handler is set.
-			if (updateOtherViews && ap != null) 
-				ap(this);
+			// NodeSelectionCleared is raised only when other views should follow and a handler is set.
+			if (updateOtherViews && NodeSelectionCleared != null) 
+				NodeSelectionCleared(this);
 		}
 
 		public void UpdatePropertyGrid(Control ctrl)

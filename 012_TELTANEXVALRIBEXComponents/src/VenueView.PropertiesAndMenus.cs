@@ -62,27 +62,7 @@ namespace TELTANEX.VALRIBEX.Components
 		#endregion
 
 		#region Event raisers
-		// The view's code raises its events under these short names.
-		private VenueChangedHandler am
-		{
-			get { return VenueChanged; }
-		}
-
-		private NavigatorChangedDelegate an
-		{
-			get { return PopupNavigatorChanged; }
-		}
-
-		private NodeSelectionHandler ao
-		{
-			get { return NodeSelectionChanged; }
-		}
-
-		private NodeSelectionClearedHandler ap
-		{
-			get { return NodeSelectionCleared; }
-		}
-
+		// The undo of a workgroup change raises VenueChanged under this name.
 		private VenueChangedHandler workgroupChanged
 		{
 			get { return VenueChanged; }
@@ -249,8 +229,8 @@ namespace TELTANEX.VALRIBEX.Components
 			ClearControls();
 			SetVenueScrollInfo(nc);
 			UpdateNodes();
-			if (am != null)
-				am(this);
+			if (VenueChanged != null)
+				VenueChanged(this);
 		}
 		#endregion
 
