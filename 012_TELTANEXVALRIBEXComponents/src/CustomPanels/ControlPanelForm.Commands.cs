@@ -262,12 +262,12 @@ namespace TELTANEX.VALRIBEX.Components.CustomPanels
 						uCtrl.RemoveControls();
 					}
 					else
-						uCtrl.CreateControls(cpf.j);
+						uCtrl.CreateControls(cpf.controlReadded);
 					break;
 				case 2: //DELETECONTROL
 					UndoControl dCtrl = (UndoControl)data;
 					if(undo)
-						dCtrl.CreateControls(cpf.j);
+						dCtrl.CreateControls(cpf.controlReadded);
 					else
 						dCtrl.RemoveControls();
 					break;
@@ -279,13 +279,13 @@ namespace TELTANEX.VALRIBEX.Components.CustomPanels
 					{
 						uc[0].RemoveControls();
 						cpf.bProcessingUndo = true; //This must be below the Remove so that the remove controls event is handled
-						uc[1].CreateControls(cpf.j);
+						uc[1].CreateControls(cpf.controlReadded);
 					}
 					else
 					{
 						uc[1].RemoveControls();
 						cpf.bProcessingUndo = true; //This must be below the Remove so that the remove controls event is handled
-						uc[0].CreateControls(cpf.j);
+						uc[0].CreateControls(cpf.controlReadded);
 					}
 					break;
 				case 3: //MOVECONTROL
@@ -386,9 +386,9 @@ namespace TELTANEX.VALRIBEX.Components.CustomPanels
 					
 					// The panel and child controls subscribe to different notifications.
 					if(((Component)((PropertyGrid)s).SelectedObject) is CustomControlPanel)
-						k += new ControlReaddedHandler(undoProperty.ControlReadded);
+						panelReadded += new ControlReaddedHandler(undoProperty.ControlReadded);
 					else
-						j += new ControlReaddedHandler(undoProperty.ControlReadded);
+						controlReadded += new ControlReaddedHandler(undoProperty.ControlReadded);
 
 					undo.data = undoProperty;
 					undo.misc = form.FormId;
@@ -411,11 +411,11 @@ namespace TELTANEX.VALRIBEX.Components.CustomPanels
 							return;
 
 						if(((Component)((PropertyGrid)s).SelectedObject) is CustomControlPanel)
-							k += new ControlReaddedHandler(undoProperty.ControlReadded);
+							panelReadded += new ControlReaddedHandler(undoProperty.ControlReadded);
 						else
 						{
-							j += new ControlReaddedHandler(undoProperty.ControlReadded);
-							m += new LoadedControlPanelFormHandler(undoProperty.ControlPanelFormLoaded);
+							controlReadded += new ControlReaddedHandler(undoProperty.ControlReadded);
+							controlPanelFormLoaded += new LoadedControlPanelFormHandler(undoProperty.ControlPanelFormLoaded);
 						}
 						
 						undo.data = undoProperty;
@@ -435,11 +435,11 @@ namespace TELTANEX.VALRIBEX.Components.CustomPanels
 							return;
 
 						if(((Component)((PropertyGrid)s).SelectedObject) is CustomControlPanel)
-							k += new ControlReaddedHandler(undoProperty.ControlReadded);
+							panelReadded += new ControlReaddedHandler(undoProperty.ControlReadded);
 						else
 						{
-							j += new ControlReaddedHandler(undoProperty.ControlReadded);
-							m += new LoadedControlPanelFormHandler(undoProperty.ControlPanelFormLoaded);
+							controlReadded += new ControlReaddedHandler(undoProperty.ControlReadded);
+							controlPanelFormLoaded += new LoadedControlPanelFormHandler(undoProperty.ControlPanelFormLoaded);
 						}
 
 						undo.data = undoProperty;
@@ -561,7 +561,7 @@ namespace TELTANEX.VALRIBEX.Components.CustomPanels
 						ctrls[i] = (Control)controls[i];
 
 					UndoLocation undoLoc = new UndoLocation(chgSvc, ctrls);
-					j += new ControlReaddedHandler(undoLoc.ControlReadded);
+					controlReadded += new ControlReaddedHandler(undoLoc.ControlReadded);
 
 					undo.data = undoLoc;
 					undo.misc = form.FormId;
@@ -600,7 +600,7 @@ namespace TELTANEX.VALRIBEX.Components.CustomPanels
 						ctrls[i] = (Control)controls[i];
 
 					UndoZOrder undoZOrder = new UndoZOrder(ctrls);
-					j += new ControlReaddedHandler(undoZOrder.ControlReadded);
+					controlReadded += new ControlReaddedHandler(undoZOrder.ControlReadded);
 
 					undo.data = undoZOrder;
 					undo.misc = form.FormId;

@@ -56,10 +56,10 @@ namespace TELTANEX.VALRIBEX.Components.CustomPanels
 		public bool bProcessingDelete;
 		private bool _closeWithNoUpdate;
 
-		// Re-add notifications: j for this designer's controls, k for panels, m for loaded forms.
-		internal ControlReaddedHandler j;
-		private static ControlReaddedHandler k;
-		private static LoadedControlPanelFormHandler m;
+		// Re-add notifications: controlReadded for this designer's controls, panelReadded for panels, controlPanelFormLoaded for loaded forms.
+		internal ControlReaddedHandler controlReadded;
+		private static ControlReaddedHandler panelReadded;
+		private static LoadedControlPanelFormHandler controlPanelFormLoaded;
 
 		private ContextMenuStrip popupMenuCtrl;
 		private ToolStripMenuItem parentBarItemInsert;
@@ -329,8 +329,8 @@ namespace TELTANEX.VALRIBEX.Components.CustomPanels
 		/// </summary>
 		public event ControlReaddedHandler ControlReadded
 		{
-			add { j += value; }
-			remove { j -= value; }
+			add { controlReadded += value; }
+			remove { controlReadded -= value; }
 		}
 		#endregion
 

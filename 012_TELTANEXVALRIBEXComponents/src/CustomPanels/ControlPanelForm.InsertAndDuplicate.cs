@@ -870,8 +870,8 @@ public partial class ControlPanelForm : System.Windows.Forms.Form, System.Compon
             sizeList.Add(new TELTANEX.VALRIBEX.Components.CustomPanels.ControlPanelForm.UndoSize.SizeData(oldSizes[i], newSizes[i], locs[i]));
         }
         TELTANEX.VALRIBEX.Components.CustomPanels.ControlPanelForm.UndoSize undo = new TELTANEX.VALRIBEX.Components.CustomPanels.ControlPanelForm.UndoSize(componentChangeService, ctrlList, sizeList, this);
-        this.j += new TELTANEX.VALRIBEX.Components.CustomPanels.ControlPanelForm.ControlReaddedHandler(undo.ControlReadded);
-        TELTANEX.VALRIBEX.Components.CustomPanels.ControlPanelForm.m += new TELTANEX.VALRIBEX.Components.CustomPanels.ControlPanelForm.LoadedControlPanelFormHandler(undo.ControlPanelFormLoaded);
+        this.controlReadded += new TELTANEX.VALRIBEX.Components.CustomPanels.ControlPanelForm.ControlReaddedHandler(undo.ControlReadded);
+        TELTANEX.VALRIBEX.Components.CustomPanels.ControlPanelForm.controlPanelFormLoaded += new TELTANEX.VALRIBEX.Components.CustomPanels.ControlPanelForm.LoadedControlPanelFormHandler(undo.ControlPanelFormLoaded);
         act.data = undo;
         act.misc = form.FormId;
         undoService.AddUndoAction(act);
@@ -892,16 +892,16 @@ public partial class ControlPanelForm : System.Windows.Forms.Form, System.Compon
         // as changed.
         if ((prop.newValue != null))
         {
-            // Custom panel controls hook only the static handler k. Other controls hook the
-            // instance handler j and the static load handler.
+            // Custom panel controls hook only the static handler panelReadded. Other controls hook the
+            // instance handler controlReadded and the static load handler.
             if ((ctrl is TELTANEX.VALRIBEX.Controls.CustomControlPanel))
             {
-                TELTANEX.VALRIBEX.Components.CustomPanels.ControlPanelForm.k += new TELTANEX.VALRIBEX.Components.CustomPanels.ControlPanelForm.ControlReaddedHandler(prop.ControlReadded);
+                TELTANEX.VALRIBEX.Components.CustomPanels.ControlPanelForm.panelReadded += new TELTANEX.VALRIBEX.Components.CustomPanels.ControlPanelForm.ControlReaddedHandler(prop.ControlReadded);
             }
             else
             {
-                this.j += new TELTANEX.VALRIBEX.Components.CustomPanels.ControlPanelForm.ControlReaddedHandler(prop.ControlReadded);
-                TELTANEX.VALRIBEX.Components.CustomPanels.ControlPanelForm.m += new TELTANEX.VALRIBEX.Components.CustomPanels.ControlPanelForm.LoadedControlPanelFormHandler(prop.ControlPanelFormLoaded);
+                this.controlReadded += new TELTANEX.VALRIBEX.Components.CustomPanels.ControlPanelForm.ControlReaddedHandler(prop.ControlReadded);
+                TELTANEX.VALRIBEX.Components.CustomPanels.ControlPanelForm.controlPanelFormLoaded += new TELTANEX.VALRIBEX.Components.CustomPanels.ControlPanelForm.LoadedControlPanelFormHandler(prop.ControlPanelFormLoaded);
             }
             act.data = prop;
             act.misc = form.FormId;

@@ -66,12 +66,12 @@ namespace TELTANEX.VALRIBEX.Components.CustomPanels
         UndoProperty up = new UndoProperty(cs, ctrl, items[x].PropertyName, items[x].OldValue, items[x].NewValue);
         if ( ctrl is CustomControlPanel )
         {
-          k += new ControlReaddedHandler(up.ControlReadded);
+          panelReadded += new ControlReaddedHandler(up.ControlReadded);
         }
         else
         {
-          j += new ControlReaddedHandler(up.ControlReadded);
-          m += new LoadedControlPanelFormHandler(up.ControlPanelFormLoaded);
+          controlReadded += new ControlReaddedHandler(up.ControlReadded);
+          controlPanelFormLoaded += new LoadedControlPanelFormHandler(up.ControlPanelFormLoaded);
         }
         datas[x] = up;
       }
@@ -135,8 +135,8 @@ namespace TELTANEX.VALRIBEX.Components.CustomPanels
             {
               ua.id = 3;
               UndoMove um = new UndoMove((Control)ctrls[x], (UndoMove.MoveData)data[x]);
-              cpf.j += new ControlReaddedHandler(um.ControlReadded);
-              m +=new LoadedControlPanelFormHandler(um.ControlPanelFormLoaded);
+              cpf.controlReadded += new ControlReaddedHandler(um.ControlReadded);
+              controlPanelFormLoaded +=new LoadedControlPanelFormHandler(um.ControlPanelFormLoaded);
               ua.data = um;
             }
             else if( data[x] is UndoSize.SizeData )
@@ -144,8 +144,8 @@ namespace TELTANEX.VALRIBEX.Components.CustomPanels
               ua.id = 4;
               IComponentChangeService cs = (IComponentChangeService)(cpf.Host as IDesignerHost).GetService(typeof(IComponentChangeService));
               UndoSize us = new UndoSize(cs, (Control)ctrls[x], (UndoSize.SizeData)data[x], cpf);
-              cpf.j += new ControlReaddedHandler(us.ControlReadded);
-              m += new LoadedControlPanelFormHandler(us.ControlPanelFormLoaded);
+              cpf.controlReadded += new ControlReaddedHandler(us.ControlReadded);
+              controlPanelFormLoaded += new LoadedControlPanelFormHandler(us.ControlPanelFormLoaded);
               ua.data = us;
             }
           }

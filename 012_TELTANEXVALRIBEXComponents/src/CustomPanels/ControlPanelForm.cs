@@ -85,8 +85,8 @@ namespace TELTANEX.VALRIBEX.Components.CustomPanels
                         // The move record subscribes to the readded and loaded events so it can
                         // find its controls again after they are recreated by a later undo or
                         // redo.
-                        j += new ControlReaddedHandler(um.ControlReadded);
-                        m += new LoadedControlPanelFormHandler(um.ControlPanelFormLoaded);
+                        controlReadded += new ControlReaddedHandler(um.ControlReadded);
+                        controlPanelFormLoaded += new LoadedControlPanelFormHandler(um.ControlPanelFormLoaded);
 						ua.data = um;
                         ua.misc = this.form.FormId;
 						this.undoService.AddUndoAction(ua);
@@ -101,8 +101,8 @@ namespace TELTANEX.VALRIBEX.Components.CustomPanels
                         IComponentChangeService cgServ = (IComponentChangeService)this.rootDS.GetService(typeof(IComponentChangeService));
                         UndoSize us = new UndoSize(cgServ, transCtrls, transData, this);
 
-                        j += new ControlReaddedHandler(us.ControlReadded);
-                        m += new LoadedControlPanelFormHandler(us.ControlPanelFormLoaded);
+                        controlReadded += new ControlReaddedHandler(us.ControlReadded);
+                        controlPanelFormLoaded += new LoadedControlPanelFormHandler(us.ControlPanelFormLoaded);
 						ua.data = us;
                         ua.misc = this.form.FormId;
 						this.undoService.AddUndoAction(ua);
@@ -523,8 +523,8 @@ namespace TELTANEX.VALRIBEX.Components.CustomPanels
                     UndoSVAttach svAttach = new UndoSVAttach((IHProSVControl)e.Component, (StateVariableItem[])e.OldValue, (StateVariableItem[])e.NewValue, this);
                     ua.data = svAttach;
                     ua.misc = this.form.FormId;
-                    j += new ControlReaddedHandler(svAttach.ControlReadded);
-                    m += new LoadedControlPanelFormHandler(svAttach.ControlPanelFormLoaded);
+                    controlReadded += new ControlReaddedHandler(svAttach.ControlReadded);
+                    controlPanelFormLoaded += new LoadedControlPanelFormHandler(svAttach.ControlPanelFormLoaded);
                     undoService.AddUndoAction(ua);
                 }
             }
@@ -852,11 +852,11 @@ namespace TELTANEX.VALRIBEX.Components.CustomPanels
         /// </summary>
         public void FireFormReadded()
 		{
-            if (k != null)
-                k(this.CustomForm);
+            if (panelReadded != null)
+                panelReadded(this.CustomForm);
 
-            if (m != null)
-                m(this);
+            if (controlPanelFormLoaded != null)
+                controlPanelFormLoaded(this);
 		}
 
         /// <summary>
