@@ -37,10 +37,10 @@ namespace TELTANEX.VALRIBEX.Components
 		public Size Size;
 		public FormWindowState WindowState = FormWindowState.Normal;
 
-		public FormState(FormId formId, Form form, FormsAvailable formsAvailable, FormTypes formType)
+		public FormState(FormId formId, TeltaNexFormBase form, FormsAvailable formsAvailable, FormTypes formType)
 		{
 			_FormId = formId;
-			Form = (TeltaNexFormBase)form;
+			Form = form;
 			_FormsAvailable = formsAvailable;
 			_FormType = formType;
 			if (_Form != null)
