@@ -229,10 +229,6 @@ namespace TELTANEX.VALRIBEX.Components.CustomPanels
 		}
 
 		/// <summary>
-		/// The menu command service of the designer: it tells the designer window of a command
-		/// before the command runs.
-		/// </summary>
-		/// <summary>
 		/// The designer's components by name, for inserting and duplicating controls; Mono's
 		/// DesignSurface offers no reference service of its own.
 		/// </summary>
@@ -260,6 +256,10 @@ namespace TELTANEX.VALRIBEX.Components.CustomPanels
 			}
 		}
 
+		/// <summary>
+		/// The menu command service of the designer: it tells the designer window of a command
+		/// before the command runs.
+		/// </summary>
 		private class ShellMenuCommandService : TeltaNexMenuCommandService
 		{
 			private IUICommandShell _shell;
