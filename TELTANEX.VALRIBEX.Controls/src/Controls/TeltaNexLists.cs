@@ -297,46 +297,46 @@ namespace TELTANEX.VALRIBEX.Controls
 
 		private class Parser
 		{
-			private readonly string _S;
-			private int _I;
+			private readonly string _Text;
+			private int _Pos;
 
 			public Parser(string s)
 			{
-				_S = s;
+				_Text = s;
 			}
 
 			public Func<double[], double> Parse()
 			{
 				Func<double[], double> f = Ternary();
 				Skip();
-				if (_I != _S.Length)
-					throw new FormatException("Unexpected '" + _S.Substring(_I) + "' in " + _S);
+				if (_Pos != _Text.Length)
+					throw new FormatException("Unexpected '" + _Text.Substring(_Pos) + "' in " + _Text);
 				return f;
 			}
 
 			private void Skip()
 			{
-				while (_I < _S.Length && char.IsWhiteSpace(_S[_I]))
-					_I++;
+				while (_Pos < _Text.Length && char.IsWhiteSpace(_Text[_Pos]))
+					_Pos++;
 			}
 
 			private bool Eat(string token)
 			{
 				Skip();
-				if (string.CompareOrdinal(_S, _I, token, 0, token.Length) != 0)
+				if (string.CompareOrdinal(_Text, _Pos, token, 0, token.Length) != 0)
 					return false;
 				// "&" must not take the first half of "&&", nor "<" of "<=".
-				if (token.Length == 1 && _I + 1 < _S.Length && "&|=<>".IndexOf(token[0]) >= 0
-					&& (_S[_I + 1] == token[0] || _S[_I + 1] == '='))
+				if (token.Length == 1 && _Pos + 1 < _Text.Length && "&|=<>".IndexOf(token[0]) >= 0
+					&& (_Text[_Pos + 1] == token[0] || _Text[_Pos + 1] == '='))
 					return false;
-				_I += token.Length;
+				_Pos += token.Length;
 				return true;
 			}
 
 			private void Expect(string token)
 			{
 				if (!Eat(token))
-					throw new FormatException("'" + token + "' expected in " + _S);
+					throw new FormatException("'" + token + "' expected in " + _Text);
 			}
 
 			private static double B(bool b)
@@ -540,12 +540,12 @@ namespace TELTANEX.VALRIBEX.Controls
 					Expect(")");
 					return e;
 				}
-				if (_I < _S.Length && (char.IsDigit(_S[_I]) || _S[_I] == '.'))
+				if (_Pos < _Text.Length && (char.IsDigit(_Text[_Pos]) || _Text[_Pos] == '.'))
 				{
-					int start = _I;
-					while (_I < _S.Length && (char.IsLetterOrDigit(_S[_I]) || _S[_I] == '.'))
-						_I++;
-					string num = _S.Substring(start, _I - start).TrimEnd('u', 'U', 'l', 'L', 'd', 'D', 'f', 'F', 'm', 'M');
+					int start = _Pos;
+					while (_Pos < _Text.Length && (char.IsLetterOrDigit(_Text[_Pos]) || _Text[_Pos] == '.'))
+						_Pos++;
+					string num = _Text.Substring(start, _Pos - start).TrimEnd('u', 'U', 'l', 'L', 'd', 'D', 'f', 'F', 'm', 'M');
 					double d = num.StartsWith("0x", StringComparison.OrdinalIgnoreCase)
 						? long.Parse(num.Substring(2), NumberStyles.HexNumber, CultureInfo.InvariantCulture)
 						: double.Parse(num, NumberStyles.Float, CultureInfo.InvariantCulture);
@@ -587,12 +587,12 @@ namespace TELTANEX.VALRIBEX.Controls
 			private string Name()
 			{
 				Skip();
-				int start = _I;
-				while (_I < _S.Length && (char.IsLetterOrDigit(_S[_I]) || _S[_I] == '_' || _S[_I] == '.'))
-					_I++;
-				if (start == _I)
-					throw new FormatException("Name expected in " + _S);
-				return _S.Substring(start, _I - start);
+				int start = _Pos;
+				while (_Pos < _Text.Length && (char.IsLetterOrDigit(_Text[_Pos]) || _Text[_Pos] == '_' || _Text[_Pos] == '.'))
+					_Pos++;
+				if (start == _Pos)
+					throw new FormatException("Name expected in " + _Text);
+				return _Text.Substring(start, _Pos - start);
 			}
 
 			private Func<double[], double> Function(string name, List<Func<double[], double>> a)
@@ -613,7 +613,7 @@ namespace TELTANEX.VALRIBEX.Controls
 					case "Math.Floor": return p => Math.Floor(x(p));
 					case "Math.Ceiling": return p => Math.Ceiling(x(p));
 				}
-				throw new FormatException("Unknown function " + name + " in " + _S);
+				throw new FormatException("Unknown function " + name + " in " + _Text);
 			}
 		}
 	}
