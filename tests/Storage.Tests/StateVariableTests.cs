@@ -9,9 +9,9 @@ using Xunit;
 /// proxy is shared by the whole program, so these run with the other storage tests.
 /// </summary>
 [Collection("Storage")]
-public class StateVariableMendTests
+public class StateVariableTests
 {
-	static StateVariableMendTests()
+	static StateVariableTests()
 	{
 		NodeCollectionManager.RegisterProductType(typeof(TestAmp));
 	}
@@ -40,7 +40,7 @@ public class StateVariableMendTests
 
 	private static void SaveAndOpen(Node saved, Node opened)
 	{
-		string file = Path.Combine(Path.GetTempPath(), "StateVariableMendTests." + saved.ProductExtension + ".Device");
+		string file = Path.Combine(Path.GetTempPath(), "StateVariableTests." + saved.ProductExtension + ".Device");
 		Assert.True(saved.SaveXml(file));
 		Assert.True(opened.LoadXml(file));
 		File.Delete(file);

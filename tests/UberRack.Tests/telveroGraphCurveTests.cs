@@ -12,7 +12,7 @@ using Xunit;
 /// The editor curves written into a graph's saved layout and read back, each into the Curve
 /// element its container opens.
 /// </summary>
-public class telveroGraphCurveMendTests
+public class telveroGraphCurveTests
 {
 	static telveroGraphCurve NewCurve(CurveType type)
 	{

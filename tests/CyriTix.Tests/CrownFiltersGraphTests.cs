@@ -5,7 +5,7 @@ using Xunit;
 /// <summary>
 /// The EQ graph of a custom panel, painted as the panel paints it.
 /// </summary>
-public class CrownFiltersGraphMendTests
+public class CrownFiltersGraphTests
 {
 	[Fact]
 	public void AFinerPixelCalcStepStillPaints()

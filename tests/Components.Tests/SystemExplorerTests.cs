@@ -9,12 +9,12 @@ using TELTANEX.VALRIBEX.Components;
 using TELTANEX.VALRIBEX.Storage;
 using Xunit;
 
-public class SystemExplorerMendTests : IDisposable
+public class SystemExplorerTests : IDisposable
 {
 	private readonly TestHost _host = new TestHost();
 	private readonly UndoService _undo;
 
-	public SystemExplorerMendTests()
+	public SystemExplorerTests()
 	{
 		_undo = new UndoService(_host);
 		DeskTopCollection.Instance["UndoService"] = _undo;

@@ -4,7 +4,7 @@ using Xunit;
 /// <summary>
 /// The growable array the scans, bands and plots keep their items in.
 /// </summary>
-public class ArrayExMendTests
+public class ArrayExTests
 {
 	[Fact]
 	public void FindIndexPassesOverAnEmptySlot()

@@ -6,7 +6,7 @@ using Infragistics.Win.UltraWinSchedule;
 using TELTANEX.VALRIBEX.Components;
 using Xunit;
 
-public class TeltaNexScheduledEventMendTests
+public class TeltaNexScheduledEventTests
 {
 	/// <summary>The event as the scheduler saves it and reads it back at the program's start.</summary>
 	private static TeltaNexScheduledEvent SavedAndLoaded(TeltaNexScheduledEvent ev)

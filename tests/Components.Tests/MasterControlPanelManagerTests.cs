@@ -4,7 +4,7 @@ using TELTANEX.VALRIBEX.Controls;
 using TELTANEX.VALRIBEX.Storage;
 using Xunit;
 
-public class MasterControlPanelManagerMendTests
+public class MasterControlPanelManagerTests
 {
 	[Fact]
 	public void APanelWhosePlugInIsNotInstalledIsNotOfferedForADevice()

@@ -6,7 +6,7 @@ using Xunit;
 /// <summary>
 /// A class 684 parameter holds an IP address as a 32-bit value and is shown and typed as text.
 /// </summary>
-public class CrownBaseSVMendTests
+public class CrownBaseSVTests
 {
 	[Fact]
 	public void AnAddressTypedAsShownStoresTheSameValue()

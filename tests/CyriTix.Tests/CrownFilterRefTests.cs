@@ -5,7 +5,7 @@ using Xunit;
 /// <summary>
 /// A filter copied from another one draws its own curve.
 /// </summary>
-public class CrownFilterRefMendTests
+public class CrownFilterRefTests
 {
 	[Fact]
 	public void ChangingACopiedFilterLeavesTheOriginalsCurve()

@@ -9,7 +9,7 @@ using Xunit;
 /// run one after the other with the hub's.
 /// </summary>
 [Collection("Hub")]
-public class ScanGraphMendTests
+public class ScanGraphTests
 {
 	private static object Field(object o, string name)
 	{

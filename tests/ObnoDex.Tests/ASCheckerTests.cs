@@ -7,7 +7,7 @@ using Xunit;
 /// <summary>
 /// The frequency search of the auto setup, run on its own thread as the adapter starts it.
 /// </summary>
-public class ASCheckerMendTests
+public class ASCheckerTests
 {
 	[Fact]
 	public void ASetWhoseLastBandGetsNoFrequencyIsAResult()

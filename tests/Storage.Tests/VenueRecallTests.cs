@@ -3,7 +3,7 @@ using System.Xml;
 using TELTANEX.VALRIBEX.Storage;
 using Xunit;
 
-public class VenueRecallMendTests
+public class VenueRecallTests
 {
 	private static string Xml(VenueRecallCollection presets)
 	{

@@ -7,7 +7,7 @@ using Xunit;
 /// <summary>
 /// A button with a picture for one hover state only, hovered and clicked into the other state.
 /// </summary>
-public class CrownButtonMendTests
+public class CrownButtonTests
 {
 	private static void Paint(CrownButton b)
 	{

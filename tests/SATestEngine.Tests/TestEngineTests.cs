@@ -2,7 +2,7 @@ using System.IO;
 using TELTANEX.VALRIBEX.SATestEngine;
 using Xunit;
 
-public class TestEngineMendTests
+public class TestEngineTests
 {
     [Fact]
     public void AScriptFileAnotherProgramIsReadingStillRuns()

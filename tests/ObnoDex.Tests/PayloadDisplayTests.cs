@@ -4,7 +4,7 @@ using Xunit;
 /// <summary>
 /// The payload blocks a receiver sends, read in and written back unchanged.
 /// </summary>
-public class PayloadDisplayMendTests
+public class PayloadDisplayTests
 {
 	[Fact]
 	public void DisplayBlockReadsItsNameAndWritesTheSameBytesBack()

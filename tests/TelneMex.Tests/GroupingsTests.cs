@@ -5,7 +5,7 @@ using Xunit;
 /// <summary>
 /// The groupings of a venue, which the Grouping Wizard changes on a clone.
 /// </summary>
-public class GroupingsMendTests
+public class GroupingsTests
 {
 	[Fact]
 	public void AGroupAddedToACloneGetsANameNoOtherGroupHas()
