@@ -339,7 +339,7 @@ namespace TELTANEX.VALRIBEX.Controls
 					throw new FormatException("'" + token + "' expected in " + _Text);
 			}
 
-			private static double B(bool b)
+			private static double FromBool(bool b)
 			{
 				return b ? 1.0 : 0.0;
 			}
@@ -361,7 +361,7 @@ namespace TELTANEX.VALRIBEX.Controls
 				while (Eat("||"))
 				{
 					Func<double[], double> a = l, r = And();
-					l = p => B(a(p) != 0 || r(p) != 0);
+					l = p => FromBool(a(p) != 0 || r(p) != 0);
 				}
 				return l;
 			}
@@ -372,7 +372,7 @@ namespace TELTANEX.VALRIBEX.Controls
 				while (Eat("&&"))
 				{
 					Func<double[], double> a = l, r = BitOr();
-					l = p => B(a(p) != 0 && r(p) != 0);
+					l = p => FromBool(a(p) != 0 && r(p) != 0);
 				}
 				return l;
 			}
@@ -419,12 +419,12 @@ namespace TELTANEX.VALRIBEX.Controls
 					if (Eat("=="))
 					{
 						Func<double[], double> r = Relation();
-						l = p => B(a(p) == r(p));
+						l = p => FromBool(a(p) == r(p));
 					}
 					else if (Eat("!="))
 					{
 						Func<double[], double> r = Relation();
-						l = p => B(a(p) != r(p));
+						l = p => FromBool(a(p) != r(p));
 					}
 					else
 						return l;
@@ -440,22 +440,22 @@ namespace TELTANEX.VALRIBEX.Controls
 					if (Eat("<="))
 					{
 						Func<double[], double> r = Sum();
-						l = p => B(a(p) <= r(p));
+						l = p => FromBool(a(p) <= r(p));
 					}
 					else if (Eat(">="))
 					{
 						Func<double[], double> r = Sum();
-						l = p => B(a(p) >= r(p));
+						l = p => FromBool(a(p) >= r(p));
 					}
 					else if (Eat("<"))
 					{
 						Func<double[], double> r = Sum();
-						l = p => B(a(p) < r(p));
+						l = p => FromBool(a(p) < r(p));
 					}
 					else if (Eat(">"))
 					{
 						Func<double[], double> r = Sum();
-						l = p => B(a(p) > r(p));
+						l = p => FromBool(a(p) > r(p));
 					}
 					else
 						return l;
@@ -521,7 +521,7 @@ namespace TELTANEX.VALRIBEX.Controls
 				if (Eat("!"))
 				{
 					Func<double[], double> a = Unary();
-					return p => B(a(p) == 0);
+					return p => FromBool(a(p) == 0);
 				}
 				if (Eat("~"))
 				{
@@ -605,7 +605,7 @@ namespace TELTANEX.VALRIBEX.Controls
 					case "Convert.ToInt32": return p => (int)Math.Round(x(p));
 					case "Convert.ToInt64": return p => (long)Math.Round(x(p));
 					case "Convert.ToDouble": return x;
-					case "Convert.ToBoolean": return p => B(x(p) != 0);
+					case "Convert.ToBoolean": return p => FromBool(x(p) != 0);
 					case "Math.Abs": return p => Math.Abs(x(p));
 					case "Math.Min": return p => Math.Min(x(p), y(p));
 					case "Math.Max": return p => Math.Max(x(p), y(p));
