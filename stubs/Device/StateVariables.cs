@@ -39,7 +39,7 @@ namespace StandIn
 
 		private bool HasRange
 		{
-			get { return Numeric && Min != null && Max != null && D(Max) > D(Min); }
+			get { return Numeric && Min != null && Max != null && ToDouble(Max) > ToDouble(Min); }
 		}
 
 		/// <summary>
@@ -71,7 +71,7 @@ namespace StandIn
 			return b;
 		}
 
-		private static double D(object v)
+		private static double ToDouble(object v)
 		{
 			return Convert.ToDouble(v, Inv);
 		}
@@ -102,9 +102,9 @@ namespace StandIn
 		{
 			if (!Numeric)
 				return false;
-			double v = D(Value) + D(step);
+			double v = ToDouble(Value) + ToDouble(step);
 			if (HasRange)
-				v = Math.Max(D(Min), Math.Min(D(Max), v));
+				v = Math.Max(ToDouble(Min), Math.Min(ToDouble(Max), v));
 			return Set(Type, IsInteger ? Math.Round(v) : v);
 		}
 
@@ -122,7 +122,7 @@ namespace StandIn
 			{
 				if (!HasRange)
 					return 0;
-				double p = (D(Value) - D(Min)) / (D(Max) - D(Min));
+				double p = (ToDouble(Value) - ToDouble(Min)) / (ToDouble(Max) - ToDouble(Min));
 				return (ushort)Math.Round(Math.Max(0, Math.Min(1, p)) * 10000);
 			}
 		}
@@ -132,7 +132,7 @@ namespace StandIn
 			if (!HasRange)
 				return false;
 			double p = Math.Max(0, Math.Min(10000, percent)) / 10000.0;
-			double v = D(Min) + p * (D(Max) - D(Min));
+			double v = ToDouble(Min) + p * (ToDouble(Max) - ToDouble(Min));
 			return Set(Type, IsInteger ? Math.Round(v) : v);
 		}
 
