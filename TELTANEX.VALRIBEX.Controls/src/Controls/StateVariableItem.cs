@@ -157,7 +157,7 @@ namespace TELTANEX.VALRIBEX.Controls
 					}
 					VirtualDevice vd = VirtualDeviceOf(value);
 					if (vd != null)
-						_VDAddr = (byte)vd.Index;
+						_VDAddr = vd.Index;
 				}
 			}
 		}
