@@ -572,7 +572,7 @@ public class DrivePackTests
 		Form f = Open(amp, 5 + 32, FormTypes.Normal);
 		try
 		{
-			StateVariable sv = amp.GetObject(5, 100, 1).StateVariables[(ushort)1];
+			StateVariable sv = amp.GetObject(5, 100, 1).StateVariables[1];
 			TeltaNexSpinner box = Field<TeltaNexSpinner>(f, "spDelayMs1");
 			box.Format = "0.000";
 			// Typed in the unit the box shows, as the user does: a double-click, "0.01 s", Enter.

@@ -87,7 +87,7 @@ public class MultichannelTests
 	{
 		TelriTo amp = NewAmp(61);
 		Assert.Equal(4, amp.NumChannels);
-		Assert.True(((BradeLin)amp).IsCobraNet);
+		Assert.True(amp.IsCobraNet);
 		Form panel = Open(amp, 0);
 		try
 		{

@@ -16,7 +16,7 @@ public class TestAmp : Node
 		: base(address, online, msg)
 	{
 		VirtualDevices.Add(VirtualDeviceFactory(0));
-		NodeManager.Objects.Add(ObjectFactory(7, LevelObject, (byte)0));
+		NodeManager.Objects.Add(ObjectFactory(7, LevelObject, 0));
 	}
 
 	public TestAmp(ushort address, bool online, IQMessaging msg, XmlTextReader r)

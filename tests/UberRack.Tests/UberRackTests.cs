@@ -45,7 +45,7 @@ public class UberRackTests : IDisposable
 		NodeCollectionManager.RegisterProductType(typeof(DriveRack4800Node));
 		NodeCollectionManager.RegisterProductType(typeof(DriveRack4820Node));
 		Type t = NodeCollectionManager.FindProductType(classID);
-		return (UberRackNode)Activator.CreateInstance(t, new object[] { (ushort)7, false, (IQMessaging)null });
+		return (UberRackNode)Activator.CreateInstance(t, new object[] { (ushort)7, false, null });
 	}
 
 	static UberRackVirtualDevice Config(UberRackNode node)
