@@ -1,5 +1,5 @@
 // Stand-in for the Windows Script Host object library (IWshRuntimeLibrary: WshShell, WshShellClass,
-// IWshShortcut), as far as 017's SystemArchitect.8 uses it to put a control panel shortcut on the
+// IWshShortcut), as far as 017's SystemArchitect uses it to put a control panel shortcut on the
 // desktop. A Windows .lnk file cannot be started here, so Save writes a plain sh script under the
 // path given: it holds the icon in a comment line, changes to the working folder and starts the
 // target with the arguments (a .exe through mono). Start it with `sh "<name>.lnk"`.

@@ -38,7 +38,7 @@ namespace Syncfusion.Windows.Forms.Tools
 
 namespace Syncfusion.Windows.Forms.Tools.XPMenus
 {
-	/// <summary>A menu or toolbar item; SystemArchitect.5 reads the sender's Text and Tag.</summary>
+	/// <summary>A menu or toolbar item; SystemArchitect reads the sender's Text and Tag.</summary>
 	public class BarItem : Component
 	{
 		public string Text { get; set; }

@@ -13,7 +13,7 @@ public class ShortcutTests
 		Directory.CreateDirectory(folder);
 		string shortcutPath = Path.Combine(folder, "Stage Left.lnk");
 
-		// As SystemArchitect.8 fills it: quoted venue file and panel name, icon, working folder;
+		// As SystemArchitect fills it: quoted venue file and panel name, icon, working folder;
 		// the target here is sh, so that running the shortcut prints what it was given.
 		WshShell shell = new WshShellClass();
 		IWshShortcut shortcut = (IWshShortcut)shell.CreateShortcut(shortcutPath);
