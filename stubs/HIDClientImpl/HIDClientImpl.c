@@ -2,7 +2,7 @@
  * Stand-in for the native HID transport library HIDClientImpl, which drives the USB HID link to
  * a device. No USB device is attached on this machine, so this library answers as the native library does with no device present: no device paths are found,
  * opening a device fails with "file not found" (2), and sends and receives report that error.
- * It is compiled by 011_HIDClient's build into bin/libHIDClientImpl.so.
+ * It is compiled by HIDClient's (011) build into bin/libHIDClientImpl.so.
  */
 #include <stdlib.h>
 
