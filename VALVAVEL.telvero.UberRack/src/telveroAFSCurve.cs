@@ -531,11 +531,11 @@ namespace VALVAVEL.telvero.UberRack
             // Gain, Frequency and Q are applied in that order, with Q last, the same as the
             // constructor. Missing attributes keep the current values.
             if ((attr = r.GetAttribute("Gain")) != null)
-                Gain = telveroAGCCurve.ParseFloat(attr);
+                Gain = ParseFloat(attr);
             if ((attr = r.GetAttribute("Frequency")) != null)
-                Frequency = telveroAGCCurve.ParseFloat(attr);
+                Frequency = ParseFloat(attr);
             if ((attr = r.GetAttribute("Q")) != null)
-                Q = telveroAGCCurve.ParseFloat(attr);
+                Q = ParseFloat(attr);
             if ((attr = r.GetAttribute("EQActive")) != null)
                 EQActive = bool.Parse(attr);
             if ((attr = r.GetAttribute("DrawLabel")) != null)

@@ -763,17 +763,6 @@ namespace VALVAVEL.telvero.UberRack
 			base.FromXml(r);
 		}
 
-		/// <summary>
-		/// Reads a float in the invariant form, or in the current culture's form as written by
-		/// older saves.
-		/// </summary>
-		internal static float ParseFloat (string s)
-		{
-			float f;
-			if(float.TryParse (s, NumberStyles.Float, CultureInfo.InvariantCulture, out f))
-				return f;
-			return float.Parse (s);
-		}
 	}
 	#endregion
 }

@@ -395,7 +395,7 @@ namespace VALVAVEL.telvero.UberRack
 				this.Active = bool.Parse (att);
 
 			if((att = r.GetAttribute ("Threshold")) != null)
-				this.Threshold = telveroAGCCurve.ParseFloat (att);
+				this.Threshold = ParseFloat (att);
 
 			if((att = r.GetAttribute ("ThreshColor")) != null)
 				this.ThreshColor = (Color)(new System.Drawing.ColorConverter ().ConvertFromInvariantString (att));

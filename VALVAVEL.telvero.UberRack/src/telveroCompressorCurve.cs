@@ -607,9 +607,9 @@ namespace VALVAVEL.telvero.UberRack
 			// loaded values are written to the state variables when attached.
 			if ((aVal = r.GetAttribute("Active")) != null) this.Active = Boolean.Parse(aVal);
 			if ((aVal = r.GetAttribute("OverEasy")) != null) this.OverEasy = Int32.Parse(aVal);
-			if ((aVal = r.GetAttribute("Threshold")) != null) this.Threshold = telveroAGCCurve.ParseFloat(aVal);
-			if ((aVal = r.GetAttribute("Ratio")) != null) this.Ratio = telveroAGCCurve.ParseFloat(aVal);
-			if ((aVal = r.GetAttribute("Gain")) != null) this.Gain = telveroAGCCurve.ParseFloat(aVal);
+			if ((aVal = r.GetAttribute("Threshold")) != null) this.Threshold = ParseFloat(aVal);
+			if ((aVal = r.GetAttribute("Ratio")) != null) this.Ratio = ParseFloat(aVal);
+			if ((aVal = r.GetAttribute("Gain")) != null) this.Gain = ParseFloat(aVal);
 			if ((aVal = r.GetAttribute("PreColor")) != null) this.PreColor = (Color)new ColorConverter().ConvertFromInvariantString(aVal);
 			if ((aVal = r.GetAttribute("OverEasyColor")) != null) this.OverEasyColor = (Color)new ColorConverter().ConvertFromInvariantString(aVal);
 			if ((aVal = r.GetAttribute("RatioColor")) != null) this.RatioColor = (Color)new ColorConverter().ConvertFromInvariantString(aVal);

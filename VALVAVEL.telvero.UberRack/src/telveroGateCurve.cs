@@ -618,15 +618,15 @@ namespace VALVAVEL.telvero.UberRack
       }
       if( (at=r.GetAttribute("Threshold")) != null )
       {
-        Threshold = telveroAGCCurve.ParseFloat(at);
+        Threshold = ParseFloat(at);
       }
       if( (at=r.GetAttribute("RatioDenom")) != null )
       {
-        RatioDenom = telveroAGCCurve.ParseFloat(at);
+        RatioDenom = ParseFloat(at);
       }
       if( (at=r.GetAttribute("MaxAttenuation")) != null )
       {
-        MaxAttenuation = telveroAGCCurve.ParseFloat(at);
+        MaxAttenuation = ParseFloat(at);
       }
       if( (at=r.GetAttribute("ThreshColor")) != null )
       {

@@ -748,6 +748,18 @@ namespace VALVAVEL.telvero.UberRack
 		{
 		}
 
+		/// <summary>
+		/// Reads a float in the invariant form, or in the current culture's form as written by
+		/// older saves.
+		/// </summary>
+		protected static float ParseFloat (string s)
+		{
+			float f;
+			if(float.TryParse (s, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out f))
+				return f;
+			return float.Parse (s);
+		}
+
 		private int _BandNumber; 
 
 		[NonSerialized]

@@ -764,9 +764,9 @@ namespace VALVAVEL.telvero.UberRack
 			if ( (value=r.GetAttribute("OverEasy") ) != null )
 				this.OverEasy = int.Parse(value);
 			if ( (value=r.GetAttribute("Threshold") ) != null )
-				this.Threshold = telveroAGCCurve.ParseFloat(value);
+				this.Threshold = ParseFloat(value);
 			if ( (value=r.GetAttribute("Overshoot") ) != null )
-				this.Overshoot = telveroAGCCurve.ParseFloat(value);
+				this.Overshoot = ParseFloat(value);
 			if ( (value=r.GetAttribute("PeakStop") ) != null )
 				this.PeakStop = bool.Parse(value);
 			if ( (value=r.GetAttribute("PreColor") ) != null )

@@ -1002,12 +1002,12 @@ namespace VALVAVEL.telvero.UberRack
 			string	xml;
 			// Attributes are applied through the setters, so each one recomputes and, when
 			// attached, is written to the SVs. A missing attribute leaves the current value.
-			if( (xml = r.GetAttribute("Gain")) != null) this.Gain = telveroAGCCurve.ParseFloat(xml);
-			if( (xml = r.GetAttribute("Frequency")) != null) this.Frequency = telveroAGCCurve.ParseFloat(xml);
-			if( (xml = r.GetAttribute("Q")) != null) this.Q = telveroAGCCurve.ParseFloat(xml);
+			if( (xml = r.GetAttribute("Gain")) != null) this.Gain = ParseFloat(xml);
+			if( (xml = r.GetAttribute("Frequency")) != null) this.Frequency = ParseFloat(xml);
+			if( (xml = r.GetAttribute("Q")) != null) this.Q = ParseFloat(xml);
 			if( (xml = r.GetAttribute("Active")) != null) this.Active = bool.Parse(xml);
 			if( (xml = r.GetAttribute("EQActive")) != null) this.EQActive = bool.Parse(xml);
-			if( (xml = r.GetAttribute("Slope")) != null) this.Slope = telveroAGCCurve.ParseFloat(xml);
+			if( (xml = r.GetAttribute("Slope")) != null) this.Slope = ParseFloat(xml);
 			if( (xml = r.GetAttribute("ShelfMode")) != null) this.ShelfMode = bool.Parse(xml);
 			if( (xml = r.GetAttribute("ShelfType")) != null)
 			{
