@@ -1565,22 +1565,15 @@ using TELTANEX.VALRIBEX.Controls;
 			// This resets the active plot to -1. The clones are independent of the source plots
 			// and report to this graph.
 			RemoveAllPlots();
-			m_aPlots = src.ClonePlots();
-			foreach (Plot clone in m_aPlots)
-			{
-				clone.m_evChanged -= new System.EventHandler(src.onPlotChanged);
-				clone.m_evPointAdded -= new System.EventHandler(src.onPlotPointAdded);
-				clone.m_evChanged += new System.EventHandler(onPlotChanged);
-				clone.m_evPointAdded += new System.EventHandler(onPlotPointAdded);
-			}
+			m_aPlots = ClonePlots(src.m_aPlots);
 			Invalidate();
 		}
 
-		private ArrayList ClonePlots()
+		private ArrayList ClonePlots(ArrayList plots)
 		{
-			if (m_aPlots == null) return null;
+			if (plots == null) return null;
 			ArrayList clones = new ArrayList();
-			foreach (Plot plot in m_aPlots)
+			foreach (Plot plot in plots)
 			{
 				Plot clone = plot.Clone();
 				clones.Add(clone);
