@@ -686,6 +686,7 @@ namespace TELTANEX.VALRIBEX.Storage
 					MemoryStream stream = new MemoryStream(inputData);
 					stream.Seek(0, SeekOrigin.Begin);
 					BinaryFormatter formatter = new BinaryFormatter();
+					formatter.Binder = new AccessControlBinder();
 
 					AccessControlInfo accessData = (AccessControlInfo)formatter.Deserialize(stream);
 
@@ -732,6 +733,7 @@ namespace TELTANEX.VALRIBEX.Storage
 					MemoryStream stream = new MemoryStream(inputData);
 					stream.Seek(0, SeekOrigin.Begin);
 					BinaryFormatter formatter = new BinaryFormatter();
+					formatter.Binder = new AccessControlBinder();
 
 					AccessControlInfo accessData = (AccessControlInfo)formatter.Deserialize(stream);
 
@@ -858,6 +860,26 @@ namespace TELTANEX.VALRIBEX.Storage
 				{
 					_instance._currentSession.AddUserToRole(roleInfo.node, roleInfo.role, user);
 				}
+			}
+		}
+
+		/// <summary>
+		/// Admits only the types that a venue's access control data holds, so the data read from a
+		/// venue file can make no other object.
+		/// </summary>
+		private sealed class AccessControlBinder : System.Runtime.Serialization.SerializationBinder
+		{
+			private static readonly Type[] _types = { typeof(AccessControlInfo), typeof(AccessControlUserInfo), typeof(RoleNodeInfo),
+				typeof(AccessControlTypes.RoleIndex), typeof(ArrayList), typeof(Hashtable) };
+
+			public override Type BindToType(string assemblyName, string typeName)
+			{
+				foreach (Type t in _types)
+				{
+					if (t.FullName == typeName)
+						return t;
+				}
+				throw new System.Runtime.Serialization.SerializationException("The access control data holds the type " + typeName + ", which it may not.");
 			}
 		}
 	}
