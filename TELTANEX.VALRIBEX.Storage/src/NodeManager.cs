@@ -1443,6 +1443,7 @@ namespace TELTANEX.VALRIBEX.Storage
 		///</summary>
         public bool SendSetSerialNumber(byte[] serialnum)
         {
+            SerialNumber = serialnum;
             return SendSetAttributes(new ushort[]{(ushort)(eNmAttributes.SerialNumber)});
         }
 
@@ -1451,6 +1452,7 @@ namespace TELTANEX.VALRIBEX.Storage
 		///</summary>
         public bool SendSetSoftwareVersion(string version)
         {
+            SoftwareVersion = version;
             return SendSetAttributes(new ushort[]{(ushort)(eNmAttributes.SoftwareVersion)});
         }
 
@@ -1459,6 +1461,7 @@ namespace TELTANEX.VALRIBEX.Storage
 		///</summary>
         public bool SendSetDeveloperAccessRights(ushort rights)
         {
+            DeveloperAccessRights = rights;
             return SendSetAttributes(new ushort[]{(ushort)(eNmAttributes.DeveloperAccessRights)});
         }
 
@@ -1467,6 +1470,7 @@ namespace TELTANEX.VALRIBEX.Storage
 		///</summary>
         public bool SendSetHotCount(byte hopcount)
         {
+            HopCount = hopcount;
             return SendSetAttributes(new ushort[]{(ushort)(eNmAttributes.HopCount)});
         }
 
@@ -1475,6 +1479,7 @@ namespace TELTANEX.VALRIBEX.Storage
 		///</summary>
         public bool SendGetUserNameA(string name)
         {
+            UserNameA = name;
             return SendSetAttributes(new ushort[]{(ushort)(eNmAttributes.UserNameA)});
         }
 
@@ -1483,6 +1488,7 @@ namespace TELTANEX.VALRIBEX.Storage
 		///</summary>
         public bool SendGetUserNameB(string name)
         {
+            UserNameB = name;
             return SendSetAttributes(new ushort[]{(ushort)(eNmAttributes.UserNameB)});
         }
 
@@ -1491,6 +1497,7 @@ namespace TELTANEX.VALRIBEX.Storage
 		///</summary>
         public bool SendGetUserNameC(string name)
         {
+            UserNameC = name;
             return SendSetAttributes(new ushort[]{(ushort)(eNmAttributes.UserNameC)});
         }
 
@@ -1499,6 +1506,7 @@ namespace TELTANEX.VALRIBEX.Storage
 		///</summary>
         public bool SendGetUserNameD(string name)
         {
+            UserNameD = name;
             return SendSetAttributes(new ushort[]{(ushort)(eNmAttributes.UserNameD)});
         }
 
@@ -1507,6 +1515,7 @@ namespace TELTANEX.VALRIBEX.Storage
 		///</summary>
         public bool SendGetUserPasswordA(string password)
         {
+            UserPasswordA = MD5HashPassword.hashPassword(password);
             return SendSetAttributes(new ushort[]{(ushort)(eNmAttributes.UserPasswordA)});
         }
 
@@ -1515,6 +1524,7 @@ namespace TELTANEX.VALRIBEX.Storage
 		///</summary>
         public bool SendGetUserPasswordB(string password)
         {
+            UserPasswordB = MD5HashPassword.hashPassword(password);
             return SendSetAttributes(new ushort[]{(ushort)(eNmAttributes.UserPasswordB)});
         }
 
@@ -1523,6 +1533,7 @@ namespace TELTANEX.VALRIBEX.Storage
 		///</summary>
         public bool SendGetUserPasswordC(string password)
         {
+            UserPasswordC = MD5HashPassword.hashPassword(password);
             return SendSetAttributes(new ushort[]{(ushort)(eNmAttributes.UserPasswordC)});
         }
 
@@ -1531,6 +1542,7 @@ namespace TELTANEX.VALRIBEX.Storage
 		///</summary>
         public bool SendGetUserPasswordD(string password)
         {
+            UserPasswordD = MD5HashPassword.hashPassword(password);
             return SendSetAttributes(new ushort[]{(ushort)(eNmAttributes.UserPasswordD)});
         }
 

@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.IO;
+using System.Threading;
 using System.Xml;
 using TELTANEX.VALRIBEX.AccessControl;
 using TELTANEX.VALRIBEX.Networking;
@@ -199,6 +201,44 @@ public class StorageTests
 		Assert.Equal("Front desk", kept.RoleName);
 		Assert.True(kept.RolePassword.CompareHash(MD5HashPassword.hashPassword("fd")));
 		Assert.Contains("UserNameA=\"Front desk\"", VenueXml(node));
+	}
+
+	[Fact]
+	public void ARoleNameGivenToItsSetMethodIsTheOneTheDeviceGets()
+	{
+		string bin = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "bin"));
+		ProcessStartInfo start = new ProcessStartInfo("mono", "\"" + Path.Combine(bin, "StandInDevice.exe") + "\" -port 3885 -device 22 33 \"Amp\"");
+		start.UseShellExecute = false;
+		start.RedirectStandardOutput = true;
+		byte[] guid = { 1, 2, 3, 4, 5, 6, 7, 8, 9, 10, 11, 12, 13, 14, 15, 17 };
+		ManualResetEvent listens = new ManualResetEvent(false), online = new ManualResetEvent(false), set = new ManualResetEvent(false);
+		string heard = null;
+		using (Process device = Process.Start(start))
+		{
+			device.OutputDataReceived += (s, e) => { if (e.Data == null) return; listens.Set(); if (e.Data.Contains("attribute")) { heard = e.Data; set.Set(); } };
+			device.BeginOutputReadLine();
+			Router router = new Router(null);
+			IQMessaging messaging = new IQMessaging(new object(), router.OpenGUIConnection(100, guid), null);
+			messaging.ReceiveDiscoInfo += (node, cost, g, max, netId, dest, src, flags, netInfo) => { if (node == 22) online.Set(); };
+			messaging.Start(500);
+			try
+			{
+				Assert.True(listens.WaitOne(20000), "the device did not start");
+				router.AttemptTCPProxyConnection(3804, 100, "127.0.0.2", 3885, false, 5000, guid);
+				Assert.True(online.WaitOne(20000), "the device did not come online");
+				TestAmp amp = new TestAmp(22, true, messaging);
+				Assert.True(amp.NodeManager.SendGetUserNameA("Front desk"));
+				Assert.True(set.WaitOne(10000), "the device got no attribute");
+				Assert.EndsWith("= Front desk", heard);
+			}
+			finally
+			{
+				messaging.Stop();
+				router.CloseAllConnections();
+				if (!device.HasExited)
+					device.Kill();
+			}
+		}
 	}
 
 	/// <summary>A device whose reads are counted.</summary>
