@@ -65,9 +65,9 @@ namespace TELTANEX.VALRIBEX.FirmwareUpdate
 		}
 
 		/// <summary>
-		/// Fills fields from the manifest, matching element names case-insensitively. Any parse
-		/// error is swallowed, so fields read before the failure keep their values and the rest
-		/// keep their defaults.
+		/// Fills fields from the manifest, matching element names case-insensitively. A parse
+		/// error is thrown to the caller, naming the manifest; the bundle is then only partly
+		/// filled.
 		/// </summary>
 		public void ParseXML(string fileName)
 		{
@@ -150,7 +150,7 @@ namespace TELTANEX.VALRIBEX.FirmwareUpdate
                             case "ABORTTIME":
                                 string abortTimeString = xtr.ReadString();
                                 // Goes through UInt16, so values above 65535 or negative ones
-                                // throw and stop parsing of the rest of the file.
+                                // throw and fail the whole manifest.
                                 this.abortTime = Convert.ToUInt16(abortTimeString);
                                 break;
                             case "FILESTOSEND":
@@ -211,8 +211,8 @@ namespace TELTANEX.VALRIBEX.FirmwareUpdate
                                             case "HQFLASHSTART":
                                                 string start_id = xtr.GetAttribute("id");
                                                 FlashCommand start = new FlashCommand(Convert.ToInt32(this.commandIdString, 10), FlashCommand.FlashCommands.FlashStart, start_id);
-                                                // Hashtable.Add throws on a duplicate id, which ends
-                                                // the whole parse through the outer catch.
+                                                // Hashtable.Add throws on a duplicate id, which fails
+                                                // the whole manifest through the outer catch.
                                                 this.lanraVelCommands.Add(this.commandIdString, start);
                                                 break;
                                             case "HQFLASHEND":
@@ -243,8 +243,9 @@ namespace TELTANEX.VALRIBEX.FirmwareUpdate
 					}
 				}			
 			} 
-			catch (Exception)
+			catch (Exception ex)
 			{
+				throw new Exception("Unable to read " + fileName + ": " + ex.Message, ex);
 			}
 		}
 	}

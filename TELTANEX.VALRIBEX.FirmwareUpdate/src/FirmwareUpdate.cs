@@ -54,11 +54,11 @@ namespace TELTANEX.VALRIBEX.FirmwareUpdate
 				
                 foreach (string fullPath in bundlePaths)
 				{
+                    BundleInfo newBundleInfo = new BundleInfo();
 					try
 					{
-                        BundleInfo newBundleInfo = new BundleInfo();
-                        // Added before unpacking, so an archive that fails to open still leaves an
-                        // empty BundleInfo in the list.
+                        // Added before unpacking; taken out again below when the archive or its
+                        // info.xml cannot be read.
                         bundleInfos.Add(newBundleInfo);
                         
                         ZipInputStream zis = new ZipInputStream(System.IO.File.OpenRead(fullPath));
@@ -128,10 +128,16 @@ namespace TELTANEX.VALRIBEX.FirmwareUpdate
 
                         zis.Close();
 					}
-					catch (Exception)
+					catch (Exception ex)
 					{
-						// A bad archive is skipped and the rest are still processed; its stream is
-						// left open.
+						// A bad archive or manifest is skipped, so no device is offered it, and the
+						// rest are still processed; its stream is left open.
+						bundleInfos.Remove(newBundleInfo);
+						if (lb != null)
+						{
+							lb.Items.Add("Unable to read the firmware bundle " + fullPath + ". " + ex.Message);
+							ScrollToBottom(lb);
+						}
 						continue;
 					}
 				}

@@ -1,5 +1,6 @@
 using System.Collections;
 using System.IO;
+using System.Windows.Forms;
 using ICSharpCode.SharpZipLib.Zip;
 using TELTANEX.VALRIBEX.FirmwareUpdate;
 using Xunit;
@@ -44,6 +45,21 @@ public class BundleTests
         Assert.Same(bundle, Assert.Single(FirmwareUpdate.FindDevicesBundles("24", bundles)));
         Assert.Empty(FirmwareUpdate.FindDevicesBundles("2", bundles));
         Assert.Same(bundle, FirmwareUpdate.FindVersionOfBundle("2.10.3", bundles));
+    }
+
+    [Fact]
+    public void ABundleWhoseManifestHasABadNumberIsNotOfferedAndIsReported()
+    {
+        string folder = Path.Combine(Path.GetTempPath(), "fwtest" + System.Guid.NewGuid().ToString("N"));
+        MakeBundle(folder, "fw.zip",
+            "<BUNDLE><VERSION>2.10.3</VERSION><PRODUCTCLASSIDS>23</PRODUCTCLASSIDS><ABORTTIME>2 min</ABORTTIME>" +
+            "<HQCOMMAND id=\"4\"><HQFLASHERASE>4096</HQFLASHERASE></HQCOMMAND></BUNDLE>");
+        ListBox lb = new ListBox();
+
+        ArrayList bundles = FirmwareUpdate.CreateBundleInfos(lb, folder);
+
+        Assert.Empty(FirmwareUpdate.FindDevicesBundles("23", bundles));
+        Assert.Contains("fw.zip", (string)Assert.Single(lb.Items));
     }
 
     [Fact]
