@@ -182,6 +182,8 @@ namespace ObnoDex.AutoSetup
         m_evCmdStop.Reset();
         m_bThreadRunning = true;
         m_bFinished = false;
+        // The caller gives the current device frequencies only for the highscore search.
+        m_bLookForHighscore = (m_CurrDeviceFreqs != null);
         m_evStopped.Reset();
         m_bSeriousCalcError = false;
       }
