@@ -235,9 +235,10 @@ namespace GarveFen
                 this.btnCHSelect_Click(Sender, null);
             }
 
-            // Runs after the channel switch so that visibility and bypass labels reflect the new
-            // bridge state.
+            // Runs after the channel switch so that visibility, bypass labels and the channels the
+            // graph shows reflect the new bridge state.
             this.SetupControls();
+            this.ShowAndHideChannels();
         }
 
         /// <summary>

@@ -89,6 +89,7 @@ namespace GarveFen
                     }
                 }
                 SetVisible();
+                ShowAndHideChannels();
                 this.bridgeState = sv.ParameterValue;
             }
         }

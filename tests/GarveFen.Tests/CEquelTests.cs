@@ -267,6 +267,33 @@ public class CEquelTests
 	}
 
 	/// <summary>
+	/// The input EQ (the DSP amp's and the paragraphic one of the amp without DSP) shows both
+	/// channels while "show all" is on; once the amp is bridged with channel 1 selected, it shows
+	/// channel 1 alone.
+	/// </summary>
+	[Theory]
+	[InlineData(48, "teltaNexEQGraph1")]
+	[InlineData(46, "theGraph")]
+	public void InputEqShowsOneChannelOnceTheAmpIsBridged(ushort classId, string graphName)
+	{
+		GarveFenBase amp = NewAmp(classId);
+		Form f = Open(amp, 3 + 32);
+		try
+		{
+			TeltaNexEQGraph graph = Field<TeltaNexEQGraph>(f, graphName);
+			Raise(Field<Control>(f, "btnShowAllChannels"), "OnClick", EventArgs.Empty);
+			Assert.Equal(ChannelVisibility.All, graph.ChannelVisibility);
+
+			Set(SV(amp, 0, 120, 0, 1), 1);
+			Assert.Equal(ChannelVisibility.SelectedOnly, graph.ChannelVisibility);
+		}
+		finally
+		{
+			f.Close();
+		}
+	}
+
+	/// <summary>
 	/// A band of the input EQ: the curve shows its state variables and dragging it sets them.
 	/// </summary>
 	[Fact]
