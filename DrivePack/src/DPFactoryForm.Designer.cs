@@ -580,7 +580,7 @@ namespace DrivePack
             stateVariableItem1.NodeAddr = ((ushort)(0));
             stateVariableItem1.NubID = ((ushort)(0));
             stateVariableItem1.ObjectAddrStr = "0.0.0";
-            stateVariableItem1.ParamID = ((ushort)(301));
+            stateVariableItem1.ParamID = ((ushort)(302));
             stateVariableItem1.VDAddr = ((byte)(0));
             this.tbUserLabel1.StateVariableItems = new TELTANEX.VALRIBEX.Controls.StateVariableItem[] {
         stateVariableItem1};
@@ -605,7 +605,7 @@ namespace DrivePack
             stateVariableItem2.NodeAddr = ((ushort)(0));
             stateVariableItem2.NubID = ((ushort)(0));
             stateVariableItem2.ObjectAddrStr = "0.0.0";
-            stateVariableItem2.ParamID = ((ushort)(301));
+            stateVariableItem2.ParamID = ((ushort)(304));
             stateVariableItem2.VDAddr = ((byte)(0));
             this.tbUserLabel3.StateVariableItems = new TELTANEX.VALRIBEX.Controls.StateVariableItem[] {
         stateVariableItem2};
@@ -630,7 +630,7 @@ namespace DrivePack
             stateVariableItem3.NodeAddr = ((ushort)(0));
             stateVariableItem3.NubID = ((ushort)(0));
             stateVariableItem3.ObjectAddrStr = "0.0.0";
-            stateVariableItem3.ParamID = ((ushort)(301));
+            stateVariableItem3.ParamID = ((ushort)(303));
             stateVariableItem3.VDAddr = ((byte)(0));
             this.tbUserLabel2.StateVariableItems = new TELTANEX.VALRIBEX.Controls.StateVariableItem[] {
         stateVariableItem3};

@@ -474,6 +474,30 @@ public class DrivePackTests
 	}
 
 	[Fact]
+	public void FactoryFormChannelLabelBoxesShowAndWriteTheirOwnChannelsLabel()
+	{
+		DrivePackBase dp = NewModule(34);
+		StateVariableCollection svs = dp.NodeManager.StateVariables;
+		for (int ch = 1; ch <= 3; ch++)
+			svs[(ushort)(301 + ch)].Value = "Ch " + ch;
+		Form form = Open(dp, (uint)DRADETIAForms.Factory, FormTypes.Control);
+		try
+		{
+			for (int ch = 1; ch <= 3; ch++)
+				Assert.Equal("Ch " + ch, Ctl(form, "tbUserLabel" + ch).Text);
+			TeltaNexTextBox box = (TeltaNexTextBox)Ctl(form, "tbUserLabel2");
+			box.Controls[0].Text = "Mid Horn";
+			box.Commit();
+			Assert.Equal("Mid Horn", svs[303].Value);
+			Assert.Equal("Ch 1", svs[302].Value);
+		}
+		finally
+		{
+			form.Close();
+		}
+	}
+
+	[Fact]
 	public void BasicMasterPanelMutesTheInputOfEveryModule()
 	{
 		DrivePackBase a = NewModule(36), b = NewModule(36);
