@@ -51,18 +51,24 @@ namespace DrivePack
             // Crossover control
             this.InitializeControl(cbLFCal1Type, true, 5384);
             this.InitializeControl(spLFCal1Slope, true, 5600);
+            this.InitializeControl(spLFCal1Q, true, 5382);
             this.InitializeControl(cbLFCal2Type, true, 5389);
             this.InitializeControl(spLFCal2Slope, true, 5601);
+            this.InitializeControl(spLFCal2Q, true, 5387);
 
             this.InitializeControl(cbMFCal1Type, true, 5484);
             this.InitializeControl(spMFCal1Slope, true, 5602);
+            this.InitializeControl(spMFCal1Q, true, 5482);
             this.InitializeControl(cbMFCal2Type, true, 5489);
             this.InitializeControl(spMFCal2Slope, true, 5603);
+            this.InitializeControl(spMFCal2Q, true, 5487);
 
             this.InitializeControl(cbHFCal1Type, true, 5584);
             this.InitializeControl(spHFCal1Slope, true, 5604);
+            this.InitializeControl(spHFCal1Q, true, 5582);
             this.InitializeControl(cbHFCal2Type, true, 5589);
             this.InitializeControl(spHFCal2Slope, true, 5605);
+            this.InitializeControl(spHFCal2Q, true, 5587);
             // This is called once, after every InitializeControl call, so all the controls listed
             // above get bound.
             this.AttachNodeSVsToControls();
