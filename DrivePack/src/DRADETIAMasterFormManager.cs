@@ -217,9 +217,9 @@ namespace DrivePack
 					return new DPMasterVT4887CN(nodeList);
 
 				case DRADETIAForms.TMMonitor:
-					return new DPMasterMonitorForm(nodeList);
+					return new DPTMMonitorForm(nodeList);
                 case DRADETIAForms.MasterMonitor:
-                    return new DPTMMonitorForm(nodeList);
+                    return new DPMasterMonitorForm(nodeList);
 				case DRADETIAForms.Monitor:
 					return new DPMonitorForm(nodeList);
 				case DRADETIAForms.Bandpass:

@@ -564,6 +564,7 @@ public class DrivePackTests
 	[InlineData(DRADETIAForms.Bandpass, "DPMasterBandpassForm", "bp1_0", (ushort)5900)]
 	[InlineData(DRADETIAForms.Factory, "DPMasterFactoryForm", "spLFCal1Slope", (ushort)5600)]
 	[InlineData(DRADETIAForms.Factory, "DPMasterFactoryForm", "spHFCal2Q", (ushort)5587)]
+	[InlineData(DRADETIAForms.MasterMonitor, "DPMasterMonitorForm", "btnLFMute", (ushort)4082)]
 	[InlineData(DRADETIAForms.ProductNormal, "DPMasterFlowForm", "btnInMute", (ushort)2101)]
 	public void MasterFormManagerOpensEachMasterPanelOnAllModules(DRADETIAForms section, string panelType, string control, ushort svid)
 	{
