@@ -764,7 +764,7 @@ namespace TELTANEX.VALRIBEX.Networking
         /// <summary>
         /// Asks only the first TCP connection in the list, whether or not it knows the address.
         /// </summary>
-        public void GetNetworkInfoString (ushort AnAddr, ref byte[] ASerialNr, ref bool Connected, string NetInfoSt)
+        public void GetNetworkInfoString (ushort AnAddr, ref byte[] ASerialNr, ref bool Connected, ref string NetInfoSt)
         {
             lock (_Connections) {
                 foreach (ConnectionItem item in _Connections) {

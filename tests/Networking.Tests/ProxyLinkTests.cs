@@ -183,6 +183,21 @@ public class ProxyLinkTests : IDisposable
 	}
 
 	/// <summary>
+	/// The router hands back the network information string of a node its TCP link knows.
+	/// </summary>
+	[Fact]
+	public void NetworkInfoStringOfAnOnlineNodeReachesTheCaller()
+	{
+		AcceptAndAnnounce();
+		byte[] serial = null;
+		bool connected = false;
+		string info = null;
+		_router.GetNetworkInfoString(DeviceNode, ref serial, ref connected, ref info);
+		Assert.Equal(DeviceGuid, serial);
+		Assert.Contains("IP=127.0.0.2", info);
+	}
+
+	/// <summary>
 	/// Takes the application's connection, waits for its set-proxy frame and answers with the
 	/// device's DISCO reply; returns once the application has the device online.
 	/// </summary>
