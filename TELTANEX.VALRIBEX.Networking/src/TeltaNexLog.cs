@@ -444,26 +444,39 @@ namespace TELTANEX.VALRIBEX.Networking
       private static void SendMail(LogEntry li)
       {
           // The mail thread starts on demand and runs below normal priority, so sending mail does
-          // not hold up the caller.
-          if (M == null)
+          // not hold up the caller. The lock serializes loggers on the queue and on M with the
+          // mail thread, so one thread runs at a time and none ends with an entry left behind.
+          lock (MailQue)
           {
-              M = new Thread(Mproc);
-              M.Name = "TeltaNexLogSendMail";
-              M.Priority = ThreadPriority.BelowNormal;
-              M.Start();
+              if (M == null)
+              {
+                  M = new Thread(Mproc);
+                  M.Name = "TeltaNexLogSendMail";
+                  M.Priority = ThreadPriority.BelowNormal;
+                  M.Start();
+              }
+              MailQue.Enqueue(li);
           }
-          MailQue.Enqueue(li);
       }
 
       private static void Mproc()
       {
           // The mail thread drains the queue and ends when the queue is empty or logging stops.
           // Clearing M lets the next SendMail start a new thread.
-          while (Logging && MailQue.Count > 0)
+          while (true)
           {
-              MailIt((LogEntry)MailQue.Dequeue());
+              LogEntry li;
+              lock (MailQue)
+              {
+                  if (!Logging || MailQue.Count == 0)
+                  {
+                      M = null;
+                      return;
+                  }
+                  li = (LogEntry)MailQue.Dequeue();
+              }
+              MailIt(li);
           }
-          M = null;
       }
 
       private static void MailIt(LogEntry li)
