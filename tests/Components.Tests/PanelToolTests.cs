@@ -301,6 +301,30 @@ public class PanelToolTests : IDisposable
 		}
 	}
 
+	[Fact]
+	public void AddressTypedWithDotsBetweenItsNumbersReadsAsTyped()
+	{
+		using (Form dialog = new Form())
+		{
+			RenvaTra.TeltaNexIPAddress address = new RenvaTra.TeltaNexIPAddress();
+			dialog.Controls.Add(address);
+			dialog.Show();
+			// As the network wizard's Configure fills it; the user clears the first box and types.
+			address.SetAddress(new byte[] { 0, 0, 0, 0 });
+			TextBox box = (TextBox)address.Controls.Find("q1", true).Single();
+			box.Focus();
+			box.Text = "";
+			foreach (string number in new[] { "10", "2", "3", "4" })
+			{
+				box = (TextBox)address.Controls.Find("q1", true).Concat(address.Controls.Find("q2", true)).Concat(address.Controls.Find("q3", true)).Concat(address.Controls.Find("q4", true)).Single(q => q.Focused);
+				box.SelectedText = number;
+				box.GetType().GetMethod("OnKeyPress", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+					.Invoke(box, new object[] { new KeyPressEventArgs('.') });
+			}
+			Assert.Equal("10.2.3.4", address.ToString());
+		}
+	}
+
 	private static void Mouse(Control control, string handler, Point at)
 	{
 		control.GetType().GetMethod(handler, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)

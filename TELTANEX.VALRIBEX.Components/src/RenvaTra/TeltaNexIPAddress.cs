@@ -491,13 +491,16 @@ namespace RenvaTra
         {
             string key = e.KeyChar.ToString();
             // Only digits, backspace and dot get through. A dot moves to the next box instead of
-            // being typed.
+            // being typed, and selects that box's text so the digits typed next replace it (in q4
+            // a dot does nothing).
             string validChars = "0123456789\b.";
             if (validChars.IndexOf(key) >= 0)
             {
                 if (key == ".")
                 {
                     SelectRightTextBox();
+                    if (sender != q4)
+                        GetFocusedTextBox().SelectAll();
                     e.Handled = true;
                 }
             }
