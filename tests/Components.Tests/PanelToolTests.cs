@@ -166,6 +166,42 @@ public class PanelToolTests : IDisposable
 	}
 
 	[Fact]
+	public void ReaddressKeepsAGangedFadersBindingOnADeviceNotInTheVenue()
+	{
+		_host.AddAmp(51, "\\", new Point(10, 10));
+		_host.AddAmp(52, "\\", new Point(200, 10));
+		CustomControlPanel panel = NewPanel("Gang", 15);
+		TeltaNexSliderV fader = new TeltaNexSliderV();
+		fader.Name = "fader1";
+		// Ganged on a device of the venue and on one at address 60, not in the venue now.
+		StateVariableItem here = new StateVariableItem();
+		here.NodeAddr = 51;
+		here.VDAddr = 1;
+		here.ObjectAddrStr = "0.0.1";
+		here.ParamID = 1;
+		StateVariableItem away = new StateVariableItem();
+		away.NodeAddr = 60;
+		away.VDAddr = 1;
+		away.ObjectAddrStr = "0.0.1";
+		away.ParamID = 1;
+		fader.StateVariableItems = new StateVariableItem[] { here, away };
+		panel.Controls.Add(fader);
+
+		ControlPanelForm designer = OpenDesigner(panel, new TestUIService());
+		try
+		{
+			TeltaNexSliderV moved = designer.CustomForm.Controls.OfType<TeltaNexSliderV>().Single();
+			Readdress(designer, 52);
+			Assert.Equal(new ushort[] { 52, 60 }, moved.StateVariableItems.Select(i => i.NodeAddr).OrderBy(a => a));
+		}
+		finally
+		{
+			designer.Close();
+			DeskTopCollection.Instance["IUIService"] = null;
+		}
+	}
+
+	[Fact]
 	public void ControlDeletedInTheDesignerComesBackOnUndo()
 	{
 		CustomControlPanel panel = NewPanel("Undo", 11);

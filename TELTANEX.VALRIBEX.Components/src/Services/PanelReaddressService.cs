@@ -284,7 +284,7 @@ namespace TELTANEX.VALRIBEX.Components.Services {
                         if (!appliedAssignments.Contains(iSVctrl)) {
                             // This list is rebuilt from scratch, and Detach/Attach below replaces
                             // the control's bindings with it. A state variable on an address that
-                            // has no key is not copied, so it is dropped from the control.
+                            // has no key is copied as it is, so it stays bound where it was.
                             List<StateVariableItem> currentStateVariables = new List<StateVariableItem>();
                             foreach (StateVariableItem stateItem in iSVctrl.StateVariableItems) {
                                 ushort newNodeAddr = 0;
@@ -320,6 +320,8 @@ namespace TELTANEX.VALRIBEX.Components.Services {
                                             currentStateVariables.Add(stateItem);
                                         }
                                     }
+                                } else if (!currentStateVariables.Contains(stateItem)) {
+                                    currentStateVariables.Add(stateItem);
                                 }
                             }
                             // Detach comes before Attach so the control does not keep its old
