@@ -549,8 +549,8 @@ namespace TELTANEX.VALRIBEX.Components
             // Process each selected unit
             bool canContinue = false;
             // Every selected control is cast to VenueFolder, so this command assumes the selection
-            // holds only folders. If one extraction fails, the rest are not processed and no undo
-            // entry is recorded, but the view is still refreshed.
+            // holds only folders. If one extraction fails, the rest are not processed; the folders
+            // already extracted are recorded as one undo entry, and the view is still refreshed.
             foreach (VenueFolder vn in ctrls)
             {
                 canContinue = this.ExtractFolder(vn, controlsToMove);
@@ -559,7 +559,7 @@ namespace TELTANEX.VALRIBEX.Components
             }
 
             //Add the undo
-            if (canContinue)
+            if (controlsToMove.Count > 0)
             {
                 UndoService.UndoAction undo = new UndoService.UndoAction();
                 undo.callback = new UndoService.UndoCallback(Undo);

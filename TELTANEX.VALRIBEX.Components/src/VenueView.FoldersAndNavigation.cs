@@ -211,9 +211,9 @@ namespace TELTANEX.VALRIBEX.Components
             {
                 if (o is Node)
                 {
-                    // A single locked device anywhere in the folder stops the entire extraction
-                    // before anything is moved. The caller's undo list is cleared as well, so
-                    // earlier entries from the same batch are discarded and false is returned.
+                    // A single locked device anywhere in the folder stops the extraction of this
+                    // folder before anything of it is moved, and false is returned. The caller's
+                    // undo list keeps the entries of folders of the same batch already extracted.
                     if (_nodeManager.IsDeviceLocked(((Node)o).Address))
                     {
                         string s = "A locked device " + ((Node)o).Name + " has been detected during the extraction " +
@@ -221,7 +221,6 @@ namespace TELTANEX.VALRIBEX.Components
                         MessageBox.Show(s, "Locked Device Detected", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         a.Clear();
                         un.locations.Clear();
-                        undo.Clear();
                         return false;
                     }
                     un.locations.Add(((Node)o).Location);
@@ -234,7 +233,6 @@ namespace TELTANEX.VALRIBEX.Components
                         MessageBox.Show(s, "Locked Device Detected", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         a.Clear();
                         un.locations.Clear();
-                        undo.Clear();
                         return false;
                     }
                     un.locations.Add(((NodeCollection)o).Location);

@@ -370,6 +370,42 @@ public class VenueTests : IDisposable
 	}
 
 	[Fact]
+	public void UngroupStoppedByALockedDeviceCanUndoTheFoldersItExtracted()
+	{
+		TestAmp first = _host.AddAmp(81, "\\", new Point(10, 10));
+		TestAmp second = _host.AddAmp(82, "\\", new Point(300, 10));
+		_host.Manager.CreateNodeCollectionFromGroup("Folder1", new ArrayList { first }, "\\");
+		_host.Manager.CreateNodeCollectionFromGroup("Folder2", new ArrayList { second }, "\\");
+		VenueView view = _host.OpenView<VenueView>();
+		view.OnSelectAll(null, EventArgs.Empty);
+		// The folder extracted second holds a device whose password does not match.
+		string extracted = ((VenueFolder)view.GetSelectedControls()[0]).NodeCollection.Name;
+		VenueFolder later = (VenueFolder)view.GetSelectedControls()[1];
+		((Node)later.NodeCollection.Collection[0]).CurrentDeviceState = Node.enDeviceState.PaswordMismatch;
+		using (Timer user = new Timer())
+		{
+			// The user OKs the warning about the locked device.
+			user.Interval = 50;
+			user.Tick += delegate
+			{
+				Form warning = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Text == "Locked Device Detected");
+				if (warning != null)
+					warning.Close();
+			};
+			user.Start();
+			// A click on the folder menu's Ungroup.
+			ContextMenuStrip menu = (ContextMenuStrip)typeof(VenueView).GetField("contextMenuGroup", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(view);
+			typeof(ToolStrip).GetMethod("OnItemClicked", BindingFlags.NonPublic | BindingFlags.Instance)
+				.Invoke(menu, new object[] { new ToolStripItemClickedEventArgs(menu.Items["menuGrpUngroup"]) });
+		}
+		Assert.Null(_host.Manager.FindNodeCollectionByPath(extracted));
+		Assert.NotNull(_host.Manager.FindNodeCollectionByPath(later.NodeCollection.Name));
+
+		_undo.Undo();
+		Assert.NotNull(_host.Manager.FindNodeCollectionByPath(extracted));
+	}
+
+	[Fact]
 	public void SystemExplorerGivenItsSortPreferencesListsTheDevicesInThatOrder()
 	{
 		_host.AddAmp(9, "\\", new Point(10, 10));
