@@ -1803,9 +1803,9 @@ namespace CyriTix
 			{
 				return true;
 			}
-			// Both sides of this comparison are DateTime ticks of 100 ns. lastSVIDUpdateTime moves
+			// The time since the last write is compared in milliseconds. lastSVIDUpdateTime moves
 			// on every write attempt made through SetSVIDValue or SetSVIDUnitValue.
-			if(DateTime.Now.Ticks-lastSVIDUpdateTime.Ticks>fMinSVIDUpdateInterval)
+			if((DateTime.Now-lastSVIDUpdateTime).TotalMilliseconds>fMinSVIDUpdateInterval)
 			{
 				return true;
 			}
