@@ -209,8 +209,8 @@ namespace TELTANEX.VALRIBEX.Networking
                           Thread.CurrentThread.ManagedThreadId, extra, inner);
                   else
                       msg = String.Format(DateTime.Now.ToString() +
-                          " Trace(0x{0:x4}) ({1}) ({2})",
-                          Thread.CurrentThread.ManagedThreadId, extra, Environment.StackTrace);
+                          " Trace(0x{0:x4}) ({1}) ({2}) ({3})",
+                          Thread.CurrentThread.ManagedThreadId, extra, inner, Environment.StackTrace);
                   Console.WriteLine(msg);
                   Info(msg);
               }

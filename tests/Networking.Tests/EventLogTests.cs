@@ -66,4 +66,24 @@ public class EventLogTests
 		string[] lines = Run(1, 100);
 		Assert.Contains("rows=Info|Application|Low,Error|Application|High", lines);
 	}
+
+	[Fact]
+	public void VerboseTraceOfAnExceptionWritesTheExceptionsMessage()
+	{
+		LogPrefs saved = TeltaNexLog.Preferences;
+		TextWriter console = Console.Out;
+		StringWriter output = new StringWriter();
+		try
+		{
+			TeltaNexLog.Preferences = new LogPrefs { DiagnosticsLevel = 13 };
+			Console.SetOut(output);
+			TeltaNexLog.Trace(1, new InvalidOperationException("connection refused"), "Connect attempt");
+		}
+		finally
+		{
+			Console.SetOut(console);
+			TeltaNexLog.Preferences = saved;
+		}
+		Assert.Contains("connection refused", output.ToString());
+	}
 }
