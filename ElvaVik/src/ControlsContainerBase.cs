@@ -238,9 +238,10 @@ namespace ElvaVik {
 						// A position array shorter than the layer array places the extra layers at
 						// (0, 0).
 						Point ptPos = (i < m_ptLayerPositions.GetLength (0)) ? m_ptLayerPositions [i] : Point.Empty;
-						// Slots are drawn without a null check, so every slot needs an image once
-						// it has been created.
-						g.DrawImageUnscaled (m_bmLayers [i], ptPos);
+						// A slot without an image is skipped, like a missing title image.
+						if (m_bmLayers [i] != null) {
+							g.DrawImageUnscaled (m_bmLayers [i], ptPos);
+						}
 					}
 				}
 			}
